@@ -1,0 +1,10 @@
+  using global::Xamarin.Forms;
+  namespace De.ZalriTix.Jalbevik.Core.Knowledge.Styles {
+
+    public partial class KnowledgeStyles: global::Xamarin.Forms.ResourceDictionary {
+      public  KnowledgeStyles ()
+      {
+        InitializeComponent ();
+      }
+    }
+  }

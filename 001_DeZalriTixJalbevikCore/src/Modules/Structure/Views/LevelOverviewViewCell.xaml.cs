@@ -1,0 +1,22 @@
+using De.ZalriTix.Jalbevik.Core.Utils.Converters;
+using De.ZalriTix.Jalbevik.Core.Utils.Services;
+
+using ReactiveUI;
+
+using Splat;
+using Xamarin.Forms.Xaml;
+using XF = Xamarin.Forms;
+
+namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Views
+{
+    [XamlFilePath("Modules/Structure/Views/LevelOverviewViewCell.xaml")]
+    public partial class LevelOverviewViewCell : XF.ViewCell
+    {
+        public LevelOverviewViewCell()
+        {
+            // The XAML bindings expect Title, IsCollapsed and ToggleCollapseCommand on the binding
+            // context.
+            InitializeComponent();
+        }
+    }
+}

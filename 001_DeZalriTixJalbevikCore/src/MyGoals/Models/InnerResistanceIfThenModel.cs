@@ -1,0 +1,14 @@
+using De.ZalriTix.Jalbevik.Core.Base.Model;
+using ReactiveUI.Fody.Helpers;
+
+namespace De.ZalriTix.Jalbevik.Core.MyGoals.Models
+{
+    /// <summary>
+    /// Has no DataContract or DataMember attributes, unlike the goal models.
+    /// </summary>
+    public class InnerResistanceIfThenModel : BaseModel
+    {
+        [Reactive] public string ResistanceIfText { get; set; }
+        [Reactive] public string ResistanceThenText { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using De.ZalriTix.Jalbevik.Core.Base.Pages;
+using De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
+
+namespace De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.Pages
+{
+    [PageNavigation(Navigation.Enums.NavigationType.Tabbed, true), PageTab(Navigation.Enums.TabType.MyJalbevikTab)]
+    public partial class MyRelaxationSituationsOverviewPage : BasePage<MyRelaxationSituationsOverviewViewModel>
+    {
+        public MyRelaxationSituationsOverviewPage()
+        {
+            // Loads the XAML list and add button, which bind to Items, ItemSelectedCommand and
+            // CreateCommand on the view model.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Models;
+using De.ZalriTix.Jalbevik.Core.Persistence.Models;
+
+namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
+{
+    public class AttentionDrawerDao : BaseDao<AttentionDrawerModel, int>
+    {
+
+        /// <summary>
+        /// -1 marks an id that cannot belong to a stored row.
+        /// </summary>
+        public override int InvalidId => -1;
+    }
+}

@@ -1,0 +1,12 @@
+using De.ZalriTix.Jalbevik.Core.Relaxation.Models.Base;
+using De.ZalriTix.Jalbevik.Core.Relaxation.ViewModels.ItemViewModels.Base;
+
+namespace De.ZalriTix.Jalbevik.Core.Relaxation.ViewModels.ItemViewModels
+{
+    /// <summary>
+    /// Adds nothing to BaseExerciseItemViewModel; it is a distinct type for exercise items.
+    /// </summary>
+    public class ExerciseItemViewModel : BaseExerciseItemViewModel
+    {
+    }
+}

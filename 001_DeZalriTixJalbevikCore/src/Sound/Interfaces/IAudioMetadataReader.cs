@@ -1,0 +1,8 @@
+namespace De.ZalriTix.Jalbevik.Core.Sound.Interfaces
+{
+    public interface IAudioMetadataReader
+    {
+        // Returns the duration in milliseconds.
+        int Duration(string path);
+    }
+}
