@@ -1,6 +1,6 @@
 using De.ZalriTix.Jalbevik.Core.Base;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Models.Data;
 using De.ZalriTix.Jalbevik.Core.Shared.Models.Data.Jalbevik;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Shared.Presentational.Modals;
 using De.ZalriTix.Jalbevik.Core.Shared.Presentational.Screens;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;

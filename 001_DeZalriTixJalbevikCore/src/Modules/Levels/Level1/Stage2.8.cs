@@ -8,7 +8,7 @@ using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Multilinguality.Providers;
 using De.ZalriTix.Jalbevik.Core.Services.StaticServices;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Stratification.Enums;
 using De.ZalriTix.Jalbevik.Core.Tasks.TaskModels;
 using De.ZalriTix.Jalbevik.Core.Utils.Logging;

@@ -1,7 +1,7 @@
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using System;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5 {
     /// <summary>

@@ -8,7 +8,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
     using Workspaces.Session.Services;
     using Workspaces.Settings.Services;
     using Widgets.Enums;
-    using Shared.Models.UserData;
+    using static Shared.Models.UserData;
 
     public partial class Stage8 : ILoadableStage
     {

@@ -2,7 +2,7 @@ using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.MyGoals;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Dtos;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Utils.Lang;
 using De.ZalriTix.Jalbevik.Core.WidgetData.Enum;
 using De.ZalriTix.Jalbevik.Core.WidgetData.Models;

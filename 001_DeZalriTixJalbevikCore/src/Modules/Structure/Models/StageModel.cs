@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Enum;
 using De.ZalriTix.Jalbevik.Core.Enum.Manager;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using ReactiveUI.Fody.Helpers;
 using SQLiteNetExtensions.Attributes;
 using static De.ZalriTix.Jalbevik.Core.Helpers.JsonConstants;

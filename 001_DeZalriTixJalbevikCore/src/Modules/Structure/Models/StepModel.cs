@@ -5,7 +5,7 @@ using De.ZalriTix.Jalbevik.Core.Base.Model;
 using ReactiveUI.Fody.Helpers;
 using System.Linq;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Items;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using Newtonsoft.Json;
 using SQLiteNetExtensions.Attributes;

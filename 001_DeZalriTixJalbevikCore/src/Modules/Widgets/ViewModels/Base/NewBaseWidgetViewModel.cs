@@ -29,7 +29,7 @@ using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
+using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.WidgetData.Enum;
 using De.ZalriTix.Jalbevik.Core.WidgetData.Models;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
