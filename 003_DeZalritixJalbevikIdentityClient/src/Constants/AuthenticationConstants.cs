@@ -1,3 +1,5 @@
+using De.Zalritix.Jalbevik.Identity.Client.Utils;
+
 namespace De.Zalritix.Jalbevik.Identity.Client.Constants
 {
     /// <summary>
@@ -5,7 +7,7 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Constants
     /// </summary>
     public class AuthenticationConstants
     {
-        public const string BaseUrl = "https://auth.sample-service.example/api/";
+        public static readonly string BaseUrl = ServerAddress.Resolve("https://auth.sample-service.example/api/");
         /// <summary>
         /// Also the HMAC key for the client token, so changing it invalidates every client token
         /// the service accepts.

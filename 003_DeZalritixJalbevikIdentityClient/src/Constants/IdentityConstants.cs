@@ -1,3 +1,5 @@
+using De.Zalritix.Jalbevik.Identity.Client.Utils;
+
 namespace De.Zalritix.Jalbevik.Identity.Client.Constants
 {
     public class IdentityConstants
@@ -5,6 +7,6 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Constants
         /// <summary>
         /// Base address handed to the generated identity client.
         /// </summary>
-        public const string AuthorityUrl = "https://auth.sample-service.example/";
+        public static readonly string AuthorityUrl = ServerAddress.Resolve("https://auth.sample-service.example/");
     }
 }

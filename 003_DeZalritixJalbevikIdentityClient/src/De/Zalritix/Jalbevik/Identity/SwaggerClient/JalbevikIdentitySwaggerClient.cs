@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace De.Zalritix.Jalbevik.Identity.SwaggerClient
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "9.10.29.0 (Newtonsoft.Json v9.0.0.0)")]
     public enum ModelStateEntryValidationState
     {
