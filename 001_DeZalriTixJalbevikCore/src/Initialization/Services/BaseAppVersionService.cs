@@ -2,6 +2,7 @@ using System;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
+using De.ZalriTix.Jalbevik.Core.Common.Constants;
 using De.ZalriTix.Jalbevik.Core.Initialization.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using Splat;
@@ -66,7 +67,7 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Services
                 {
                     // The trailing slash is trimmed so exactly one slash precedes
                     // "api/AppVersion".
-                    var requestUri = $"{"https://cloud.app.example/time/".TrimEnd('/')}/api/AppVersion";
+                    var requestUri = $"{ApiClientConstants.TimeServerApiUrl.TrimEnd('/')}/api/AppVersion";
 
                     var response = await client.GetAsync(requestUri, TimeoutToken);
                     if (response?.IsSuccessStatusCode == true)

@@ -2,6 +2,7 @@ using De.Zalritix.Jalbevik.Notification.Client.Services;
 using De.Zalritix.Jalbevik.Payment.Client.Services;
 using De.Zalritix.Jalbevik.Settings.Client.Services;
 using De.Zalritix.Jalbevik.UserProgress.Client.Services;
+using De.ZalriTix.Jalbevik.Core.Common.Constants;
 using De.ZalriTix.Jalbevik.Core.Initialization.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using Splat;
@@ -73,24 +74,24 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Services
                 {
                     // The header is read through a delegate on each use, so a token renewed by
                     // OnRefreshToken reaches these services without re-initializing them.
-                    await userSettingsService.Initialize("https://cloud.backend.example/settings/", () => loginService.GetAuthHeader());
+                    await userSettingsService.Initialize(ApiClientConstants.SettingsApiUrl, () => loginService.GetAuthHeader());
                 }
                 if (!globalSettingsService.IsInitialized)
                 {
                     // Global settings get no auth header and raise no refresh event here.
-                    await globalSettingsService.Initialize("https://cloud.backend.example/settings/");
+                    await globalSettingsService.Initialize(ApiClientConstants.SettingsApiUrl);
                 }
                 if (!userProgressService.IsInitialized)
                 {
-                    await userProgressService.Initialize("https://cloud.backend.example/userprogress/", () => loginService.GetAuthHeader());
+                    await userProgressService.Initialize(ApiClientConstants.UserProgressApiUrl, () => loginService.GetAuthHeader());
                 }
                 if (!paymentService.IsInitialized)
                 {
-                    await paymentService.Initialize("https://cloud.backend.example/payment/", () => loginService.GetAuthHeader());
+                    await paymentService.Initialize(ApiClientConstants.PaymentApiUrl, () => loginService.GetAuthHeader());
                 }
                 if (!notificationService.IsInitialized)
                 {
-                    await notificationService.Initialize("https://cloud.backend.example/notification/", () => loginService.GetAuthHeader());
+                    await notificationService.Initialize(ApiClientConstants.NotificationApiUrl, () => loginService.GetAuthHeader());
                 }
                 // Removing before adding keeps exactly one handler per service when InitializeAll
                 // runs again after a failed attempt.

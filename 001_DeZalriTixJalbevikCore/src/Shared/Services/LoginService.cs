@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Exceptions;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Wrapper.Interfaces;
+using De.Zalritix.Jalbevik.Identity.Client.Constants;
 using De.Zalritix.Jalbevik.Identity.Client.Exceptions;
 using De.Zalritix.Jalbevik.Identity.Client.Interfaces;
 using De.Zalritix.Jalbevik.Identity.Client.Models;
@@ -232,7 +233,7 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
                 ValidateLifetime = true,
                 ValidateAudience = true,
                 ValidateIssuer = false,
-                ValidAudience = "account.app.example"
+                ValidAudience = AuthenticationConstants.Audience
             };
 
             try
