@@ -1,0 +1,35 @@
+// Stand-in for Xamarin.Essentials' MediaPicker (a phone package): picks the photo a test placed, printed on the console.
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public static class MediaPicker
+    {
+        /// <summary>
+        /// For tests only: the path of the photo the user picks the next time the gallery opens.
+        /// While it is null, the user leaves the gallery without a photo.
+        /// </summary>
+        public static string NextPickedPhotoPathForTests { get; set; }
+
+        /// <summary>
+        /// Gives null when the user picks nothing.
+        /// </summary>
+        public static Task<FileResult> PickPhotoAsync()
+        {
+            var path = NextPickedPhotoPathForTests;
+            NextPickedPhotoPathForTests = null;
+            DeviceConsole.Print("MediaPicker", path == null ? "no photo picked" : $"photo {path}");
+            return Task.FromResult(path == null ? null : new FileResult(path));
+        }
+    }
+
+    public class FileResult
+    {
+        public FileResult(string fullPath)
+        {
+            FullPath = fullPath;
+        }
+
+        public string FullPath { get; }
+    }
+}
