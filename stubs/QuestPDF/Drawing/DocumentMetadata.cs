@@ -1,0 +1,8 @@
+// Stand-in for QuestPDF's DocumentMetadata: the metadata a document hands to GeneratePdf.
+namespace QuestPDF.Drawing
+{
+    public class DocumentMetadata
+    {
+        public static DocumentMetadata Default => new DocumentMetadata();
+    }
+}
