@@ -376,8 +376,8 @@ namespace De.ZalriTix.Jalbevik.Core
 
              resolver.RegisterLazySingleton(() => new StageCRUDService(), typeof(IStageCRUDService));
 
-            // This generic overload creates the instance through a parameterless constructor. Any
-            // type registered this way must keep one.
+            // This generic overload creates the instance through its constructor, resolving each
+            // parameter from the locator.
             resolver.RegisterLazySingleton<ProfileService, IProfileService>();
 
             resolver.RegisterLazySingleton<LoginService, ILoginService>();

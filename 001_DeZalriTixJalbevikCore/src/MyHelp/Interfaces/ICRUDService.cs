@@ -55,7 +55,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces
         /// Loads all models grouped by datetime of modification with children models 
         /// </summary>
         /// <returns>A list of tuples of datetime and models</returns>
-        Task<IList<(DateTime, IList<TModelType>)>> GetHistoryAsync();
+        Task<IList<(DateTime progressDate, IList<TModelType> models)>> GetHistoryAsync();
 
         /// <summary>
         /// Deletes the given model.

@@ -238,7 +238,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
             };
         }
 
-        protected override async Task PersistProgressItems(UserProgress<JalbevikUserProgress<TModelType>> currentProgress)
+        protected override async Task PersistProgressItems(Zalritix.Jalbevik.UserProgress.Client.Models.UserProgress<JalbevikUserProgress<TModelType>> currentProgress)
         {
             await Task.Run(() =>
                            {
