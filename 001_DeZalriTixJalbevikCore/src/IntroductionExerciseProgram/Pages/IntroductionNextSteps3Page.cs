@@ -6,7 +6,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionExerciseProgram.Pages
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
-    [PageNavigation(NavigationType.Root, bindToRootNavigation: true)]
+    [PageNavigation(NavigationType.Root, true)]
     public partial class IntroductionNextSteps3Page : BaseIntroductionTemplatedPage<IntroductionNextSteps.ViewModels.IntroductionNextSteps3ViewModel>
     {
         public IntroductionNextSteps3Page()

@@ -5,7 +5,7 @@ using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 
 namespace De.ZalriTix.Jalbevik.Core.IntroductionHearingLoss.Pages
 {
-    [PageNavigation(NavigationType.Root, withProtocol: true)]
+    [PageNavigation(NavigationType.Root, true)]
     public partial class IntroductionHearingLoss3_4Page : BaseIntroductionTemplatedPage<IntroductionHearingLoss3_4ViewModel>
     {
         public IntroductionHearingLoss3_4Page()

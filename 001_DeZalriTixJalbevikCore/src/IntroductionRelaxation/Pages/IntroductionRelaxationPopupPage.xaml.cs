@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.IntroductionRelaxation.Pages
 {
-    [PageNavigation(NavigationType.Modal, isPopup: true)]
+    [PageNavigation(NavigationType.Modal, true)]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class IntroductionRelaxationPopupPage : BasePage<IntroductionRelaxationPopupViewModel>
     {

@@ -5,7 +5,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionSleepDisorder.Pages
     using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
     using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 
-    [PageNavigation(navigationType: NavigationType.Root, needsAuth: true)]
+    [PageNavigation(navigationType: NavigationType.Root, true)]
     public partial class IntroductionThroughNight3Page : BaseIntroductionTemplatedPage<IntroductionThroughNight3ViewModel>
     {
         public IntroductionThroughNight3Page()

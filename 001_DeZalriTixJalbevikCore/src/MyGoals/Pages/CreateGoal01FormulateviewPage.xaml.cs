@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
 {
-	[PageNavigation(NavigationType.Tabbed, hideNavigationBar: true)]
+	[PageNavigation(NavigationType.Tabbed, true)]
 	[PageTab(TabType.MyJalbevikTab)]
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class CreateGoal01FormulateviewPage : BasePage<CreateGoal01FormulateviewViewModel>

@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
 {
-    [PageNavigation(NavigationType.Tabbed, animated: true)]
+    [PageNavigation(NavigationType.Tabbed, true)]
     [PageTab(TabType.MyJalbevikTab)]
     public partial class CreateGoal05PossibleResistanceviewPage : BasePage<CreateGoal05PossibleResistanceviewViewModel>
     {

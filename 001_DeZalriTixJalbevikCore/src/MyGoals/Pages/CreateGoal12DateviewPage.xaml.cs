@@ -7,7 +7,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
 {
-    [PageNavigation(NavigationType.Tabbed, showNavigationBar: true)]
+    [PageNavigation(NavigationType.Tabbed, true)]
     [PageTab(TabType.MyJalbevikTab)]
     public partial class CreateGoal12DateviewPage : BasePage<CreateGoal12DateviewViewModel>
     {

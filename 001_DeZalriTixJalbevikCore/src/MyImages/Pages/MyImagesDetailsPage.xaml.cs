@@ -8,7 +8,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.MyImages.Pages
 {
-	[PageNavigation(NavigationType.Tabbed, IsPopupCommandActivated: true)]
+	[PageNavigation(NavigationType.Tabbed, true)]
 	[PageTab(TabType.MyJalbevikTab)]
 	public partial class MyImagesDetailsPage : BasePage<MyImagesDetailsViewModel>
 	{

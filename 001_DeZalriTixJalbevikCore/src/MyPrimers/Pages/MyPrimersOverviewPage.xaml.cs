@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.MyPrimers.Pages
 {
-    [PageNavigation(NavigationType.Tabbed, isRoot: true)]
+    [PageNavigation(NavigationType.Tabbed, true)]
     [PageTab(TabType.MyJalbevikTab)]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MyPrimersOverviewPage : BasePage<MyPrimersOverviewViewModel>

@@ -7,7 +7,7 @@ using Xamarin.Forms.Xaml;
 namespace De.ZalriTix.Jalbevik.Core.MySuccesses.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [PageNavigation(NavigationType.Root, hasNavigationBar: true)]
+    [PageNavigation(NavigationType.Root, true)]
     public partial class MySuccessesEditOrCreatePage : BasePage<MySuccessesEditOrCreateViewModel>
     {
         /// <summary>

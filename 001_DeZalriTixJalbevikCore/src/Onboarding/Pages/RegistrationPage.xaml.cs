@@ -7,7 +7,7 @@ using Xamarin.Forms;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-    [PageNavigation(NavigationType.ReplaceRoot, isBackEnabled: true)]
+    [PageNavigation(NavigationType.ReplaceRoot, true)]
     public partial class RegistrationPage : BasePage<RegistrationViewModel>
     {
         public RegistrationPage()

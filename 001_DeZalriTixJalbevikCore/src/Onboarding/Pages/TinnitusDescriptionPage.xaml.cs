@@ -9,7 +9,7 @@ using System.Reactive;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-    [PageNavigation(NavigationType.Root, isNavigationBarVisible: true)]
+    [PageNavigation(NavigationType.Root, true)]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TinnitusDescriptionPage : Base.BaseAnamnesisTemplatedPage<TinnitusDescriptionViewModel>
     {

@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 namespace De.ZalriTix.Jalbevik.Core.Relaxation.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [PageNavigation(NavigationType.Tabbed, hideToolBar: true)]
+    [PageNavigation(NavigationType.Tabbed, true)]
     [PageTab(TabType.RelaxationTab)]
     public partial class RelaxationDetailsView : Base.Pages.BasePage<RelaxationDetailsViewModel>
     {

@@ -8,7 +8,7 @@ using Xamarin.Forms.Xaml;
 namespace De.ZalriTix.Jalbevik.Core.Relaxation.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [PageNavigation(NavigationType.Tabbed, isRoot: true)]
+    [PageNavigation(NavigationType.Tabbed, true)]
     [PageTab(TabType.RelaxationTab)]
     public partial class ReminderOverviewPage : BasePage<ReminderOverviewViewModel>
     {
