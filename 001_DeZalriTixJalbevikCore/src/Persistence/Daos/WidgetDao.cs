@@ -4,7 +4,6 @@ using System.Linq;
 
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Items;
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Items.SubmittableItems;
 using SQLiteNetExtensions.Extensions;
 
 namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos

@@ -2,7 +2,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Models;
 using De.ZalriTix.Jalbevik.Core.MyProgress.Models;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Models;
 using De.ZalriTix.Jalbevik.Core.Persistence.Daos;
-using De.ZalriTix.Jalbevik.Core.Relaxation.Models.Wrapper;
 using System.Threading.Tasks;
 
 namespace De.ZalriTix.Jalbevik.Core.Persistence.Interfaces

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Shared.ControlTemplates
 {
-    [XamlFilePath("Shared/ControlTemplates/OnboardingControlTemplateView.xaml")]
     public partial class OnboardingControlTemplateView : Grid
 	{
 		public OnboardingControlTemplateView ()
