@@ -153,7 +153,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.PoppingToRootFailed));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PopToRootException));
                 return false;
             }
             finally
@@ -271,7 +271,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.CouldntPopTo));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PopToException));
                 return false;
             }
             finally
@@ -350,7 +350,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.Couldntclose));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PopException));
                 return false;
             }
             finally
@@ -479,7 +479,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.UnableToPushPage));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PushStackException));
             }
             finally
             {
@@ -499,7 +499,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.UnableToPushPage));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PushWithConfigurationException));
             }
             finally
             {
@@ -518,7 +518,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             }
             catch (Exception ex)
             {
-                ExceptionHandler.HandleException(new NavigationException(NavigationError.UnableToPushPage));
+                ExceptionHandler.HandleException(new NavigationException(NavigationException.PushException));
             }
             finally
             {
