@@ -242,6 +242,8 @@ namespace De.ZalriTix.Jalbevik.Core
             resolver.RegisterLazySingleton(() => new InitializationService(), typeof(IInitializationService));
 
             resolver.RegisterLazySingleton(() => new InitialDownloadService(), typeof(IInitialDownloadService));
+
+            resolver.RegisterLazySingleton(() => new AppVersionService(), typeof(IAppVersionService));
            
             resolver.RegisterLazySingleton(() => new CacheService(), typeof(ICacheService));
             

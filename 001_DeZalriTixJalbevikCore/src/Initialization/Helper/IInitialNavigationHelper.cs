@@ -9,6 +9,6 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Helper
         /// <summary>
         /// The flag lets callers skip onboarding screens.
         /// </summary>
-        Task NavigateAfterAppInitialization(bool skipOnborading);
+        Task NavigateAfterAppInitialization(bool skipOnborading = false);
     }
 }

@@ -17,7 +17,6 @@ using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using De.ZalriTix.Jalbevik.Payment.Client.Services;
 using De.Zalritix.Jalbevik.Payment.SwaggerClient;
 using Splat;
@@ -154,7 +153,7 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Helper
         /// The skipOnborading flag only skips the onboarding screen for users who have never logged
         /// in; a valid session or an earlier login still takes precedence.
         /// </summary>
-        public async Task NavigateAfterAppInitialization(bool skipOnborading)
+        public async Task NavigateAfterAppInitialization(bool skipOnborading = false)
         {
             // Get ViewModels
             var userProfileService = Locator.Current.GetService<ILoginService>();

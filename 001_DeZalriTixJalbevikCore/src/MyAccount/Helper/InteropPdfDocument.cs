@@ -4,9 +4,7 @@ using QuestPDF.Fluent;
 using System;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using Xamarin.Forms;
-using De.ZalriTix.Jalbevik.Core.Onboarding.Interfaces.Services;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Models;
-using De.ZalriTix.Jalbevik.Core.MyAccount.Interfaces;
 using Xamarin.Essentials;
 
 namespace De.ZalriTix.Jalbevik.Core.MyAccount.Helper

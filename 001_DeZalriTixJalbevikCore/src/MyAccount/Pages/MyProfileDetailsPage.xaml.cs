@@ -2,8 +2,6 @@ using Xamarin.Forms.Xaml;
 using De.ZalriTix.Jalbevik.Core.Base.Pages;
 using De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Localization;
-using De.ZalriTix.Jalbevik.Core.Utils.Constants;
-using De.ZalriTix.Jalbevik.Core.Utils.Messages;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 

@@ -9,7 +9,6 @@ using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Navigation.Configurations;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
-using De.ZalriTix.Jalbevik.Core.Persistence.Entities;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Collections;

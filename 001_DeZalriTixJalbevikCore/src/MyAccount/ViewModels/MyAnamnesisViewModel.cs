@@ -3,7 +3,6 @@ using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Enums;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Onboarding.Scriptables;
 using ReactiveUI.Fody.Helpers;
 using Splat;
 

@@ -7,8 +7,6 @@ using Acr.UserDialogs;
 using De.Zalritix.Jalbevik.Identity.Client.Models;
 using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
-using De.ZalriTix.Jalbevik.Core.MyAccount.Services;
-using De.ZalriTix.Jalbevik.Core.Services.TestVariants;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;

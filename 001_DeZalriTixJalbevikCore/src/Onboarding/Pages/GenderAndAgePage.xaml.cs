@@ -10,7 +10,7 @@ using System.Reactive.Disposables;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-    [PageNavigation(navigationType: NavigationType.ReplaceRoot, animate: true)]
+    [PageNavigation(navigationType: NavigationType.ReplaceRoot, true)]
     public partial class GenderAndAgePage : BaseAnamnesisTemplatedPage<GenderAndAgeViewModel>
     {
         public GenderAndAgePage()

@@ -2,7 +2,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-    using Base.Pages;
+    using De.ZalriTix.Jalbevik.Core.Base.Pages;
     using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
     using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
     using ViewModels;

@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Localization;
-using SkiaSharp;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -9,7 +8,7 @@ using System.Reactive;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-    [PageNavigation(NavigationType.Root, isNavigationBarVisible: true)]
+    [PageNavigation(NavigationType.Root, true)]
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TinnitusDescriptionPage : Base.BaseAnamnesisTemplatedPage<TinnitusDescriptionViewModel>
     {
