@@ -17,7 +17,7 @@ using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
-using De.ZalriTix.Jalbevik.Payment.Client.Services;
+using De.Zalritix.Jalbevik.Payment.Client.Services;
 using De.Zalritix.Jalbevik.Payment.SwaggerClient;
 using Splat;
 

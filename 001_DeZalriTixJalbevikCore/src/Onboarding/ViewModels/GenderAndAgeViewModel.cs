@@ -69,7 +69,7 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
         private void SetCanContinue()
         {
             // Both a chosen birthday and a defined gender are required.
-            CanContinue = (_birthdayAlreadySet || Model.Birthday != DefaultBirthday) && Model.Gender != Gender.Undefined;
+            CanContinue = (_birthdayAlreadySet || Model.Birthday != DefaultBirthday) && Model.Gender != Gender.Unknown;
         }
 
         protected override async Task OnNext()
