@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Localization;
-using SkiaSharp;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
