@@ -16,14 +16,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
     /// share the same parent Guid, 714314b2-ff19-47ff-801e-57d5deec5641, so that they belong to the
     /// same stage.
     /// </summary>
-    public class Stage8 : ILoadableStage
+    public partial class Stage8 : ILoadableStage
     {
-        /// <summary>
-        /// All models on these screens are created through this factory. The methods below assume
-        /// that it has been set.
-        /// </summary>
-        private readonly WidgetFactory _widgetFactory;
-
         #region step10b
 
 

@@ -76,6 +76,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
         }
 
         /// <summary>
+        /// Sets IsInputComplete from the rows' current state.
+        /// </summary>
+        private void Validate() => _widgetCanContinueValidator.Validate(this);
+
+        /// <summary>
         /// Picture lists always end with one empty picture row. Choosing an image in that last row
         /// appends a new empty row. Clearing the image of any other row deletes its stored picture
         /// and removes the row. Clearing the last row leaves it in place, so the empty row is never
@@ -98,7 +103,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     if (!Equals(helpfulPicturesListItem, WidgetListItems[WidgetListItems.Count - 1]))
                     {
-                        _moduleService.RemoveMyHelpfulPicture(helpfulPicturesListItem.ItemId);
+                        _widgetDataService.RemoveMyHelpfulPicture(helpfulPicturesListItem.ItemId);
                         WidgetListItems.Remove(helpfulPicturesListItem);
                     }
                 }
@@ -244,7 +249,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         // never stored.
                         if (!string.IsNullOrWhiteSpace(listItem.Value?.ToString()))
                         {
-                            await _moduleService.SetMyAdvices(listItem.Value.ToString());
+                            await _widgetDataService.SetMyAdvices(listItem.Value.ToString());
                         }
                     }
                     break;
@@ -261,7 +266,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary1, MyLatestType.MyRelaxationGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary1, MyLatestType.MyRelaxationGoal);
                     break;
                 case WidgetListType.IfThenSentencesSetter:
                     // Keyed by the resistance text shown on the row. The value is the if-then
@@ -275,7 +280,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         dictionary2[viewModel.Text] = viewModel.Value?.ToString();
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary2, MyLatestType.MyRelaxationGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary2, MyLatestType.MyRelaxationGoal);
                     break;
                 case WidgetListType.MyAwarenessGoalsIfThenSentenceSetter:
                     foreach (var listItem in WidgetListItems)
@@ -292,7 +297,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             // The header carries the goal text that was formatted into it when the
                             // list was built.
-                            await _moduleService.SetAwarenessGoalIfThenSentence(viewModel.ItemId, viewModel.Header, viewModel.Value.ToString());
+                            await _widgetDataService.SetAwarenessGoalIfThenSentence(viewModel.ItemId, viewModel.Header, viewModel.Value.ToString());
                         }
                     }
                     break;
@@ -301,7 +306,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (listItem is TextEntryListItemViewModel viewModel)
                         {
-                            await _moduleService.SetMotiveFeeling(viewModel.ItemId, viewModel.Value?.ToString());
+                            await _widgetDataService.SetMotiveFeeling(viewModel.ItemId, viewModel.Value?.ToString());
                         }
                     }
                     break;
@@ -314,7 +319,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                             HelpfulPicturesListItemViewModel viewModel = listItem as HelpfulPicturesListItemViewModel;
                             if (viewModel.ImageChoosen)
                             {
-                                await _moduleService.SetMyHelpfulPictures(viewModel.ItemId, viewModel.HelpfulImageSource, "");
+                                await _widgetDataService.SetMyHelpfulPictures(viewModel.ItemId, viewModel.HelpfulImageSource, "");
                             }
                         }
                     }
@@ -324,7 +329,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         foreach (var listItem in WidgetListItems)
                         {
                             var viewModel = listItem as ContentImageTextentryListItemViewModel;
-                            await _moduleService.SetMyHelpfulPictures(listItem.ItemId, viewModel.ImageSource, (string)viewModel.Value);
+                            await _widgetDataService.SetMyHelpfulPictures(listItem.ItemId, viewModel.ImageSource, (string)viewModel.Value);
                         }
                     }
                     break;
@@ -334,7 +339,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (!string.IsNullOrWhiteSpace(listItem.Value?.ToString()))
                             {
-                                await _moduleService.SetMyAdvices(listItem.Value.ToString());
+                                await _widgetDataService.SetMyAdvices(listItem.Value.ToString());
                             }
                         }
                     }
@@ -354,11 +359,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         // The call receives the current ideas for this iteration, then each idea
                         // is written with -1 for both ratings. The slider step reads -1 as "not
                         // rated yet".
-                        await _moduleService.RemoveAllIdeasAboutPicture(ideas, WidgetModel.Iteration);
+                        await _widgetDataService.RemoveAllIdeasAboutPicture(ideas, WidgetModel.Iteration);
 
                         foreach (var idea in ideas)
                         {
-                            await _moduleService.SetIdeasAboutPicture(idea, WidgetModel.Iteration, -1, -1);
+                            await _widgetDataService.SetIdeasAboutPicture(idea, WidgetModel.Iteration, -1, -1);
                         }
                     }
                     break;
@@ -370,7 +375,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
 
                         // The idea is identified by its header text, which is the stored idea
                         // text.
-                        await _moduleService.SetIdeasAboutPicture(viewModel.Header, WidgetModel.Iteration,
+                        await _widgetDataService.SetIdeasAboutPicture(viewModel.Header, WidgetModel.Iteration,
                             viewModel.PositiveSliderValue, viewModel.NegativeSliderValue);
                     }
                 }
@@ -382,7 +387,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetMyPrimer(item.Value.ToString());
+                            await _widgetDataService.SetMyPrimer(item.Value.ToString());
                         }
                     }).ToArray();
                     break;
@@ -397,7 +402,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary1Motive, MyLatestType.MyMotiveGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary1Motive, MyLatestType.MyMotiveGoal);
                     break;
                 case WidgetListType.MyMotiveIfThenSentencesSetter:
                     var dictionary2Motive = new Dictionary<string, string>();
@@ -409,12 +414,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         dictionary2Motive[viewModel.Text] = viewModel.Value?.ToString();
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary2Motive, MyLatestType.MyMotiveGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary2Motive, MyLatestType.MyMotiveGoal);
                     break;
                 case WidgetListType.MyMotivePossibleBehaviorsSetter:
                     foreach (var listItem in WidgetListItems)
                     {
-                        await _moduleService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MyMotiveGoal);
+                        await _widgetDataService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MyMotiveGoal);
                     }
                     break;
                 case WidgetListType.MyMotiveGoalAttitudeSetter:
@@ -424,12 +429,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetAttitudesToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
+                                await _widgetDataService.SetAttitudesToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetAttitudesToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
+                            await _widgetDataService.SetAttitudesToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
                         }
                     }
                     break;
@@ -440,12 +445,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetStrengthsToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
+                                await _widgetDataService.SetStrengthsToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetStrengthsToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
+                            await _widgetDataService.SetStrengthsToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
                         }
                     }
                     break;
@@ -456,12 +461,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetPrimersToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
+                                await _widgetDataService.SetPrimersToGoal(viewModel.ItemId, MyLatestType.MyMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetPrimersToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
+                            await _widgetDataService.SetPrimersToGoal(listItem.Value.ToString(), MyLatestType.MyMotiveGoal);
                         }
                     }
                     break;
@@ -476,7 +481,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary1SocialMotive, MyLatestType.MySocialMotiveGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary1SocialMotive, MyLatestType.MySocialMotiveGoal);
                     break;
                 case WidgetListType.MySocialMotiveIfThenSentencesSetter:
                     var dictionary2SocialMotive = new Dictionary<string, string>();
@@ -488,12 +493,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         dictionary2SocialMotive[viewModel.Text] = viewModel.Value?.ToString();
                     }
 
-                    await _moduleService.SetPossibleResistance(dictionary2SocialMotive, MyLatestType.MySocialMotiveGoal);
+                    await _widgetDataService.SetPossibleResistance(dictionary2SocialMotive, MyLatestType.MySocialMotiveGoal);
                     break;
                 case WidgetListType.MySocialMotivePossibleBehaviorsSetter:
                     foreach (var listItem in WidgetListItems)
                     {
-                        await _moduleService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MySocialMotiveGoal);
+                        await _widgetDataService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MySocialMotiveGoal);
                     }
                     break;
                 case WidgetListType.MySocialMotiveGoalAttitudeSetter:
@@ -503,12 +508,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetAttitudesToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
+                                await _widgetDataService.SetAttitudesToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetAttitudesToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
+                            await _widgetDataService.SetAttitudesToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
                         }
                     }
                     break;
@@ -519,12 +524,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetStrengthsToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
+                                await _widgetDataService.SetStrengthsToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetStrengthsToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
+                            await _widgetDataService.SetStrengthsToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
                         }
                     }
                     break;
@@ -535,12 +540,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             if (viewModel.Active)
                             {
-                                await _moduleService.SetPrimersToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
+                                await _widgetDataService.SetPrimersToGoal(viewModel.ItemId, MyLatestType.MySocialMotiveGoal);
                             }
                         }
                         else if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetPrimersToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
+                            await _widgetDataService.SetPrimersToGoal(listItem.Value.ToString(), MyLatestType.MySocialMotiveGoal);
                         }
                     }
                     break;
@@ -549,7 +554,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetMyStrengths(item.Value.ToString());
+                            await _widgetDataService.SetMyStrengths(item.Value.ToString());
                         }
                     }).ToArray();
                     break;
@@ -558,7 +563,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetAwarenessGoal(item.Value.ToString());
+                            await _widgetDataService.SetAwarenessGoal(item.Value.ToString());
                         }
                     }).ToArray();
                     break;
@@ -567,7 +572,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetGoalWithType(item.Value.ToString(), MyGoals.GoalType.Acceptance);
+                            await _widgetDataService.SetGoalWithType(item.Value.ToString(), MyGoals.GoalType.Acceptance);
                         }
                     }).ToArray();
                     break;
@@ -576,7 +581,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetGoalWithType(item.Value.ToString(), MyGoals.GoalType.Communication);
+                            await _widgetDataService.SetGoalWithType(item.Value.ToString(), MyGoals.GoalType.Communication);
                         }
                     }).ToArray();
                     break;
@@ -585,14 +590,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (!string.IsNullOrEmpty(item.Value?.ToString()))
                         {
-                            await _moduleService.SetMyRelaxationSituations(item.Value.ToString());
+                            await _widgetDataService.SetMyRelaxationSituations(item.Value.ToString());
                         }
                     }).ToArray();
                     break;
                 case WidgetListType.MyAttentionDrawersSetter:
                     tasks = WidgetListItems.Select(async item =>
                     {
-                        await _moduleService.SetMyAttentionDrawer(item.Value?.ToString());
+                        await _widgetDataService.SetMyAttentionDrawer(item.Value?.ToString());
                     }).ToArray();
                     break;
                 case WidgetListType.DiscardPrimer:
@@ -603,7 +608,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
 
                         if (viewModel.Active)
                         {
-                            await _moduleService.RemoveDiscardedPrimer(viewModel.ItemId);
+                            await _widgetDataService.RemoveDiscardedPrimer(viewModel.ItemId);
                         }
                     }).ToArray();
                     break;
@@ -612,7 +617,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         var viewModel = item as RatingInlineItemViewModel;
 
-                        await _moduleService.RateMyPrimer(viewModel.ItemId, viewModel.RatingValue);
+                        await _widgetDataService.RateMyPrimer(viewModel.ItemId, viewModel.RatingValue);
                     }).ToArray();
                     break;
                 case WidgetListType.AcceptanceSelfView:
@@ -645,25 +650,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     var list = WidgetListItems
                         .Select(x => x.Value?.ToString()).Where(x => string.IsNullOrWhiteSpace(x) == false).Distinct().ToList();
                     
-                    await _moduleService.SetListTextItems(list, WidgetModel.WidgetListType);
+                    await _widgetDataService.SetListTextItems(list, WidgetModel.WidgetListType);
                     break;
                 }
                 case WidgetListType.WhatIWouldDoIfGoalReachedSetter:
                 {
                     // Existing entries are removed first, then the current rows are written. Every
                     // row is passed on, including the trailing empty one.
-                    await _moduleService.RemoveAllWhatIWouldDoIfGoalReached();
+                    await _widgetDataService.RemoveAllWhatIWouldDoIfGoalReached();
 
                     tasks = WidgetListItems.Select(async item =>
                     {
-                        await _moduleService.SetWhatIWouldDoIfGoalReached(item.Value?.ToString());
+                        await _widgetDataService.SetWhatIWouldDoIfGoalReached(item.Value?.ToString());
                     }).ToArray();
                     break;
                 }
                 case WidgetListType.MyHelperSetter:
                     tasks = WidgetListItems.Select(async item =>
                     {
-                        await _moduleService.SetMyHelper(item.Value?.ToString(), false);
+                        await _widgetDataService.SetMyHelper(item.Value?.ToString(), false);
                     }).ToArray();
                     break;
                 case WidgetListType.MyRelaxationHelper:
@@ -671,7 +676,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     // stored as well.
                     tasks = WidgetListItems.Cast<CheckBoxTextItemListItemViewModel>().Select(async item =>
                     {
-                        await _moduleService.SetMyHelper(item.Text, item.Active);
+                        await _widgetDataService.SetMyHelper(item.Text, item.Active);
                     }).ToArray();
                     break;
                 case WidgetListType.MyRelaxationHelperHelp:
@@ -690,7 +695,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         TextEntryListItemViewModel textEntryListItemViewModel = listItem as TextEntryListItemViewModel;
                         if (textEntryListItemViewModel != null)
                         {
-                            await _moduleService.SetMyHelper(currentHelper, true, textEntryListItemViewModel.Value?.ToString());
+                            await _widgetDataService.SetMyHelper(currentHelper, true, textEntryListItemViewModel.Value?.ToString());
                         }
                     }
                     break;
@@ -698,7 +703,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MyPossibleBehaviorsSetter:
                     foreach (var listItem in WidgetListItems)
                     {
-                        await _moduleService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MyGoal);
+                        await _widgetDataService.SetMyPossibleBehaviors(listItem.Value?.ToString(), MyLatestType.MyGoal);
                     }
                     break;
                 case WidgetListType.MyTop3StrengthsSetter:
@@ -707,7 +712,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         var checkBoxitem = item as CheckBoxTextItemListItemViewModel;
                         if (checkBoxitem.Active)
                         {
-                            await _moduleService.SetMyStrengthsTop3(item.ItemId, true);
+                            await _widgetDataService.SetMyStrengthsTop3(item.ItemId, true);
                         }
                     }).ToArray();
                     break;
@@ -720,7 +725,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     
                     if (list.Count == 3)
                     {
-                        await _moduleService.SetMyTopThreeFeelings(list, true);
+                        await _widgetDataService.SetMyTopThreeFeelings(list, true);
                     }
                     
                     break;
@@ -728,24 +733,24 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MyPositiveFeelings:
                     // All positive feelings are cleared first, so the stored list matches the
                     // screen after the save.
-                    await _moduleService.RemoveAllFeelings(true);
+                    await _widgetDataService.RemoveAllFeelings(true);
                     
                     foreach (var listItem in WidgetListItems)
                     {
                         if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetPositiveFeelings(listItem.Value.ToString());
+                            await _widgetDataService.SetPositiveFeelings(listItem.Value.ToString());
                         }
                     }
                     break;
                 case WidgetListType.MyNegativeFeelings:
-                    await _moduleService.RemoveAllFeelings(false);
+                    await _widgetDataService.RemoveAllFeelings(false);
                     
                     foreach (var listItem in WidgetListItems)
                     {
                         if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetNegativeFeelings(listItem.Value.ToString());
+                            await _widgetDataService.SetNegativeFeelings(listItem.Value.ToString());
                         }
                     }
                     break;
@@ -754,7 +759,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     {
                         if (string.IsNullOrWhiteSpace(listItem.Value?.ToString()) == false)
                         {
-                            await _moduleService.SetMyPrimer(listItem.Value.ToString());
+                            await _widgetDataService.SetMyPrimer(listItem.Value.ToString());
                         }
                     }
                     break;
@@ -770,7 +775,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                     }
                     
-                    await _moduleService.SetMyTopThreeFeelings(list, false);
+                    await _widgetDataService.SetMyTopThreeFeelings(list, false);
                     
                     break;
                 }
@@ -780,13 +785,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     // built only from sliders.
                     var sliderValues = WidgetListItems.Cast<TextItemNumericSliderViewModel>().ToList();
 
-                    var average = _moduleService.SliderValuesSum(sliderValues, (int)WidgetModel.NumberValue1, WidgetModel.Iteration);
+                    var average = _widgetDataService.SliderValuesSum(sliderValues, (int)WidgetModel.NumberValue1, WidgetModel.Iteration);
 
                     // The sum becomes an average over the NumberValue1 sliders. For example, 4
                     // sliders summing to 200 give 50.
                     average /= (int)NumberValue1;
 
-                    var stepModel = await _moduleService.GetStepModel(WidgetModel.Id);
+                    var stepModel = await _widgetDataService.GetStepModel(WidgetModel.Id);
 
                     // Below 30 clears the custom next step. Above 70 routes to option 2. Anything
                     // from 30 to 70 routes to option 1. With the example average of 50, option 1
@@ -817,7 +822,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         // stays unanswered.
                         if (item.ThumbsDownSet || item.ThumbsUpSet)
                         {
-                            await _moduleService.SetReactionToTinitus(item.Text, item.ThumbsUpSet);
+                            await _widgetDataService.SetReactionToTinitus(item.Text, item.ThumbsUpSet);
                         }
                     }
 
@@ -829,7 +834,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
 
                     foreach (TextItemNumericSliderViewModel item in items)
                     {
-                        await _moduleService.SetAttitudeExperience(item.ItemId, item.SliderValue);
+                        await _widgetDataService.SetAttitudeExperience(item.ItemId, item.SliderValue);
                     }
 
                     break;
@@ -845,7 +850,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         items.Add(textItemViewModel.GetSelectedMotiv());
                     }
 
-                    await _moduleService.SetMotiveCandidates(items, (int)NumberValue1, WidgetModel.Iteration);
+                    await _widgetDataService.SetMotiveCandidates(items, (int)NumberValue1, WidgetModel.Iteration);
                     break;
                 }
                 case WidgetListType.AwkwardFeelingAttitudesSelect:
@@ -855,7 +860,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         TextItemBorderedCheckmarkViewModel item = listItem as TextItemBorderedCheckmarkViewModel;
                         // This is not awaited. Each row's state is handed off and the loop goes
                         // on.
-                        _moduleService.SetMyAwkwardFeelingAttitude(item.ItemId, item.IsActive);
+                        _widgetDataService.SetMyAwkwardFeelingAttitude(item.ItemId, item.IsActive);
                     }
 
                     break;
@@ -879,7 +884,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
             {
                 case WidgetListType.MyAdvice:
                     {
-                        var myAdvices = await _moduleService.GetMyAdvices();
+                        var myAdvices = await _widgetDataService.GetMyAdvices();
 
                         foreach (var advice in myAdvices)
                         {
@@ -893,7 +898,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.AwkwardFeelingAttitudes:
                     {
-                        var myAwkwardFeelingAttitudes = _moduleService.GetMyAwkwardFeelingAttitudes();
+                        var myAwkwardFeelingAttitudes = _widgetDataService.GetMyAwkwardFeelingAttitudes();
 
                         foreach (var awkwardFeelingAttitude in myAwkwardFeelingAttitudes)
                         {
@@ -906,7 +911,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.AwkwardFeelingAttitudesSelect:
                     {
-                        var myAwkwardFeelingAttitudes = _moduleService.GetMyAwkwardFeelingAttitudes();
+                        var myAwkwardFeelingAttitudes = _widgetDataService.GetMyAwkwardFeelingAttitudes();
 
                         // Ids run from 1 to NumberValue1. The click handler treats the row whose
                         // id equals the row count, which is the last row, as an exclusive option.
@@ -925,7 +930,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.IfThenSentencesSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MyRelaxationGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MyRelaxationGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -942,7 +947,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyAwarenessGoalsIfThenSentenceSetter:
                 {
-                    var awarenessGoals = await _moduleService.GetAwarenessGoals();
+                    var awarenessGoals = await _widgetDataService.GetAwarenessGoals();
 
                     // With fewer than four goals, only a notice row is shown and no entries are
                     // built.
@@ -976,7 +981,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     // Candidates are loaded as text and entry pairs. Each candidate yields a label
                     // row followed by an entry row.
-                    var motiveCandidates = await _moduleService.GetMotiveCandidates(3);
+                    var motiveCandidates = await _widgetDataService.GetMotiveCandidates(3);
 
                     // The alert is shown but the step still builds an empty list.
                     if (motiveCandidates.Count == 0)
@@ -999,7 +1004,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MyMotiveIfThenSentencesSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MyMotiveGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MyMotiveGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -1017,7 +1022,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MySocialMotiveIfThenSentencesSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MySocialMotiveGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -1035,7 +1040,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.PossibleResistanceSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MyRelaxationGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MyRelaxationGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -1051,7 +1056,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MyMotivePossibleResistanceSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MyMotiveGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MyMotiveGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -1067,7 +1072,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MySocialMotivePossibleResistanceSetter:
                     {
                         var possibleResistances =
-                            await _moduleService.GetPossibleResistance(MyLatestType.MySocialMotiveGoal);
+                            await _widgetDataService.GetPossibleResistance(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var possibleResistance in possibleResistances)
                         {
@@ -1087,7 +1092,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     if (WidgetListItems.Count > 0)
                         return;
                     
-                    var myAdvices = await _moduleService.GetMyHelpfulPictures();
+                    var myAdvices = await _widgetDataService.GetMyHelpfulPictures();
 
                     foreach (var advice in myAdvices)
                     {
@@ -1101,7 +1106,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.ContentImageTextentry:
                     {
-                        var myAdvices = await _moduleService.GetMyAdvices();
+                        var myAdvices = await _widgetDataService.GetMyAdvices();
 
                         foreach (var advice in myAdvices)
                         {
@@ -1115,7 +1120,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.IdeasAboutPicturePositiveNegativeSlider:
                     {
-                        var ideaAboutPictures = await _moduleService.GetIdeasAboutPicture(WidgetModel.Iteration);
+                        var ideaAboutPictures = await _widgetDataService.GetIdeasAboutPicture(WidgetModel.Iteration);
 
                         foreach (var ideaAbout in ideaAboutPictures)
                         { 
@@ -1127,7 +1132,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.IdeasAboutPicturePositiveNegativeText:
                 {
-                    var ideaAboutPictures = await _moduleService.GetIdeasAboutPicture(WidgetModel.Iteration);
+                    var ideaAboutPictures = await _widgetDataService.GetIdeasAboutPicture(WidgetModel.Iteration);
 
                     // Only ideas rated at least 70 positive and at most 30 negative are shown.
                     // Values that do not parse, including missing ratings, exclude the idea.
@@ -1149,7 +1154,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.IdeasAboutPicturesTextView:
                     {
-                        var ideaAboutPictures = await _moduleService.GetIdeasAboutPicture(WidgetModel.Iteration);
+                        var ideaAboutPictures = await _widgetDataService.GetIdeasAboutPicture(WidgetModel.Iteration);
 
                         foreach (var ideaAbout in ideaAboutPictures)
                         {
@@ -1164,7 +1169,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.IdeasAboutPicturesTextEntry:
                     {
-                        var ideaAboutPictures = await _moduleService.GetIdeasAboutPicture(WidgetModel.Iteration);
+                        var ideaAboutPictures = await _widgetDataService.GetIdeasAboutPicture(WidgetModel.Iteration);
 
                         foreach (var ideaAbout in ideaAboutPictures)
                         {
@@ -1190,14 +1195,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.MyCommunicationGoalsSetter:
                 {
                     var myCommunicationGoals =
-                        await _moduleService.GetGoalsFromType(MyGoals.GoalType.Communication);
+                        await _widgetDataService.GetGoalsFromType(MyGoals.GoalType.Communication);
 
                     ItemsToEntryListItems(myCommunicationGoals.ToList(), true);
                     break;
                 }
                 case WidgetListType.MyRelaxationSituationsSetter:
                     {
-                        var myRelaxationSituations = await _moduleService.GetMyRelaxationSituations();
+                        var myRelaxationSituations = await _widgetDataService.GetMyRelaxationSituations();
 
                         ItemsToEntryListItems(myRelaxationSituations.ToList(), true);
                         break;
@@ -1206,7 +1211,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     // Bool1 is unboxed directly, so it has to be set for this list type.
                     bool isStrength = (bool)Bool1;
-                    var myStrengths = await _moduleService.GetMyStrengths(isStrength);
+                    var myStrengths = await _widgetDataService.GetMyStrengths(isStrength);
 
                     foreach (var strength in myStrengths)
                     {
@@ -1218,7 +1223,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.MySuccessesViewer:
                     {
-                        var mySuccesses = await _moduleService.GetMySuccesses();
+                        var mySuccesses = await _widgetDataService.GetMySuccesses();
                         
                         foreach (var mySuccess in mySuccesses)
                         {
@@ -1230,7 +1235,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyAwarenessGoalsViewer:
                     {
-                        var myAwarenessGoals = await _moduleService.GetAwarenessGoals();
+                        var myAwarenessGoals = await _widgetDataService.GetAwarenessGoals();
 
                         foreach (var awarenessGoal in myAwarenessGoals)
                         {
@@ -1244,7 +1249,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     string acceptanceGoal = _localization.GetText("Level4Etappe1Subtitle");
                     
-                    var myAcceptanceGoals = await _moduleService.GetGoalsFromType(MyGoals.GoalType.Acceptance);
+                    var myAcceptanceGoals = await _widgetDataService.GetGoalsFromType(MyGoals.GoalType.Acceptance);
 
                     foreach (var goal in myAcceptanceGoals)
                     {
@@ -1258,7 +1263,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.MyCommunicationGoalsViewer:
                     {
-                        var myCommunicationGoals = await _moduleService.GetGoalsFromType(MyGoals.GoalType.Communication);
+                        var myCommunicationGoals = await _widgetDataService.GetGoalsFromType(MyGoals.GoalType.Communication);
 
                         foreach (var goal in myCommunicationGoals)
                         {
@@ -1270,7 +1275,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyRelaxationSituationsViewer:
                     {
-                        var myRelaxationSituations = await _moduleService.GetMyRelaxationSituations();
+                        var myRelaxationSituations = await _widgetDataService.GetMyRelaxationSituations();
 
                         foreach (var myRelaxationSituation in myRelaxationSituations)
                         {
@@ -1282,7 +1287,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyAttentionDrawersViewer:
                     {
-                        var myAttentionDrawers = await _moduleService.GetMyAttentionDrawers();
+                        var myAttentionDrawers = await _widgetDataService.GetMyAttentionDrawers();
 
                         foreach (var myAttentionDrawer in myAttentionDrawers)
                         {
@@ -1294,7 +1299,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyWeaknesses:
                     {
-                        var myWeaknesses = await _moduleService.GetMyWeaknesses();
+                        var myWeaknesses = await _widgetDataService.GetMyWeaknesses();
 
                         foreach (var myWeakness in myWeaknesses)
                         {
@@ -1306,8 +1311,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyTop3StrengthsSetter:
                     {
-                        var strengths = await _moduleService.GetMyStrengths(false);
-                        var topThreeSetStrengths = await _moduleService.GetMyStrengthsTop3();
+                        var strengths = await _widgetDataService.GetMyStrengths(false);
+                        var topThreeSetStrengths = await _widgetDataService.GetMyStrengthsTop3();
 
                         foreach (var topThreeSetStrength in strengths)
                         {
@@ -1322,8 +1327,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyTop3AcceptanceFeelingsSetter:
                 {
-                    var feelings = await _moduleService.GetListTextItems(WidgetListType.MyAcceptanceFeelings);
-                    var topThreeFeelings = await _moduleService.GetMyTopThreeFeelings(true);
+                    var feelings = await _widgetDataService.GetListTextItems(WidgetListType.MyAcceptanceFeelings);
+                    var topThreeFeelings = await _widgetDataService.GetMyTopThreeFeelings(true);
 
                     foreach (var feeling in feelings)
                     {
@@ -1336,7 +1341,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.MyTop3StrengthsViewer:
                     {
-                        var top3Strengths = await _moduleService.GetMyStrengthsTop3();
+                        var top3Strengths = await _widgetDataService.GetMyStrengthsTop3();
 
                         foreach (var strength in top3Strengths)
                         {
@@ -1348,7 +1353,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.HelpfulPicturesWithStrength:
                     {
-                        var myAdvices = await _moduleService.GetMyHelpfulPictures();
+                        var myAdvices = await _widgetDataService.GetMyHelpfulPictures();
 
                         foreach (var advice in myAdvices)
                         {
@@ -1360,7 +1365,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyPrimerSetter:
                     {
-                        var myPrimers = await _moduleService.GetMyPrimer();
+                        var myPrimers = await _widgetDataService.GetMyPrimer();
 
                         foreach (var myPrimer in myPrimers)
                         {
@@ -1397,14 +1402,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 case WidgetListType.SocialSupport:
                 case WidgetListType.ContactIntentions:
                 {
-                    var dataItems = await _moduleService.GetListTextItems(WidgetModel.WidgetListType);
+                    var dataItems = await _widgetDataService.GetListTextItems(WidgetModel.WidgetListType);
 
                     ItemsToEntryListItems(dataItems.ToList(), true);
                     break;
                 }
                 case WidgetListType.AcceptanceSelfViewViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.AcceptanceSelfView);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.AcceptanceSelfView);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1416,7 +1421,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.AcceptanceCauseEffectSentencesViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.AcceptanceCauseEffectSentences);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.AcceptanceCauseEffectSentences);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1428,7 +1433,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.ControlSituationViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.ControlSituation);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.ControlSituation);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1440,7 +1445,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.INeedSituationViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.INeedSituation);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.INeedSituation);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1452,7 +1457,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MotiveIdeasViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.MotiveIdeas);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.MotiveIdeas);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1464,7 +1469,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.SocialMotiveIdeasViewer:
                     {
-                        var dataItems = await _moduleService.GetListTextItems(WidgetListType.SocialMotiveIdeas);
+                        var dataItems = await _widgetDataService.GetListTextItems(WidgetListType.SocialMotiveIdeas);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1476,7 +1481,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MotiveSelection:
                     {
-                        var dataItems = await _moduleService.GetMotiveCandidates((int)NumberValue1, WidgetModel.Iteration);
+                        var dataItems = await _widgetDataService.GetMotiveCandidates((int)NumberValue1, WidgetModel.Iteration);
 
                         // Candidates come in pairs and each pair becomes one selector. This
                         // requires an even count; an odd count would index past the end at i + 1.
@@ -1492,7 +1497,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MotiveSelectionViewer:
                     {
-                        var dataItems = await _moduleService.GetMotiveCandidates(3, WidgetModel.Iteration);
+                        var dataItems = await _widgetDataService.GetMotiveCandidates(3, WidgetModel.Iteration);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1505,7 +1510,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyPrimerViewer:
                     {
-                        var myPrimers = await _moduleService.GetMyPrimer();
+                        var myPrimers = await _widgetDataService.GetMyPrimer();
 
                         foreach (var myPrimer in myPrimers)
                         {
@@ -1517,7 +1522,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.DiscardPrimer:
                     {
-                        var myPrimers = await _moduleService.GetMyPrimer();
+                        var myPrimers = await _widgetDataService.GetMyPrimer();
 
                         foreach (var myPrimer in myPrimers)
                         {
@@ -1529,7 +1534,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyPrimerRatingInline:
                     {
-                        var myPrimers = await _moduleService.GetMyPrimer();
+                        var myPrimers = await _widgetDataService.GetMyPrimer();
 
                         foreach (var myPrimer in myPrimers)
                         {
@@ -1541,8 +1546,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.MyMotiveGoalAttitudeSetter:
                     {
-                        var chooseAttitudeItems = await _moduleService.GetAttitudes(false);
-                        var chosenAttitudes = await _moduleService.GetAttitudesFromGoal(MyLatestType.MyMotiveGoal);
+                        var chooseAttitudeItems = await _widgetDataService.GetAttitudes(false);
+                        var chosenAttitudes = await _widgetDataService.GetAttitudesFromGoal(MyLatestType.MyMotiveGoal);
 
                         foreach (var chooseAttitudeItem in chooseAttitudeItems)
                         {
@@ -1557,8 +1562,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyMotiveGoalStrengthSetter:
                     {
-                        var chooseStrengthItems = await _moduleService.GetMyStrengths(false);
-                        var chooseStrengths = await _moduleService.GetStrengthsFromGoal(MyLatestType.MyMotiveGoal);
+                        var chooseStrengthItems = await _widgetDataService.GetMyStrengths(false);
+                        var chooseStrengths = await _widgetDataService.GetStrengthsFromGoal(MyLatestType.MyMotiveGoal);
 
                         foreach (var chooseStrengthItem in chooseStrengthItems)
                         {
@@ -1573,8 +1578,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyMotiveGoalPrimerSetter:
                     {
-                        var choosePrimerItems = await _moduleService.GetMyPrimer();
-                        var choosePrimers = await _moduleService.GetPrimersFromGoal(MyLatestType.MyMotiveGoal);
+                        var choosePrimerItems = await _widgetDataService.GetMyPrimer();
+                        var choosePrimers = await _widgetDataService.GetPrimersFromGoal(MyLatestType.MyMotiveGoal);
 
                         foreach (var choosePrimerItem in choosePrimerItems)
                         {
@@ -1589,8 +1594,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MySocialMotiveGoalAttitudeSetter:
                     {
-                        var chooseAttitudeItems = await _moduleService.GetAttitudes(false);
-                        var chosenAttitudes = await _moduleService.GetAttitudesFromGoal(MyLatestType.MySocialMotiveGoal);
+                        var chooseAttitudeItems = await _widgetDataService.GetAttitudes(false);
+                        var chosenAttitudes = await _widgetDataService.GetAttitudesFromGoal(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var chooseAttitudeItem in chooseAttitudeItems)
                         {
@@ -1605,8 +1610,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MySocialMotiveGoalStrengthSetter:
                     {
-                        var chooseStrengthItems = await _moduleService.GetMyStrengths(false);
-                        var chooseStrengths = await _moduleService.GetStrengthsFromGoal(MyLatestType.MySocialMotiveGoal);
+                        var chooseStrengthItems = await _widgetDataService.GetMyStrengths(false);
+                        var chooseStrengths = await _widgetDataService.GetStrengthsFromGoal(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var chooseStrengthItem in chooseStrengthItems)
                         {
@@ -1621,8 +1626,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MySocialMotiveGoalPrimerSetter:
                     {
-                        var choosePrimerItems = await _moduleService.GetMyPrimer();
-                        var choosePrimers = await _moduleService.GetPrimersFromGoal(MyLatestType.MySocialMotiveGoal);
+                        var choosePrimerItems = await _widgetDataService.GetMyPrimer();
+                        var choosePrimers = await _widgetDataService.GetPrimersFromGoal(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var choosePrimerItem in choosePrimerItems)
                         {
@@ -1637,7 +1642,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.WhatIWouldDoIfGoalReachedSetter:
                     {
-                        var dataItems = await _moduleService.GetWhatIWouldDoIfGoalReached();
+                        var dataItems = await _widgetDataService.GetWhatIWouldDoIfGoalReached();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1651,7 +1656,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.WhatIWouldDoIfGoalReachedViewer:
                     {
-                        var dataItems = await _moduleService.GetWhatIWouldDoIfGoalReached();
+                        var dataItems = await _widgetDataService.GetWhatIWouldDoIfGoalReached();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1663,7 +1668,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyHelperSetter:
                     {
-                        var dataItems = await _moduleService.GetMyHelper();
+                        var dataItems = await _widgetDataService.GetMyHelper();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1677,7 +1682,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyRelaxationHelperHelp:
                     {
-                        var dataItems = await _moduleService.GetMyHelper();
+                        var dataItems = await _widgetDataService.GetMyHelper();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1695,7 +1700,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyRelaxationHelper:
                     {
-                        var dataItems = await _moduleService.GetMyHelper();
+                        var dataItems = await _widgetDataService.GetMyHelper();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1707,7 +1712,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyHelperViewer:
                     {
-                        var dataItems = await _moduleService.GetMyHelper();
+                        var dataItems = await _widgetDataService.GetMyHelper();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1719,7 +1724,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyPossibleBehaviorsSetter:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MyGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MyGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1733,7 +1738,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyPossibleBehaviorsViewer:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MyGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MyGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1745,7 +1750,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyMotivePossibleBehaviorsSetter:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MyMotiveGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MyMotiveGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1759,7 +1764,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyMotivePossibleBehaviorsViewer:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MyMotiveGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MyMotiveGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1771,7 +1776,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MySocialMotivePossibleBehaviorsSetter:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MySocialMotiveGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1785,7 +1790,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MySocialMotivePossibleBehaviorsViewer:
                     {
-                        var dataItems = await _moduleService.GetMyPossibleBehaviors(MyLatestType.MySocialMotiveGoal);
+                        var dataItems = await _widgetDataService.GetMyPossibleBehaviors(MyLatestType.MySocialMotiveGoal);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1797,7 +1802,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyPositiveFeelings:
                     {
-                        var dataItems = await _moduleService.GetMyPositiveFeelings();
+                        var dataItems = await _widgetDataService.GetMyPositiveFeelings();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1811,7 +1816,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyNegativeFeelings:
                     {
-                        var dataItems = await _moduleService.GetMyNegativeFeelings();
+                        var dataItems = await _widgetDataService.GetMyNegativeFeelings();
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1839,7 +1844,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         {
                             counter++;
                             
-                            string path = _moduleService.GetChosenJalbevikImage(WidgetModel.Iteration);
+                            string path = _widgetDataService.GetChosenJalbevikImage(WidgetModel.Iteration);
 
                             path = path.GetFileName();
                             
@@ -1858,7 +1863,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyTop3FeelingsSetter:
                 {
-                    var dataItems = await _moduleService.GetMyTopThreeFeelings(false);
+                    var dataItems = await _widgetDataService.GetMyTopThreeFeelings(false);
 
                     foreach (var dataItem in dataItems)
                     {
@@ -1877,7 +1882,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.MyTop3FeelingsViewer:
                     {
-                        var dataItems = await _moduleService.GetMyTopThreeFeelings(false);
+                        var dataItems = await _widgetDataService.GetMyTopThreeFeelings(false);
 
                         foreach (var dataItem in dataItems)
                         {
@@ -1889,7 +1894,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     break;
                 case WidgetListType.SliderListCheck:
                 {
-                    var dataItems = _moduleService.GetSliderValue(WidgetModel.Iteration, (int)WidgetModel.NumberValue1);
+                    var dataItems = _widgetDataService.GetSliderValue(WidgetModel.Iteration, (int)WidgetModel.NumberValue1);
 
                     // Slider ids and text keys are 1-based, while dataItems is 0-based. Slider 1
                     // uses Text1 + "1" and dataItems[0].
@@ -1904,11 +1909,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.WasReactionToTinitusHelpful:
                 {
-                    var dataItems = await _moduleService.GetReactionsToTinitus();
+                    var dataItems = await _widgetDataService.GetReactionsToTinitus();
 
                     foreach (var reaction in dataItems)
                     {
-                        var helpful = await _moduleService.WasReactionToTinitusHelpful(reaction.ItemId);
+                        var helpful = await _widgetDataService.WasReactionToTinitusHelpful(reaction.ItemId);
 
                         var viewModel = CreateBorderedTextWithImageButtons(reaction.ItemId, reaction.Text, helpful);
 
@@ -1919,7 +1924,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.AttitudesExperienceSetter:
                 {
-                    var dataItems = await _moduleService.GetAttitudes(false);
+                    var dataItems = await _widgetDataService.GetAttitudes(false);
 
                     foreach (var dataItem in dataItems)
                     {
@@ -1932,7 +1937,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 }
                 case WidgetListType.AttitudesViewer:
                 {
-                    var dataItems = await _moduleService.GetAttitudes(true);
+                    var dataItems = await _widgetDataService.GetAttitudes(true);
 
                     foreach (var dataItem in dataItems)
                     {
@@ -2031,19 +2036,19 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
             {
                 checkBoxTextItemListItemViewModel.Active = !checkBoxTextItemListItemViewModel.Active;
 
-                await _moduleService.SetMyStrengthsTop3(checkBoxTextItemListItemViewModel.ItemId, false);
+                await _widgetDataService.SetMyStrengthsTop3(checkBoxTextItemListItemViewModel.ItemId, false);
 
                 this.Validate();
             }
             else
             {
-                var top3Strengths = await _moduleService.GetMyStrengthsTop3();
+                var top3Strengths = await _widgetDataService.GetMyStrengthsTop3();
 
                 if (top3Strengths.Count < 3)
                 {
                     checkBoxTextItemListItemViewModel.Active = !checkBoxTextItemListItemViewModel.Active;
                 
-                    await _moduleService.SetMyStrengthsTop3(checkBoxTextItemListItemViewModel.ItemId, true);
+                    await _widgetDataService.SetMyStrengthsTop3(checkBoxTextItemListItemViewModel.ItemId, true);
 
                     this.Validate();
                 }
@@ -2074,7 +2079,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
         /// </summary>
         private async void OnAwkwardFeelingAttitudesClicked(TextItemBorderedCheckmarkViewModel viewModel)
         {
-            var stepModel = await _moduleService.GetStepModel(WidgetModel.Id);
+            var stepModel = await _widgetDataService.GetStepModel(WidgetModel.Id);
             stepModel.CustomNextStepId = Guid.Empty;
             
             // The last row's id equals the row count because ids run from 1 to NumberValue1.

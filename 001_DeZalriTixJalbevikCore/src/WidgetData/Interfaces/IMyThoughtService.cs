@@ -1,0 +1,12 @@
+using De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces;
+using De.ZalriTix.Jalbevik.Core.WidgetData.Models;
+
+namespace De.ZalriTix.Jalbevik.Core.WidgetData.Interfaces
+{
+    /// <summary>
+    /// Store for the thoughts written down in the stages.
+    /// </summary>
+    public interface IMyThoughtService : ICRUDService<MyThought>
+    {
+    }
+}

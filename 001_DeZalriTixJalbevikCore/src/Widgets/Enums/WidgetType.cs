@@ -1,0 +1,62 @@
+namespace De.ZalriTix.Jalbevik.Core.Widgets.Enums
+{
+    /// <summary>
+    /// Which widget a WidgetModel shows. ModulesStepPage creates the view named after the member
+    /// plus "Widget" in the namespace of ContentTitleWidget, so each member needs a view of that name.
+    /// </summary>
+    public enum WidgetType
+    {
+        ActivityCounter,
+        Audio,
+        CheckboxTextItem,
+        ContentDescription,
+        ContentImage,
+        ContentImageTextItem,
+        ContentImageWithLabel,
+        ContentTitle,
+        EditImage,
+        EditImageWithEntry,
+        ImageButton,
+        ImageGallery,
+        LargeIconTextItem,
+        List,
+        ListButton,
+        Meditation,
+        ProgressOverview,
+        Quiz,
+        SmallAudio,
+        SpreadButtons,
+        StepCounter,
+        Steps,
+        TextButton,
+        TextEntry,
+        TextEntryNumbered,
+        TextItem2CategorySelectionBordered,
+        TextItem4CategorySelectionBordered,
+        TextItemBordered,
+        TextItemBorderedCheckmark,
+        TextItemBorderedColored,
+        TextItemCheckmark,
+        TextItemCompareNumericSlider,
+        TextItemExample,
+        TextItemIconSelect,
+        TextItemLargeBlue,
+        TextItemMenu,
+        TextItemNumbered,
+        TextItemNumberedCheckmark,
+        TextItemNumberedRed,
+        TextItemNumericSlider,
+        TextItemPercentSmiley,
+        TextItemQuestion,
+        TextItemQuestionsAnswer,
+        TextItemRating,
+        TextItemRatingInline,
+        TextItemSlider,
+        TextItemSliderDisplayOnly,
+        TextItemSliderPercent,
+        TextItemSliderPositiveNegative,
+        TextItemTextEntry,
+        TwoTextItemsSlider,
+        Video
+    }
+}
