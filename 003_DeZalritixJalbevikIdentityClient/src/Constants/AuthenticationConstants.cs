@@ -10,9 +10,9 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Constants
         public static readonly string BaseUrl = ServerAddress.Resolve("https://auth.sample-service.example/api/");
         /// <summary>
         /// Also the HMAC key for the client token, so changing it invalidates every client token
-        /// the service accepts.
+        /// the service accepts. HS256 signing needs a key of at least 32 bytes.
         /// </summary>
-        public const string ClientSecret = "YOUR_CLIENT_SECRET";
+        public const string ClientSecret = "YOUR_CLIENT_SECRET_OF_AT_LEAST_32_BYTES";
         public const string ClientId = "YOUR_CLIENT_ID";
 
         /// <summary>
