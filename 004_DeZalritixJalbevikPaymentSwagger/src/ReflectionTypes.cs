@@ -6,10 +6,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     public class Assembly : System.ComponentModel.INotifyPropertyChanged
     {
         private string _fullName;
-        private string _location;
-        private string _imageRuntimeVersion;
-        private bool _isDynamic;
-        private System.Collections.ObjectModel.ObservableCollection<CustomAttributeData> _customAttributes;
 
         [Newtonsoft.Json.JsonProperty("fullName", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string FullName
@@ -21,66 +17,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_fullName != value)
                 {
                     _fullName = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("location", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public string Location
-        {
-            get { return _location; }
-
-            set
-            {
-                if (_location != value)
-                {
-                    _location = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("imageRuntimeVersion", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public string ImageRuntimeVersion
-        {
-            get { return _imageRuntimeVersion; }
-
-            set
-            {
-                if (_imageRuntimeVersion != value)
-                {
-                    _imageRuntimeVersion = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isDynamic", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsDynamic
-        {
-            get { return _isDynamic; }
-
-            set
-            {
-                if (_isDynamic != value)
-                {
-                    _isDynamic = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("customAttributes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public System.Collections.ObjectModel.ObservableCollection<CustomAttributeData> CustomAttributes
-        {
-            get { return _customAttributes; }
-
-            set
-            {
-                if (_customAttributes != value)
-                {
-                    _customAttributes = value;
                     RaisePropertyChanged();
                 }
             }
@@ -110,7 +46,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     public class CustomAttributeData : System.ComponentModel.INotifyPropertyChanged
     {
         private SwaggerType _attributeType;
-        private ConstructorInfo _constructor;
 
         [Newtonsoft.Json.JsonProperty("attributeType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public SwaggerType AttributeType
@@ -122,21 +57,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_attributeType != value)
                 {
                     _attributeType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("constructor", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public ConstructorInfo Constructor
-        {
-            get { return _constructor; }
-
-            set
-            {
-                if (_constructor != value)
-                {
-                    _constructor = value;
                     RaisePropertyChanged();
                 }
             }
@@ -167,10 +87,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     {
         private string _name;
         private SwaggerType _declaringType;
-        private MemberTypes _memberType;
-        private MethodAttributes _attributes;
-        private bool _isPublic;
-        private bool _isStatic;
 
         [Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Name
@@ -197,66 +113,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_declaringType != value)
                 {
                     _declaringType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("memberType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore), Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public MemberTypes MemberType
-        {
-            get { return _memberType; }
-
-            set
-            {
-                if (_memberType != value)
-                {
-                    _memberType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("attributes", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore), Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public MethodAttributes Attributes
-        {
-            get { return _attributes; }
-
-            set
-            {
-                if (_attributes != value)
-                {
-                    _attributes = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isPublic", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsPublic
-        {
-            get { return _isPublic; }
-
-            set
-            {
-                if (_isPublic != value)
-                {
-                    _isPublic = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isStatic", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsStatic
-        {
-            get { return _isStatic; }
-
-            set
-            {
-                if (_isStatic != value)
-                {
-                    _isStatic = value;
                     RaisePropertyChanged();
                 }
             }
@@ -286,11 +142,7 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     public class PropertyInfo : System.ComponentModel.INotifyPropertyChanged
     {
         private string _name;
-        private SwaggerType _declaringType;
-        private MemberTypes _memberType;
         private SwaggerType _propertyType;
-        private bool _canRead;
-        private bool _canWrite;
 
         [Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Name
@@ -307,36 +159,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("declaringType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public SwaggerType DeclaringType
-        {
-            get { return _declaringType; }
-
-            set
-            {
-                if (_declaringType != value)
-                {
-                    _declaringType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("memberType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore), Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public MemberTypes MemberType
-        {
-            get { return _memberType; }
-
-            set
-            {
-                if (_memberType != value)
-                {
-                    _memberType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
         [Newtonsoft.Json.JsonProperty("propertyType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public SwaggerType PropertyType
         {
@@ -347,36 +169,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_propertyType != value)
                 {
                     _propertyType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("canRead", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool CanRead
-        {
-            get { return _canRead; }
-
-            set
-            {
-                if (_canRead != value)
-                {
-                    _canRead = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("canWrite", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool CanWrite
-        {
-            get { return _canWrite; }
-
-            set
-            {
-                if (_canWrite != value)
-                {
-                    _canWrite = value;
                     RaisePropertyChanged();
                 }
             }
@@ -406,11 +198,7 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     public class FieldInfo : System.ComponentModel.INotifyPropertyChanged
     {
         private string _name;
-        private SwaggerType _declaringType;
-        private MemberTypes _memberType;
         private SwaggerType _fieldType;
-        private bool _isPublic;
-        private bool _isStatic;
 
         [Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Name
@@ -427,36 +215,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
             }
         }
 
-        [Newtonsoft.Json.JsonProperty("declaringType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public SwaggerType DeclaringType
-        {
-            get { return _declaringType; }
-
-            set
-            {
-                if (_declaringType != value)
-                {
-                    _declaringType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("memberType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore), Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public MemberTypes MemberType
-        {
-            get { return _memberType; }
-
-            set
-            {
-                if (_memberType != value)
-                {
-                    _memberType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
         [Newtonsoft.Json.JsonProperty("fieldType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public SwaggerType FieldType
         {
@@ -467,36 +225,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_fieldType != value)
                 {
                     _fieldType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isPublic", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsPublic
-        {
-            get { return _isPublic; }
-
-            set
-            {
-                if (_isPublic != value)
-                {
-                    _isPublic = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isStatic", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsStatic
-        {
-            get { return _isStatic; }
-
-            set
-            {
-                if (_isStatic != value)
-                {
-                    _isStatic = value;
                     RaisePropertyChanged();
                 }
             }
@@ -526,8 +254,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     public class EventInfo : System.ComponentModel.INotifyPropertyChanged
     {
         private string _name;
-        private SwaggerType _declaringType;
-        private MemberTypes _memberType;
         private SwaggerType _eventHandlerType;
 
         [Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
@@ -540,36 +266,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_name != value)
                 {
                     _name = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("declaringType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public SwaggerType DeclaringType
-        {
-            get { return _declaringType; }
-
-            set
-            {
-                if (_declaringType != value)
-                {
-                    _declaringType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("memberType", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore), Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public MemberTypes MemberType
-        {
-            get { return _memberType; }
-
-            set
-            {
-                if (_memberType != value)
-                {
-                    _memberType = value;
                     RaisePropertyChanged();
                 }
             }
@@ -615,9 +311,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     {
         private string _name;
         private SwaggerType _parameterType;
-        private int _position;
-        private bool _isOptional;
-        private object _defaultValue;
 
         [Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string Name
@@ -644,51 +337,6 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
                 if (_parameterType != value)
                 {
                     _parameterType = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("position", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public int Position
-        {
-            get { return _position; }
-
-            set
-            {
-                if (_position != value)
-                {
-                    _position = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("isOptional", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public bool IsOptional
-        {
-            get { return _isOptional; }
-
-            set
-            {
-                if (_isOptional != value)
-                {
-                    _isOptional = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("defaultValue", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public object DefaultValue
-        {
-            get { return _defaultValue; }
-
-            set
-            {
-                if (_defaultValue != value)
-                {
-                    _defaultValue = value;
                     RaisePropertyChanged();
                 }
             }
@@ -741,39 +389,7 @@ namespace De.Zalritix.Jalbevik.Payment.SwaggerClient
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v11.0.0.0))")]
     public class StructLayoutAttribute : System.ComponentModel.INotifyPropertyChanged
     {
-        private object _typeId;
-        private int _pack;
         private int _size;
-
-        [Newtonsoft.Json.JsonProperty("typeId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public object TypeId
-        {
-            get { return _typeId; }
-
-            set
-            {
-                if (_typeId != value)
-                {
-                    _typeId = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
-
-        [Newtonsoft.Json.JsonProperty("pack", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public int Pack
-        {
-            get { return _pack; }
-
-            set
-            {
-                if (_pack != value)
-                {
-                    _pack = value;
-                    RaisePropertyChanged();
-                }
-            }
-        }
 
         [Newtonsoft.Json.JsonProperty("size", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public int Size
