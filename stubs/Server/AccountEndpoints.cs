@@ -138,7 +138,7 @@ namespace Jalbevik.Server
 
             app.MapDelete("/api/v1/DeleteUser", (string id, HttpRequest request) => state.WithUser(request, user =>
             {
-                if (id != user.Id.ToString())
+                if (!Guid.TryParse(id, out var userId) || userId != user.Id)
                 {
                     return Results.StatusCode(StatusCodes.Status403Forbidden);
                 }
