@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Styles
 {
-	[XamlFilePath("Styles/SharedStyles.xaml")]
 	public partial class SharedStyles : ResourceDictionary
 	{
 		/// <summary>

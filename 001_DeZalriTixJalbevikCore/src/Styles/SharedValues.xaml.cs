@@ -4,7 +4,6 @@ using Xamarin.Essentials;
 
 namespace De.ZalriTix.Jalbevik.Core.Styles
 {
-    [XamlFilePath("Styles/SharedValues.xaml")]
     public partial class SharedValues : ResourceDictionary
     {
         /// <summary>
