@@ -25,7 +25,7 @@ namespace De.ZalriTix.Jalbevik.Core.Base.Pages
             }
 
             // Only takes effect when hosted in a NavigationPage.
-            SetValue(NavigationPage.HasNavigationBarProperty, false);
+            SetValue(Xamarin.Forms.NavigationPage.HasNavigationBarProperty, false);
         }
     }
 }

@@ -125,7 +125,7 @@ public partial class CustomNavigationPage : NavigationPage
 
 		// After a removal, the bar takes its colour from the page now on top rather than the
 		// removed one.
-		var topPage = this.Peek();
+		var topPage = this.Peek(0);
 		this.TrySetBarBackgroundColor(topPage);
 
 		page.PropertyChanged -= this.PageOnPropertyChanged;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using SQLite;
@@ -556,7 +557,7 @@ namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
             name = string.Empty;
             try
             {
-                var attribute = typeof(TModel).GetAttribute<TableAttribute>();
+                var attribute = typeof(TModel).GetCustomAttribute<TableAttribute>();
                 if (attribute != null)
                 {
                     name = attribute.Name;
