@@ -1006,6 +1006,8 @@ namespace De.ZalriTix.Jalbevik.Droid {
 			
 			public const int notification_bg_normal_pressed = 2131231223;
 			
+			public const int notification_element = 2131231314;
+			
 			public const int notification_icon = 2131231224;
 			
 			public const int notification_icon_background = 2131231225;

@@ -2,6 +2,7 @@ using System.IO;
 using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Utils.PlatformResources;
 using FFImageLoading.Forms;
+using Splat;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
