@@ -1,2 +1,7 @@
 // The phone's stand-in: runs the app headless (see README).
-System.Console.WriteLine("Jalbevik host");
+using Jalbevik.Host;
+
+using (var host = AppHost.Start())
+{
+    host.Run();
+}

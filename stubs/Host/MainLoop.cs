@@ -1,0 +1,99 @@
+// Stands in for the device: the phone's main thread, one loop that runs what is posted to it in order.
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace Jalbevik.Host
+{
+    /// <summary>
+    /// The main thread and its SynchronizationContext: awaits that start on it continue on it.
+    /// </summary>
+    internal sealed class MainLoop : SynchronizationContext
+    {
+        private readonly BlockingCollection<(SendOrPostCallback Callback, object State)> _queue =
+            new BlockingCollection<(SendOrPostCallback, object)>();
+        private readonly Thread _thread;
+        private readonly Action<Exception> _onUnhandledException;
+
+        public MainLoop(Action<Exception> onUnhandledException)
+        {
+            _onUnhandledException = onUnhandledException;
+            _thread = new Thread(Run) { IsBackground = true, Name = "main" };
+            _thread.Start();
+        }
+
+        /// <summary>
+        /// Runs after each item, on the main thread.
+        /// </summary>
+        public event Action Ran;
+
+        public bool IsCurrent => Thread.CurrentThread == _thread;
+
+        /// <summary>
+        /// What is posted after the loop has stopped is dropped, as on a closed app.
+        /// </summary>
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            try
+            {
+                _queue.Add((d, state));
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+
+        public override void Send(SendOrPostCallback d, object state)
+        {
+            if (IsCurrent)
+            {
+                d(state);
+                return;
+            }
+
+            var done = new TaskCompletionSource<bool>();
+            _queue.Add((_ =>
+            {
+                try
+                {
+                    d(state);
+                    done.SetResult(true);
+                }
+                catch (Exception ex)
+                {
+                    done.SetException(ex);
+                }
+            }, null));
+            done.Task.GetAwaiter().GetResult();
+        }
+
+        public override SynchronizationContext CreateCopy() => this;
+
+        public void Stop()
+        {
+            _queue.CompleteAdding();
+            if (!IsCurrent)
+            {
+                _thread.Join();
+            }
+        }
+
+        private void Run()
+        {
+            SetSynchronizationContext(this);
+            foreach (var (callback, state) in _queue.GetConsumingEnumerable())
+            {
+                try
+                {
+                    callback(state);
+                    Ran?.Invoke();
+                }
+                catch (Exception ex)
+                {
+                    _onUnhandledException(ex);
+                }
+            }
+        }
+    }
+}

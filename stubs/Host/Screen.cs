@@ -1,0 +1,187 @@
+// Stands in for the device: the screen. It shows the app's main page or top modal page down to the
+// current page of each container, sends Appearing and Disappearing as pages come and go, prints each
+// page shown, and takes taps.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using Xamarin.Forms;
+
+namespace Jalbevik.Host
+{
+    internal sealed partial class Screen
+    {
+        private readonly Application _app;
+        private readonly Action<Action> _post;
+        private List<Page> _shown = new List<Page>();
+        private bool _refreshPosted;
+
+        public Screen(Application app, Action<Action> post)
+        {
+            _app = app;
+            _post = post;
+            _app.PropertyChanged += OnPropertyChanged;
+            _app.ModalPushed += OnModalChanged;
+            _app.ModalPopped += OnModalChanged;
+        }
+
+        /// <summary>
+        /// The innermost page shown, e.g. the top page of the navigation page in the selected tab.
+        /// </summary>
+        public Page CurrentPage => _shown.LastOrDefault();
+
+        public void Detach()
+        {
+            _app.PropertyChanged -= OnPropertyChanged;
+            _app.ModalPushed -= OnModalChanged;
+            _app.ModalPopped -= OnModalChanged;
+            foreach (var page in _shown)
+            {
+                page.PropertyChanged -= OnPropertyChanged;
+            }
+        }
+
+        /// <summary>
+        /// Brings the screen up to date with the app's pages; runs on the main thread.
+        /// </summary>
+        public void Refresh()
+        {
+            _refreshPosted = false;
+            var shown = new List<Page>();
+            for (var page = _app.NavigationProxy.ModalStack.LastOrDefault() ?? _app.MainPage; page != null; page = (page as IPageContainer<Page>)?.CurrentPage)
+            {
+                shown.Add(page);
+            }
+
+            var gone = _shown.Except(shown).Reverse().ToList();
+            var come = shown.Except(_shown).ToList();
+            var previous = CurrentPage;
+            _shown = shown;
+
+            foreach (var page in gone)
+            {
+                page.PropertyChanged -= OnPropertyChanged;
+                ((IPageController)page).SendDisappearing();
+            }
+
+            foreach (var page in come)
+            {
+                page.PropertyChanged += OnPropertyChanged;
+                page.IsPlatformEnabled = true;
+            }
+
+            foreach (var page in come)
+            {
+                ((IPageController)page).SendAppearing();
+            }
+
+            if (CurrentPage != previous && CurrentPage != null)
+            {
+                Print(CurrentPage);
+            }
+
+            ShowPopup();
+        }
+
+        partial void ShowPopup();
+
+        /// <summary>
+        /// Prints the page's title or type and, briefly, the texts on it.
+        /// </summary>
+        public static void Print(Page page, string heading = "[Page]")
+        {
+            var texts = string.Join(" | ", Texts(page).Distinct());
+            if (texts.Length > 400)
+            {
+                texts = texts.Substring(0, 400) + "…";
+            }
+
+            var name = string.IsNullOrEmpty(page.Title) ? page.GetType().Name : $"{page.GetType().Name} \"{page.Title}\"";
+            Console.WriteLine($"{heading} {name}: {texts}");
+        }
+
+        /// <summary>
+        /// Taps the first visible button or tappable view on the page that shows the text; returns
+        /// false when there is none.
+        /// </summary>
+        public static bool Tap(Page page, string text)
+        {
+            foreach (var element in Visible(page).Where(x => Text(x) == text))
+            {
+                for (var target = element; target != null && target != page; target = target.Parent)
+                {
+                    if (target is Button button)
+                    {
+                        ((IButtonController)button).SendClicked();
+                        return true;
+                    }
+
+                    var tap = (target as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                    if (tap != null)
+                    {
+                        tap.SendTapped((View)target);
+                        return true;
+                    }
+                }
+            }
+
+            return false;
+        }
+
+        private static IEnumerable<string> Texts(Element root) =>
+            Visible(root).Select(Text).Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => x.Trim().Replace('\n', ' '));
+
+        private static IEnumerable<Element> Visible(Element element)
+        {
+            if (element is VisualElement visual && !visual.IsVisible)
+            {
+                yield break;
+            }
+
+            yield return element;
+            foreach (var child in element.LogicalChildren.SelectMany(Visible))
+            {
+                yield return child;
+            }
+        }
+
+        private static string Text(Element element)
+        {
+            switch (element)
+            {
+                case Label label:
+                    return label.FormattedText?.ToString() ?? label.Text;
+                case Button button:
+                    return button.Text;
+                case Entry entry:
+                    return string.IsNullOrEmpty(entry.Text) ? entry.Placeholder : entry.Text;
+                case Editor editor:
+                    return string.IsNullOrEmpty(editor.Text) ? editor.Placeholder : editor.Text;
+                default:
+                    return null;
+            }
+        }
+
+        private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(Application.MainPage) || e.PropertyName == nameof(NavigationPage.CurrentPage))
+            {
+                PostRefresh();
+            }
+        }
+
+        private void OnModalChanged(object sender, EventArgs e) => PostRefresh();
+
+        /// <summary>
+        /// The screen follows a change once the code that made it has run, as a phone's does.
+        /// </summary>
+        private void PostRefresh()
+        {
+            if (!_refreshPosted)
+            {
+                _refreshPosted = true;
+                _post(Refresh);
+            }
+        }
+    }
+}
