@@ -139,7 +139,7 @@ namespace Jalbevik.Host
         /// Taps the button or tappable view showing the text on the current page; returns false when
         /// there is none.
         /// </summary>
-        public bool Tap(string text) => OnMainThread(() => Screen.Tap(_screen.CurrentPage, text));
+        public bool Tap(string text) => OnMainThread(() => _screen.CurrentPage != null && Screen.Tap(_screen.CurrentPage, text));
 
         /// <summary>
         /// The back button: the page may handle it, else the top page is popped.
@@ -244,6 +244,8 @@ namespace Jalbevik.Host
                     break;
                 case "quit":
                     Stop();
+                    break;
+                case "":
                     break;
                 default:
                     if (!Tap(line))
