@@ -167,12 +167,10 @@ namespace Jalbevik.Host
     }
 
     /// <summary>
-    /// The app's own storage: the files folder of the data folder (JALBEVIK_DATA).
+    /// The app's own storage: its files folder.
     /// </summary>
     internal sealed class AppStorage : IIsolatedStorageFile
     {
-        private static string Root => Path.Combine(
-            Environment.GetEnvironmentVariable("JALBEVIK_DATA") ?? Path.Combine(Path.GetTempPath(), "jalbevik"), "files");
 
         public Task CreateDirectoryAsync(string path)
         {
@@ -192,6 +190,6 @@ namespace Jalbevik.Host
         public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
             Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
 
-        private static string Full(string path) => Path.Combine(Root, path);
+        private static string Full(string path) => Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, path);
     }
 }
