@@ -511,7 +511,7 @@ namespace De.ZalriTix.Jalbevik.Core.Login.ViewModels
         private async Task OnOpenDocument(DocumentType documentType)
         {
             var navigationParameters = new DocumentViewerViewModel.NavigationParameters(documentType);
-            await NavigationService.PushAsync<DocumentViewerViewModel>(navigationParameters);
+            await NavigationService.PushAsync<MyAccount.ViewModels.TextInWebviewViewModel>(navigationParameters);
         }
 
         #endregion

@@ -374,7 +374,7 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
 
         async Task OnOpenDocument(DocumentType documentType)
         {
-            await NavigationService.PushAsync<DocumentViewerViewModel>(new DocumentViewerViewModel.NavigationParameters(documentType));
+            await NavigationService.PushAsync<MyAccount.ViewModels.TextInWebviewViewModel>(new DocumentViewerViewModel.NavigationParameters(documentType));
         }
     }
 }
