@@ -111,7 +111,7 @@ namespace De.ZalriTix.Jalbevik.Core.InfoPopup.ViewModels
             return true;
         }
 
-        public class NavigationParameters : ViewModelNavigationParameters.BaseViewModelNavigationParameters
+        public class NavigationParameters : De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public string DocPath;
             public string Title;

@@ -239,7 +239,7 @@ namespace De.ZalriTix.Jalbevik.Core.Login.ViewModels
         /// Offers biometric unlock only when the device has a sensor, a refresh token is still
         /// valid and the user turned the feature on.
         /// </summary>
-        public override void Initialize(ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
+        public override void Initialize(De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
         {
             if (_authenticationService.UserCanUseBiometricAuthentication)
             {

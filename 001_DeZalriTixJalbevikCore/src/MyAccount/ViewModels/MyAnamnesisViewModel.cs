@@ -27,7 +27,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
 
         [Reactive] public string ExposureToTinnitus { get; set; }
 
-        public override async void Initialize(ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
+        public override async void Initialize(De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
         {
             base.Initialize(navigationParameters);
 

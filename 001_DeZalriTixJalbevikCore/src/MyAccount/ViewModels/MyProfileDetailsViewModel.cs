@@ -22,7 +22,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
     {
         #region navigation parameters
 
-        public class NavigationParameters : ViewModelNavigationParameters.BaseViewModelNavigationParameters
+        public class NavigationParameters : De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public ICommand DeleteUserCommand { get; }
 

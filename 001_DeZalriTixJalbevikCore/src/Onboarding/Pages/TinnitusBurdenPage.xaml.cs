@@ -5,7 +5,7 @@ using De.ZalriTix.Jalbevik.Core.Localization;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages
 {
-	[Navigation.CustomAttributes.PageNavigation(Navigation.Enums.NavigationType.Root, true)]
+	[Navigation.CustomAttributes.PageNavigation(Core.Navigation.Enums.NavigationType.Root, true)]
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class TinnitusBurdenPage : Pages.Base.BaseAnamnesisTemplatedPage<ViewModels.TinnitusBurdenViewModel>
 	{

@@ -77,7 +77,7 @@ public class TinnitusKindViewModel : BaseAnamnesisTemplatedViewModel
         Items.ForEach(x => x.PropertyChanged += OnItemChanged);
     }
 
-    public override void Initialize(ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
+    public override void Initialize(De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
     {
         base.Initialize(navigationParameters);
 

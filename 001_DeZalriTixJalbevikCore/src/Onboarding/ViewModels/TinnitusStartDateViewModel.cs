@@ -47,7 +47,7 @@ public class TinnitusStartDateViewModel : BaseAnamnesisTemplatedViewModel
         _dialogs.DatePrompt(datePromptConfig);
     }
 
-    public override async void Initialize(ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
+    public override async void Initialize(De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters navigationParameters)
     {
         base.Initialize(navigationParameters);
         // When any anamnesis is already stored, the date counts as set. This is applied after an
