@@ -158,4 +158,40 @@ namespace Acr.UserDialogs
     {
         Name
     }
+
+    public class ToastConfig
+    {
+        public ToastConfig(string message)
+        {
+            Message = message;
+        }
+
+        public string Message { get; }
+
+        public TimeSpan Duration { get; private set; }
+
+        public ToastAction Action { get; private set; }
+
+        public ToastConfig SetDuration(TimeSpan duration)
+        {
+            Duration = duration;
+            return this;
+        }
+
+        public ToastConfig SetAction(ToastAction action)
+        {
+            Action = action;
+            return this;
+        }
+    }
+
+    public class ToastAction
+    {
+        public string Text { get; set; }
+
+        /// <summary>
+        /// Runs when the user taps the toast's button.
+        /// </summary>
+        public Action Action { get; set; }
+    }
 }

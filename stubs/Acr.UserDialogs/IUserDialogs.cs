@@ -32,5 +32,10 @@ namespace Acr.UserDialogs
         /// A short note that goes away by itself.
         /// </summary>
         void Toast(string message);
+
+        /// <summary>
+        /// A note with a button, e.g. undo; it goes away by itself after its duration.
+        /// </summary>
+        void Toast(ToastConfig config);
     }
 }

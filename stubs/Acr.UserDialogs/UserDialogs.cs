@@ -87,6 +87,11 @@ namespace Acr.UserDialogs
             Console.WriteLine($"[Device] Toast: {message}");
         }
 
+        public void Toast(ToastConfig config)
+        {
+            Console.WriteLine($"[Device] Toast: {config.Message} [{config.Action?.Text}]");
+        }
+
         private static Page TopPage
         {
             get

@@ -21,6 +21,17 @@ namespace Xamarin.Essentials
             DeviceConsole.Print("MediaPicker", path == null ? "no photo picked" : $"photo {path}");
             return Task.FromResult(path == null ? null : new FileResult(path));
         }
+
+        /// <summary>
+        /// The camera gives the photo a test placed in NextPickedPhotoPathForTests, or null.
+        /// </summary>
+        public static Task<FileResult> CapturePhotoAsync()
+        {
+            var path = NextPickedPhotoPathForTests;
+            NextPickedPhotoPathForTests = null;
+            DeviceConsole.Print("MediaPicker", path == null ? "no photo taken" : $"photo taken {path}");
+            return Task.FromResult(path == null ? null : new FileResult(path));
+        }
     }
 
     public class FileResult
