@@ -94,11 +94,11 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.Services
 
         public override Task InsertOrReplaceAsync(AnamnesisModel model)
         {
-            return Task.Run(() =>
+            return Task.Run(async () =>
             {
                 // Clearing the table first is what keeps only the latest questionnaire.
                 ModelDao.DeleteAll();
-                base.InsertOrReplaceAsync(model);
+                await base.InsertOrReplaceAsync(model);
             });
         }
 
