@@ -61,8 +61,8 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Factories
         /// means no custom next step is set.
         /// </summary>
         public StepModel CreateStepModel(
-            Guid stepID,
-            Guid stageID,
+            Guid id,
+            Guid parentId,
             string title,
             string rawText,
             bool hasContinueCheck = false,
@@ -71,8 +71,8 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Factories
             Guid customNextStepId = default(Guid)) =>
             new StepModel
             {
-                Id = stepID,
-                StageID = stageID,
+                Id = id,
+                StageID = parentId,
                 Title = title,
                 RawText = rawText,
                 Widgets = new List<WidgetModel>(),
@@ -88,13 +88,13 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Factories
         /// be told apart from "not given". Guid.Empty in the switch options means no target.
         /// </summary>
         public WidgetModel CreateWidgetModel(
-            Guid widgetID,
-            Guid stepID,
+            Guid id,
+            Guid parentId,
             int row,
-            WidgetType type,
+            WidgetType widgetType,
             WidgetDataType widgetDataType = WidgetDataType.None,
 
-            string rawText = null,
+            string name = null,
             string text1 = null,
             string text2 = null,
             string text3 = null,
@@ -128,13 +128,13 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Factories
             int Iteration = 0) =>
             new WidgetModel
             {
-                Id = widgetID,
-                StepId = stepID,
+                Id = id,
+                StepId = parentId,
                 Row = row,
-                Type = type,
+                Type = widgetType,
                 WidgetDataType = widgetDataType,
 
-                RawText = rawText ?? string.Empty,
+                RawText = name ?? string.Empty,
                 Text1 = text1 ?? string.Empty,
                 Text2 = text2 ?? string.Empty,
                 Text3 = text3 ?? string.Empty,

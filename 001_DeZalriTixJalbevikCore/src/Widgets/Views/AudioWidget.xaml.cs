@@ -1,4 +1,3 @@
-using De.ZalriTix.Jalbevik.Core.Widgets.Data.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
 using Xamarin.Forms.Xaml;
 

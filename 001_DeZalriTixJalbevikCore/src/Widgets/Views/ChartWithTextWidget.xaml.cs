@@ -1,8 +1,5 @@
-using SkiaSharp;
-using SkiaSharp.Views.Forms;
 using System.Reactive.Linq;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
-using De.ZalriTix.Jalbevik.Core.Widgets.WidgetViewModels;
 using Xamarin.Forms;
 using System.Reactive.Concurrency;
 

@@ -1,4 +1,3 @@
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
 using ReactiveUI;
 using Splat;

@@ -1,5 +1,3 @@
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Base;
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
 
 using Xamarin.Forms;

@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

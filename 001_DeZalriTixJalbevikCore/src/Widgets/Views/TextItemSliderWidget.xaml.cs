@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints;
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -124,7 +124,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             // keeps the factory's default.
             modelGuids.Add(_widgetFactory.CreateWidgetModel(new Guid("15f6bb4b-0dc2-482f-89ce-7c3ff51dff69"),
                 new Guid("8ed68374-c82b-4ff7-8af4-ae71ccca5a0b"), 8, WidgetType.ContentImage, WidgetDataType.None,
-                "8 ContentImage", imageName: "Etappe1_1_15.png"));
+                "8 ContentImage", imageOrIconSource1: "Etappe1_1_15.png"));
 
             return modelGuids;
         }
@@ -147,7 +147,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                 "7 ContentDescription", "Level1Etappe1Step2Text"));
             modelGuids.Add(_widgetFactory.CreateWidgetModel(new Guid("139d700d-c8fa-41b1-97f8-95a7f36b92a9"),
                 new Guid("11c471fd-d53b-4acf-9b09-51748b86d05e"), 8, WidgetType.ContentImage, WidgetDataType.None,
-                "8 ContentImage", imageName: "Etappe1_2_15.png"));
+                "8 ContentImage", imageOrIconSource1: "Etappe1_2_15.png"));
 
             return modelGuids;
         }
@@ -170,7 +170,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                 "7 ContentDescription", "Level1Etappe1Step3Text"));
             modelGuids.Add(_widgetFactory.CreateWidgetModel(new Guid("d09adb4e-f95a-4434-9cb6-68dce463ec17"),
                 new Guid("49015e54-9158-4e0f-94d0-6e0b80d791f1"), 8, WidgetType.ContentImage, WidgetDataType.None,
-                "8 ContentImage", imageName: "Etappe1_3_15.png"));
+                "8 ContentImage", imageOrIconSource1: "Etappe1_3_15.png"));
 
             return modelGuids;
         }
@@ -558,7 +558,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             modelGuids.Add(
                 _widgetFactory.CreateWidgetModel(new Guid("6c547dda-671a-4962-a50e-4be42ead8b39"),
                     new Guid("0a264069-71b0-4863-b61b-4907dc4fe87b"), 8, WidgetType.ContentImage, WidgetDataType.None,
-                    "8 ContentImage", imageName: "Etappe1_14_15.png"));
+                    "8 ContentImage", imageOrIconSource1: "Etappe1_14_15.png"));
             return modelGuids;
         }
         

@@ -4,13 +4,8 @@ using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.Data;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.Data.Jalbevik;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
-using De.ZalriTix.Jalbevik.Core.Shared.Presentational.Modals;
-using De.ZalriTix.Jalbevik.Core.Shared.Presentational.Screens;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
-using UIKalKit.Screens;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -94,7 +89,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
 
             // The file name must match an image resource shipped with the app. It is passed by
             // name because the optional text argument is skipped.
-            widgets.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c38b354a-b4c9-4104-b33f-74a7587b8ba9"), Guid.Parse("bb068ade-6e4f-429b-ab07-1c83171ee81e"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageName:"Etappe2_6_25.png"));
+            widgets.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c38b354a-b4c9-4104-b33f-74a7587b8ba9"), Guid.Parse("bb068ade-6e4f-429b-ab07-1c83171ee81e"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1:"Etappe2_6_25.png"));
 
             return widgets;
         }

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Initialization.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Container;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
-using De.ZalriTix.Jalbevik.Core.Widgets.ValueConverters;
 
 using ReactiveUI;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
-using De.ZalriTix.Jalbevik.Core.Initialization.Aggregates;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
-using De.ZalriTix.Jalbevik.Core.Modules.Cockpit.Models;
-using De.ZalriTix.Jalbevik.Core.Modules.ExerciseProgram.Models;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 
@@ -69,7 +66,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                 8,
                 WidgetType.List, WidgetDataType.None,
                 "8 TextItemBordered 1",
-                specificType: WidgetListType.IdeasAboutPicturesTextView));
+                widgetListType: WidgetListType.IdeasAboutPicturesTextView));
 
             // Only widget in step 21 with saveDataNeeded set, so the free-text wish is the only
             // value this step saves. Its data type, MyWish, is the same one the bordered text item
@@ -82,8 +79,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                 WidgetDataType.MyWish,
                 "10 TextEntry",
                 "Level1Etappe2Step21Placeholder",
-                "Level1Etappe2Step21Text2", composite: true,
-                saveDataNeeded: true));
+                "Level1Etappe2Step21Text2", bool1: true,
+                bool2: true));
             // Returns a new list on each call; the step model is always its first entry.
             return cachedStepItemList;
         }
@@ -237,7 +234,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                 8,
                 WidgetType.ContentImage, WidgetDataType.None,
                 "8 ContentImage",
-                image: "Etappe2_23_25.png"));
+                imageOrIconSource1: "Etappe2_23_25.png"));
 
             cachedStepItemList.Add(_widgetFactory.CreateWidgetModel(
                 Guid.Parse("c13b9da9-eb78-447f-881c-1552149c300e"),

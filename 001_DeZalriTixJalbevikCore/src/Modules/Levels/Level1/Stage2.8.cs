@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
-using De.ZalriTix.Jalbevik.Core.Base.Commands;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
-using De.ZalriTix.Jalbevik.Core.Modules.Masterdata.IService;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Multilinguality.Providers;
-using De.ZalriTix.Jalbevik.Core.Services.StaticServices;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
-using De.ZalriTix.Jalbevik.Core.Stratification.Enums;
-using De.ZalriTix.Jalbevik.Core.Tasks.TaskModels;
-using De.ZalriTix.Jalbevik.Core.Utils.Logging;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using Xamarin.Forms.Internals;
 

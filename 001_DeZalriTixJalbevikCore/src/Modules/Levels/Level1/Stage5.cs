@@ -98,13 +98,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
                 _widgetFactory.CreateStageModel(
                     Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // StageId 
-                    parentGuid: Guid.Parse("1b6e8846-188a-482a-977c-110e15788991"), // Level1
+                    levelID: Guid.Parse("1b6e8846-188a-482a-977c-110e15788991"), // Level1
                     title: "Level1Etappe5Title",
-                    subTitle: "Level1Etappe5Subtitle",
-                    expressionToShow: "EtappeOptimalWorkingTime",
-                    icon: "Etappe5_Icon.png", // Stage Icon
-                    orderNumber: 3, // Stage 5
-                    amountOfSteps: 17)
+                    primaryText: "Level1Etappe5Subtitle",
+                    secondaryText: "EtappeOptimalWorkingTime",
+                    imageSource: "Etappe5_Icon.png", // Stage Icon
+                    progressValue: 0f,
+                    workingTime: 3, // Stage 5
+                    totalSteps: 17)
             };
         }
 
@@ -122,43 +123,43 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step1Headline",
-                    gifName: "99_Übungsprogramm_Etappe5_1/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true),
+                    rawText: "99_Übungsprogramm_Etappe5_1/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3f67c912-5f7a-4272-a651-c64583819ec2"), // Widget im Step
-                    parentGuid: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step1Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step1Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("8ac971f1-9fdf-43e2-84b1-99ac9646d584"),
-                    parentGuid: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "1/17"),
+                    name: "6 StepCounter",
+                    text1: "1/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("8587f1dd-4fbb-4e0c-b81d-c98a3b130e07"),
-                    parentGuid: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step1Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step1Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("9bab45c6-4d0c-4c7c-a65f-c46036b55f53"),
-                    parentGuid: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("481ea487-7f52-4ff0-b2ab-0019fca98175"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 ContentImage",
-                    imageName: "a99_Zielerreichen.png"),
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "a99_Zielerreichen.png"),
 
 
             };
@@ -176,59 +177,59 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step2Headline",
-                    gifName: "100_Übungsprogramm_Etappe5_2/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true),
+                    rawText: "100_Übungsprogramm_Etappe5_2/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ba84da38-b5c6-4629-87cc-5cfba682174f"), // Widget im Step
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step2Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step2Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("aa75646a-b25d-4bae-ad3e-038c1d2f7627"),
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "2/17"),
+                    name: "6 StepCounter",
+                    text1: "2/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ddbddbdd-e717-4fa5-b7c2-aad718ef1a15"),
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step2Text1"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step2Text1"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("c233e980-259b-4665-a646-ef20817faa6b"),
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 8,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 List",
-                    isButtonsEnabled: true,
+                    name: "8 List",
+                    bool1: true,
                     widgetListType: WidgetListType.MyStrengthsViewer),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("fab33ed0-6ed9-4a1c-8853-136fcc414216"),
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 10,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "10 ContentDescription",
-                    headline: "Level1Etappe5Step2Text2"),
+                    name: "10 ContentDescription",
+                    text1: "Level1Etappe5Step2Text2"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("74317dc3-e610-49dd-97a3-81daba5f5404"),
-                    parentGuid: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
-                    orderNumber: 11,
+                    parentId: Guid.Parse("2cb363eb-4369-442d-97f7-c060dead847c"),
+                    row: 11,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "11 List",
+                    name: "11 List",
                     widgetListType: WidgetListType.MyWeaknesses),
             };
         }
@@ -244,52 +245,52 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step3Headline",
-                    gifName: "101_Übungsprogramm_Etappe5_3/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true),
+                    rawText: "101_Übungsprogramm_Etappe5_3/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("c4da71a6-3d3b-4ef5-82aa-6dd6dff587a0"), // Widget im Step
-                    parentGuid: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step3Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step3Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("e6f3be03-f85e-4639-83bc-b504b8f74e5d"),
-                    parentGuid: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "3/17"),
+                    name: "6 StepCounter",
+                    text1: "3/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ad2c7aa3-dc7a-4cb4-8578-be93e0ea9d7e"),
-                    parentGuid: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step3Text1"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step3Text1"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("67e2f355-3177-4657-841f-71f1b1af5a98"),
-                    parentGuid: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
+                    row: 8,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 List",
-                    isButtonsEnabled: true,
+                    name: "8 List",
+                    bool1: true,
                     widgetListType: WidgetListType.MyStrengthsViewer),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("2f78440a-1c36-45ab-8c40-a86904baaac8"),
-                    parentGuid: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("3752d049-36f0-41a5-b2c7-c367cba531f6"),
+                    row: 10,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "10 ContentDescription",
-                    headline: "Level1Etappe5Step3Text2"),
+                    name: "10 ContentDescription",
+                    text1: "Level1Etappe5Step3Text2"),
             };
         }
 
@@ -307,133 +308,133 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step4Headline",
-                    gifName: "102_Übungsprogramm_Etappe5_4/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true),
+                    rawText: "102_Übungsprogramm_Etappe5_4/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("1eee5043-dee0-42bf-a7c9-33ff15a79ecd"), // Widget im Step
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step4Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step4Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("36dd4e6f-15c3-42e8-a540-ae06c316c903"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "4/17"),
+                    name: "6 StepCounter",
+                    text1: "4/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("20b94407-85b9-4e00-9915-6f4b46b5bb7b"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step4Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step4Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ce8ac3a8-a93f-4c88-a6c7-3eb6c3a58eb6"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 8,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "8 CheckboxTextItem 1",
-                    headline: "Level1Etappe5Step4TextCheckbox1",
-                    action: ActionType.SwitchCheckbox),
+                    name: "8 CheckboxTextItem 1",
+                    text1: "Level1Etappe5Step4TextCheckbox1",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("7fbe6381-7f83-4906-afc7-055d8d746251"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 9,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 9,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "9 CheckboxTextItem 2",
-                    headline: "Level1Etappe5Step4TextCheckbox2",
-                    action: ActionType.SwitchCheckbox),
+                    name: "9 CheckboxTextItem 2",
+                    text1: "Level1Etappe5Step4TextCheckbox2",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("1a9d8ed2-36fe-4436-b850-cfb38c84a2eb"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 10,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "10 CheckboxTextItem 3",
-                    headline: "Level1Etappe5Step4TextCheckbox3",
-                    action: ActionType.SwitchCheckbox),
+                    name: "10 CheckboxTextItem 3",
+                    text1: "Level1Etappe5Step4TextCheckbox3",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("6f99cc79-a204-4510-8f96-5ebb43effbd7"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 11,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 11,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "11 CheckboxTextItem 4",
-                    headline: "Level1Etappe5Step4TextCheckbox4",
-                    action: ActionType.SwitchCheckbox),
+                    name: "11 CheckboxTextItem 4",
+                    text1: "Level1Etappe5Step4TextCheckbox4",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("d7880809-12b7-48ed-8f99-26dc26999128"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 12,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 12,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "12 CheckboxTextItem 5",
-                    headline: "Level1Etappe5Step4TextCheckbox5",
-                    action: ActionType.SwitchCheckbox),
+                    name: "12 CheckboxTextItem 5",
+                    text1: "Level1Etappe5Step4TextCheckbox5",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("eacef30d-7b47-4f3b-a7b1-38b39df15f08"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 13,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 13,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "13 CheckboxTextItem 6",
-                    headline: "Level1Etappe5Step4TextCheckbox6",
-                    action: ActionType.SwitchCheckbox),
+                    name: "13 CheckboxTextItem 6",
+                    text1: "Level1Etappe5Step4TextCheckbox6",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a4de20bf-5202-4027-90ed-f165fc2dd9b2"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 14,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 14,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "14 CheckboxTextItem 7",
-                    headline: "Level1Etappe5Step4TextCheckbox7",
-                    action: ActionType.SwitchCheckbox),
+                    name: "14 CheckboxTextItem 7",
+                    text1: "Level1Etappe5Step4TextCheckbox7",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("07d50d11-c065-4bbf-a299-9d788026e84c"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 15,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 15,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "15 CheckboxTextItem 8",
-                    headline: "Level1Etappe5Step4TextCheckbox8",
-                    action: ActionType.SwitchCheckbox),
+                    name: "15 CheckboxTextItem 8",
+                    text1: "Level1Etappe5Step4TextCheckbox8",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("bc686e47-b837-4b43-8c6a-8c8a1f402bea"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 16,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 16,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "16 CheckboxTextItem 9",
-                    headline: "Level1Etappe5Step4TextCheckbox9",
-                    action: ActionType.SwitchCheckbox),
+                    name: "16 CheckboxTextItem 9",
+                    text1: "Level1Etappe5Step4TextCheckbox9",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("138db667-8620-4beb-8e72-59b28ae0387d"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 17,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 17,
                     widgetType: WidgetType.CheckboxTextItem,
                     widgetDataType: WidgetDataType.AddStrength,
-                    title: "17 CheckboxTextItem 10",
-                    headline: "Level1Etappe5Step4TextCheckbox10",
-                    action: ActionType.SwitchCheckbox),
+                    name: "17 CheckboxTextItem 10",
+                    text1: "Level1Etappe5Step4TextCheckbox10",
+                    actionType: ActionType.SwitchCheckbox),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("06ed68d0-1a93-45cc-8700-49b929c21645"),
-                    parentGuid: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
-                    orderNumber: 18,
+                    parentId: Guid.Parse("fe5c0661-6a62-4606-9c41-5678cd871f79"),
+                    row: 18,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "18 TextEntry",
-                    headline: "Level1Etappe5Step4TextPlaceholder",
+                    name: "18 TextEntry",
+                    text1: "Level1Etappe5Step4TextPlaceholder",
                     widgetListType: WidgetListType.MyStrengthsSetter)
             };
         }
@@ -450,43 +451,43 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step5Headline",
-                    gifName: "103_Übungsprogramm_Etappe5_5/17",
-                    isSaveSet: true,
-                    isButtonsEnabled: false,
+                    rawText: "103_Übungsprogramm_Etappe5_5/17",
+                    hasContinueCheck: true,
+                    canContinueIfValuesMissing: false,
                     0), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ff291891-0b36-4dd0-9666-f797785d9b43"), // Widget im Step
-                    parentGuid: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step5Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step5Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("74f93205-0d14-43c8-a039-bbc1d29c3459"),
-                    parentGuid: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "5/17"),
+                    name: "6 StepCounter",
+                    text1: "5/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("e75d9e55-eef1-40cd-addb-b4f00fd265ea"),
-                    parentGuid: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step5Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step5Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3d567f89-8e2c-40a6-a9e2-fda392245295"),
-                    parentGuid: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("27c22bab-c935-4c0e-9564-877fef93de11"),
+                    row: 8,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 List 1",
+                    name: "8 List 1",
                     widgetListType: WidgetListType.MyTop3StrengthsSetter)
             };
         }
@@ -503,59 +504,59 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step6Headline",
-                    gifName: "104_Übungsprogramm_Etappe5_6/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "104_Übungsprogramm_Etappe5_6/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("c82af159-1460-456e-814e-09e637a21c49"), // Widget im Step
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step6Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step6Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("c95fd052-a1bb-4a73-8a9f-8eae1f2f9143"),
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "6/17"),
+                    name: "6 StepCounter",
+                    text1: "6/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("09b666af-dc0a-40ef-ae9e-3403e362b873"),
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step6Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step6Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a7efb3dd-4cad-4014-8fe4-3625c6d4cbbc"),
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 8,
                     widgetType: WidgetType.TextItemBordered,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "8 TextItemBordered 1",
-                    successFactor: 1),
+                    name: "8 TextItemBordered 1",
+                    numberValue1: 1),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f9406703-a145-47a4-9225-0a33c816dedd"),
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 9,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 9,
                     widgetType: WidgetType.TextItemBordered,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "9 TextItemBordered 2",
-                    successFactor: 2),
+                    name: "9 TextItemBordered 2",
+                    numberValue1: 2),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("8db01692-2882-41a2-a950-c45e73028c7c"),
-                    parentGuid: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("a560f68a-72ab-4a88-9dbb-21249d9ac5d4"),
+                    row: 10,
                     widgetType: WidgetType.TextItemBordered,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "10 TextItemBordered 3",
-                    successFactor: 3)
+                    name: "10 TextItemBordered 3",
+                    numberValue1: 3)
             };
         }
 
@@ -571,63 +572,63 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                     _widgetFactory.CreateStepModel(
                     Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step7Headline",
-                    gifName: "105_Übungsprogramm_Etappe5_7/17",
-                    isSaveSet: true,
-                    isButtonsEnabled: false,
+                    rawText: "105_Übungsprogramm_Etappe5_7/17",
+                    hasContinueCheck: true,
+                    canContinueIfValuesMissing: false,
                     0), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("b4577f5a-0854-46aa-b782-ebea0180898f"), // Widget im Step
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step7Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step7Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("0a26994e-ea70-462b-9275-f375693a3b2b"),
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "7/17"),
+                    name: "6 StepCounter",
+                    text1: "7/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("96f11314-8320-49c3-978c-a365ac2ff66d"),
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step7Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step7Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("0a75d112-6c35-484f-8b5c-567c02dd89a4"),
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 8,
                     widgetType: WidgetType.TextItemBorderedCheckmark,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "8 TextItemBorderedCheckmark 1",
-                    successFactor: 1,
-                    action: ActionType.ShowStrengthsBodyScheme),
+                    name: "8 TextItemBorderedCheckmark 1",
+                    numberValue1: 1,
+                    actionType: ActionType.ShowStrengthsBodyScheme),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a6a31c81-de70-4152-a4f7-fb7126c1cc64"),
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 9,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 9,
                     widgetType: WidgetType.TextItemBorderedCheckmark,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "9 TextItemBorderedCheckmark 2",
-                    successFactor: 2,
-                    action: ActionType.ShowStrengthsBodyScheme),
+                    name: "9 TextItemBorderedCheckmark 2",
+                    numberValue1: 2,
+                    actionType: ActionType.ShowStrengthsBodyScheme),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("bb6bb0d2-a6fa-45c2-9a51-9ebfa034ae02"),
-                    parentGuid: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("22881d1d-94b3-4c6a-8e9b-5fcfcbe96994"),
+                    row: 10,
                     widgetType: WidgetType.TextItemBorderedCheckmark,
                     widgetDataType: WidgetDataType.GetTop3Strength,
-                    title: "10 TextItemBorderedCheckmark 3",
-                    successFactor: 3,
-                    action: ActionType.ShowStrengthsBodyScheme)
+                    name: "10 TextItemBorderedCheckmark 3",
+                    numberValue1: 3,
+                    actionType: ActionType.ShowStrengthsBodyScheme)
             };
         }
 
@@ -641,35 +642,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step8Headline",
-                    gifName: "113_Übungsprogramm_Etappe5_8/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true),
+                    rawText: "113_Übungsprogramm_Etappe5_8/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("25e497d1-b6ba-4a79-a48a-6e34515c6583"), // Widget im Step
-                    parentGuid: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step8Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step8Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("fc42f1c5-4639-41df-a04a-8355c8ed7c15"),
-                    parentGuid: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "8/17"),
+                    name: "6 StepCounter",
+                    text1: "8/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("05e48239-d3dd-4cac-aa9c-eed68f1e1268"),
-                    parentGuid: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("2f896020-4cf3-4cbc-9205-f5fb4b66e72c"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step8Text")
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step8Text")
             };
         }
 
@@ -682,35 +683,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step9Headline",
-                    gifName: "114_Übungsprogramm_Etappe5_9/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "114_Übungsprogramm_Etappe5_9/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("bdd4f5ab-be05-4977-ac98-5278e120761c"), // Widget im Step
-                    parentGuid: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step9Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step9Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3f09337d-01c8-4a6b-9dd7-269f24a44324"),
-                    parentGuid: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "9/17"),
+                    name: "6 StepCounter",
+                    text1: "9/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3917d7b2-f09c-42b1-b254-675876890b47"),
-                    parentGuid: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("50e22e09-9b9c-4324-9a34-2a1217aa9b45"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step9Text")
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step9Text")
             };
         }
 
@@ -724,43 +725,43 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step10Headline",
-                    gifName: "115_Übungsprogramm_Etappe5_10/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "115_Übungsprogramm_Etappe5_10/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("7c5fe783-e25e-4183-a46f-8dc82ef5113f"), // Widget im Step
-                    parentGuid: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step10Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step10Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ce44be7d-db41-4226-a3fd-f03ec7b42556"),
-                    parentGuid: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "10/17"),
+                    name: "6 StepCounter",
+                    text1: "10/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("ea833b40-9577-4c74-ba67-a59c60af3f2c"),
-                    parentGuid: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step10Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step10Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f6867c82-8acb-4734-8d98-6e08f09cc341"),
-                    parentGuid: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("2e55a10c-a9b4-4a1d-95d9-0429445a3268"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 ContentImage",
-                    imageName: "Etappe5_Erfolge.png")
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "Etappe5_Erfolge.png")
             };
         }
 
@@ -773,35 +774,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step11Headline",
-                    gifName: "116_Übungsprogramm_Etappe5_11/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "116_Übungsprogramm_Etappe5_11/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("25997739-7319-439a-aa98-51e123a82ca0"), // Widget im Step
-                    parentGuid: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step11Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step11Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3a12104d-bef4-4ebb-8f68-34341c093b40"),
-                    parentGuid: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "11/17"),
+                    name: "6 StepCounter",
+                    text1: "11/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("d505c521-0bb2-4461-846a-b5108316e7ac"),
-                    parentGuid: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("72cd2fff-d736-44f2-90b3-9712ec65afe7"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step11Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step11Text"),
             };
         }
 
@@ -815,43 +816,43 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step12Headline",
-                    gifName: "117_Übungsprogramm_Etappe5_12/17",
-                    isSaveSet: true,
-                    isButtonsEnabled: false,
+                    rawText: "117_Übungsprogramm_Etappe5_12/17",
+                    hasContinueCheck: true,
+                    canContinueIfValuesMissing: false,
                     0), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("75d91082-563a-4f7c-ad23-1529e92322cd"), // Widget im Step
-                    parentGuid: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step12Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step12Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("83b9f5c6-da0f-4b79-abe2-d8f83ed0609c"),
-                    parentGuid: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "12/17"),
+                    name: "6 StepCounter",
+                    text1: "12/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("57f8f55b-2c17-4132-b0bd-ad4c478d32dd"),
-                    parentGuid: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step12Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step12Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("806ba19d-98ea-44ad-b1a0-160b597399af"),
-                    parentGuid: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("2d446ae0-7c52-463a-8a40-79131dc237e6"),
+                    row: 8,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 EditImage",
+                    name: "8 EditImage",
                     widgetListType: WidgetListType.HelpfulPictures),
             };
         }
@@ -867,51 +868,51 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step13Headline",
-                    gifName: "123_Übungsprogramm_Etappe5_13/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "123_Übungsprogramm_Etappe5_13/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3c49dcc7-0576-464f-b6ea-8373fb232e11"), // Widget im Step
-                    parentGuid: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step13Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step13Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a8e62775-7de3-4f1f-8279-1937fcdbbc24"),
-                    parentGuid: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "13/17"),
+                    name: "6 StepCounter",
+                    text1: "13/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("29efb5b9-da96-4c78-a0f8-bc1729f399d8"),
-                    parentGuid: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step13Text1"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step13Text1"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("0bff72f5-cd95-48f5-b98d-ab555a9f216f"),
-                    parentGuid: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.ChosenSuccessImage,
-                    title: "8 ContentImage"),
+                    name: "8 ContentImage"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a30175b4-291d-4a0b-b358-f05ba9344a4e"),
-                    parentGuid: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("5704ee32-8230-4a39-95bc-eb596b194a98"),
+                    row: 10,
                     widgetType: WidgetType.List,
                     widgetDataType: WidgetDataType.None,
-                    title: "10 List",
-                    headline: "Level1Etappe5Step13TextEntryHeadline",
-                    placeholder: "Level1Etappe5Step13TextEntryPlaceholder",
+                    name: "10 List",
+                    text1: "Level1Etappe5Step13TextEntryHeadline",
+                    text2: "Level1Etappe5Step13TextEntryPlaceholder",
                     widgetListType: WidgetListType.HelpfulPicturesWithStrength),
             };
         }
@@ -929,88 +930,88 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step14Headline",
-                    gifName: "124_Übungsprogramm_Etappe5_14/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "124_Übungsprogramm_Etappe5_14/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("e1e585b4-7e18-4ec1-aba9-b54308802249"), // Widget im Step
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step14Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step14Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("b3a7e68f-fa95-4845-9373-d861511b893e"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "14/17"),
+                    name: "6 StepCounter",
+                    text1: "14/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("08892799-633b-4c0b-9603-31548fe35d95"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step14Text1"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step14Text1"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f7eb3e50-faf8-46d1-b117-64ce9f55b744"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 8,
                     widgetType: WidgetType.LargeIconTextItem,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 LargeIconTextItem 1",
-                    headline: "MyHelpMyImages",
-                    imageName: "Bilder.png"),
+                    name: "8 LargeIconTextItem 1",
+                    text1: "MyHelpMyImages",
+                    imageOrIconSource1: "Bilder.png"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("c953b072-8f87-4571-80f8-da8a595d1452"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 9,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 9,
                     widgetType: WidgetType.LargeIconTextItem,
                     widgetDataType: WidgetDataType.None,
-                    title: "9 LargeIconTextItem 2",
-                    headline: "MyGoalsDetailsPopupAttitudesTitle",
-                    imageName: "Haltungen.png"),
+                    name: "9 LargeIconTextItem 2",
+                    text1: "MyGoalsDetailsPopupAttitudesTitle",
+                    imageOrIconSource1: "Haltungen.png"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("df665163-87ba-4262-8acb-77d79248185b"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 10,
                     widgetType: WidgetType.LargeIconTextItem,
                     widgetDataType: WidgetDataType.None,
-                    title: "10 LargeIconTextItem 3",
-                    headline: "MyHelpMyWishes",
-                    imageName: "Wuensche.png"),
+                    name: "10 LargeIconTextItem 3",
+                    text1: "MyHelpMyWishes",
+                    imageOrIconSource1: "Wuensche.png"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("3f9a750e-0403-4e55-b261-0e8114f35b2a"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 11,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 11,
                     widgetType: WidgetType.LargeIconTextItem,
                     widgetDataType: WidgetDataType.None,
-                    title: "11 LargeIconTextItem 4",
-                    headline: "MyHelpMyStrengths",
-                    imageName: "Staerken.png"),
+                    name: "11 LargeIconTextItem 4",
+                    text1: "MyHelpMyStrengths",
+                    imageOrIconSource1: "Staerken.png"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("8aa52714-3ff1-4ffd-9110-b9f6f8ce0f5a"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 12,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 12,
                     widgetType: WidgetType.LargeIconTextItem,
                     widgetDataType: WidgetDataType.None,
-                    title: "12 LargeIconTextItem 5",
-                    headline: "MyHelpMySuccessesTitel",
-                    imageName: "Erfolge.png"),
+                    name: "12 LargeIconTextItem 5",
+                    text1: "MyHelpMySuccessesTitel",
+                    imageOrIconSource1: "Erfolge.png"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("4c533e31-ec7f-40d9-b81c-bd23c3971b29"),
-                    parentGuid: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
-                    orderNumber: 13,
+                    parentId: Guid.Parse("eded6a4c-d4a7-4e7a-90e3-7d6b9626174b"),
+                    row: 13,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "13 ContentDescription",
-                    headline: "Level1Etappe5Step14Text2"),
+                    name: "13 ContentDescription",
+                    text1: "Level1Etappe5Step14Text2"),
             };
         }
 
@@ -1022,43 +1023,43 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step15Headline",
-                    gifName: "125_Übungsprogramm_Etappe5_15/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "125_Übungsprogramm_Etappe5_15/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("5cd98fbd-006b-441e-aa99-9bdac97aa044"), // Widget im Step
-                    parentGuid: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step15Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step15Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("a6682ab3-cb76-4dae-b7f2-8bbb43238716"),
-                    parentGuid: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "15/17"),
+                    name: "6 StepCounter",
+                    text1: "15/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f67427e5-6aa9-4fba-b94f-fd97367ed530"),
-                    parentGuid: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step15Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step15Text"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("976f6542-3a98-4b68-b327-ac003d1f2bd9"),
-                    parentGuid: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("86d1246b-7535-46db-98f1-497c1147313e"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    title: "8 ContentImage",
-                    imageName: "Rucksack.png"),
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "Rucksack.png"),
             };
         }
 
@@ -1070,35 +1071,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step16Headline",
-                    gifName: "126_Übungsprogramm_Etappe5_16/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "126_Übungsprogramm_Etappe5_16/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("7351c0d8-5d78-4c3b-bafd-53d0575ef7be"), // Widget im Step
-                    parentGuid: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step16Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step16Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("d5c6a513-2ce9-49c3-af85-e3bd1218c668"),
-                    parentGuid: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "16/17"),
+                    name: "6 StepCounter",
+                    text1: "16/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("fc13d390-9626-40a5-a41b-183f62a78f24"),
-                    parentGuid: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("d1296bd2-077d-417b-9a8c-fd494045bd32"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step16Text"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step16Text"),
             };
         }
 
@@ -1115,70 +1116,70 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             {
                 _widgetFactory.CreateStepModel(
                     Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"), // StepID
-                    parentGuid: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
+                    parentId: Guid.Parse("bbc93362-b22c-4180-9a13-b37b3a534d13"), // Stage
                     title: "Level1Etappe5Step17Headline",
-                    gifName: "127_Übungsprogramm_Etappe5_17/17",
-                    isSaveSet: false,
-                    isButtonsEnabled: true), 
+                    rawText: "127_Übungsprogramm_Etappe5_17/17",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true), 
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("557478b7-ac7e-4309-a89d-cb3e3a8cb7ca"), // Widget im Step
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 ContentTitle",
-                    headline: "Level1Etappe5Step17Headline"),
+                    name: "6 ContentTitle",
+                    text1: "Level1Etappe5Step17Headline"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("69aea2e6-fbae-4748-95fc-4ef738d75795"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 6,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    title: "6 StepCounter",
-                    headline: "17/17"),
+                    name: "6 StepCounter",
+                    text1: "17/17"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f8e0728f-d112-46ba-ad0a-cc0f61761f49"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 7,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "7 ContentDescription",
-                    headline: "Level1Etappe5Step17Text1"),
+                    name: "7 ContentDescription",
+                    text1: "Level1Etappe5Step17Text1"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("329ad96d-11eb-4c77-b1af-c992a3ac2851"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 8,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 8,
                     widgetType: WidgetType.TextItemRating,
                     widgetDataType: WidgetDataType.FeedbackStarRating1,
-                    title: "8 TextItemRating 1",
-                    headline: "Level1Etappe5Step17Text2",
-                    action: ActionType.SetRating),
+                    name: "8 TextItemRating 1",
+                    text1: "Level1Etappe5Step17Text2",
+                    actionType: ActionType.SetRating),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("f0492748-52b7-4bcf-8c30-257937652bf3"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 9,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 9,
                     widgetType: WidgetType.TextItemRating,
                     widgetDataType: WidgetDataType.FeedbackStarRating2,
-                    title: "9 TextItemRating 2",
-                    headline: "Level1Etappe5Step17Text3",
-                    action: ActionType.SetRating),
+                    name: "9 TextItemRating 2",
+                    text1: "Level1Etappe5Step17Text3",
+                    actionType: ActionType.SetRating),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("d41c4dde-4f74-4c3a-9594-b15764e446df"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 10,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 10,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    title: "10 ContentDescription",
-                    headline: "Level1Etappe5Step17Text4"),
+                    name: "10 ContentDescription",
+                    text1: "Level1Etappe5Step17Text4"),
                 _widgetFactory.CreateWidgetModel(
                     Guid.Parse("72057911-26f7-4e88-8970-b4cf9e02e168"),
-                    parentGuid: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
-                    orderNumber: 11,
+                    parentId: Guid.Parse("36ed05f7-9389-4038-a8ed-b2cf1ac516a8"),
+                    row: 11,
                     widgetType: WidgetType.TextEntry,
                     widgetDataType: WidgetDataType.FeedbackText,
-                    title: "11 TextEntry",
-                    headline: "SharedMyFeedback",
-                    placeholder: "SharedMyFeedback"),
+                    name: "11 TextEntry",
+                    text1: "SharedMyFeedback",
+                    text2: "SharedMyFeedback"),
             };
         }
 

@@ -74,7 +74,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("6c9319d2-0ddb-4ccc-912f-0c9887a8ab8c"),Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"),6,WidgetType.ContentTitle,WidgetDataType.None,"6 ContentTitle","Level1Etappe7Step1Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("aadbfa3a-b131-4148-b00f-252ea8e50a8e"), Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "1/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("bb10e94e-2cbe-4a62-8c95-1325e6462f7d"), Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step1Text1"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("daa2bcda-18e9-496d-9aec-e44b1792f0d0"), Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"), 8, WidgetType.List, WidgetDataType.None, "8 List", listType: WidgetListType.MyPrimerRatingInline),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("daa2bcda-18e9-496d-9aec-e44b1792f0d0"), Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"), 8, WidgetType.List, WidgetDataType.None, "8 List", widgetListType: WidgetListType.MyPrimerRatingInline),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("51738dde-23d5-4535-885b-33b2f692f8a8"), Guid.Parse("7f8afb1a-d454-4ee3-8eea-b9ff3f6f48cd"), 10, WidgetType.ContentDescription, WidgetDataType.None, "10 ContentDescription", "Level1Etappe7Step1Text2"),
             };
 
@@ -122,8 +122,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("ac72715f-2c92-4174-a308-a80dd0f20b18"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step4Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("a1173369-d7a5-4830-8e16-df32b049fae7"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "4/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("39555b5c-ddd7-4b3e-8852-a2f9105978ab"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step4Text1"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("2d13fd76-28e6-4399-a2a5-63d3480a0273"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 8, WidgetType.TextButton, WidgetDataType.None, "8 TextButton", "Level1Etappe7Step4ButtonText", "jalbevik_klingelton.mp3",audioFile:"Kanakos Lullaby PoP.mp3",actionType:ActionType.DownloadRingtone),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("d54fc739-bbe2-4a7e-ace5-9b38e165c775"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 9, WidgetType.SmallAudio, WidgetDataType.None, "9 SmallAudio", "Level1Etappe7Step4SmallAudioText", null, null, null, null, "Start_Entspannung_klein.png", "Stop_Entspannung_klein.png",audioFile: "Kanakos Lullaby PoP.mp3"),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("2d13fd76-28e6-4399-a2a5-63d3480a0273"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 8, WidgetType.TextButton, WidgetDataType.None, "8 TextButton", "Level1Etappe7Step4ButtonText", "jalbevik_klingelton.mp3",audioSource:"Kanakos Lullaby PoP.mp3",actionType:ActionType.DownloadRingtone),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("d54fc739-bbe2-4a7e-ace5-9b38e165c775"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 9, WidgetType.SmallAudio, WidgetDataType.None, "9 SmallAudio", "Level1Etappe7Step4SmallAudioText", null, null, null, null, "Start_Entspannung_klein.png", "Stop_Entspannung_klein.png",audioSource: "Kanakos Lullaby PoP.mp3"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("6407a3db-da44-4017-b0b8-ee9e65a1478d"), Guid.Parse("9da07fb1-e906-4a9a-b5f0-e67a63da0f24"), 10, WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription", "Level1Etappe7Step4Text2"),
             };
             return stepList;
@@ -139,7 +139,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("f3bddb04-071f-4178-982e-4d5f5e421b3e"), Guid.Parse("265df03c-e49d-4936-9eba-f3accc83c1cd"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step5Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("6774813f-0115-4132-b1c3-736f70e4ebab"), Guid.Parse("265df03c-e49d-4936-9eba-f3accc83c1cd"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "5/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("f2d3f5c7-3a7e-423e-a96a-2cb98e9cc328"), Guid.Parse("265df03c-e49d-4936-9eba-f3accc83c1cd"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step5Text"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("c7c2f2cc-d4ba-4303-b847-6d941a120c57"), Guid.Parse("265df03c-e49d-4936-9eba-f3accc83c1cd"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageName: "a155_negativePrimer.png"),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("c7c2f2cc-d4ba-4303-b847-6d941a120c57"), Guid.Parse("265df03c-e49d-4936-9eba-f3accc83c1cd"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageOrIconSource1: "a155_negativePrimer.png"),
             };
             return stepList;
         }
@@ -153,7 +153,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("b22a1a24-8b1d-46a2-80ab-7d9cb9e653a1"), Guid.Parse("0212d32e-1ea8-4bd6-9edd-8c96fff4c307"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step6Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("3ef7bc97-fd9f-42d6-bf73-723e44a23a31"), Guid.Parse("0212d32e-1ea8-4bd6-9edd-8c96fff4c307"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "6/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("eb718a13-cda4-4a36-8e5e-1d41844d9c5c"), Guid.Parse("0212d32e-1ea8-4bd6-9edd-8c96fff4c307"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step6Text1"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("b517a6ec-b2e6-424e-8081-c0d2e5e120ca"), Guid.Parse("0212d32e-1ea8-4bd6-9edd-8c96fff4c307"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageName: "Spiegel.png"),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("b517a6ec-b2e6-424e-8081-c0d2e5e120ca"), Guid.Parse("0212d32e-1ea8-4bd6-9edd-8c96fff4c307"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageOrIconSource1: "Spiegel.png"),
             };
             return stepList;
         }
@@ -168,8 +168,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("2d1faea9-14d6-489e-aebc-1602c8af1326"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step7Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("58cca313-e982-4f98-9c7a-162afc265bce"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "7/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("0fb486e7-18cd-46eb-baa4-d7dd78e236c3"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step7Text"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("585529fc-611c-419c-bb2e-d08c886cb3c5"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 8, WidgetType.ImageButton, WidgetDataType.None, "8 ImageButton", imageName: "auswertung_gut.png",stepHeadline: "Level1Etappe7Step7TextPositiveHeadline",stepText: "Level1Etappe7Step7TextPositive",actionType:ActionType.ShowScrollableOkDialog),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("2e47ba6a-6433-4456-89ee-7b358829de04"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 8, WidgetType.ImageButton, WidgetDataType.None, "8 ImageButton", imageName: "auswertung_schlecht.png",stepHeadline: "Level1Etappe7Step7TextNegativeHeadline",stepText: "Level1Etappe7Step7TextNegative",actionType: ActionType.ShowScrollableOkDialog),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("585529fc-611c-419c-bb2e-d08c886cb3c5"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 8, WidgetType.ImageButton, WidgetDataType.None, "8 ImageButton", imageOrIconSource1: "auswertung_gut.png",popupTitle: "Level1Etappe7Step7TextPositiveHeadline",popupMessage: "Level1Etappe7Step7TextPositive",actionType:ActionType.ShowScrollableOkDialog),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("2e47ba6a-6433-4456-89ee-7b358829de04"), Guid.Parse("887afb82-61b9-4de0-8587-5486fe67ffd2"), 8, WidgetType.ImageButton, WidgetDataType.None, "8 ImageButton", imageOrIconSource1: "auswertung_schlecht.png",popupTitle: "Level1Etappe7Step7TextNegativeHeadline",popupMessage: "Level1Etappe7Step7TextNegative",actionType: ActionType.ShowScrollableOkDialog),
             };
             return stepList;
         }
@@ -184,7 +184,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("0e0821bd-ce44-4cf9-bd9d-fe67fd358cb2"), Guid.Parse("a2681b5e-847e-4f46-841f-f1656a987d89"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step8Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("8d7bdc98-d9a6-42d5-882c-c07cb1b0508e"), Guid.Parse("a2681b5e-847e-4f46-841f-f1656a987d89"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "8/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("f6dcc9a7-19e8-4850-a2ec-6a9f907b2892"), Guid.Parse("a2681b5e-847e-4f46-841f-f1656a987d89"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step8Text"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("da74b523-34aa-4dbb-b568-34a3b67ef8da"), Guid.Parse("a2681b5e-847e-4f46-841f-f1656a987d89"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageName: "a160_Gefuehlsbilanz_Foxi.png"),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("da74b523-34aa-4dbb-b568-34a3b67ef8da"), Guid.Parse("a2681b5e-847e-4f46-841f-f1656a987d89"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageOrIconSource1: "a160_Gefuehlsbilanz_Foxi.png"),
             };
             return stepList;
         }
@@ -201,13 +201,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("de1ebbc5-b447-4bc5-81dc-4839a4624ff5"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step9Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("1b94f01a-4a93-4f12-8dd5-cb324be2935e"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "9/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("25ac4696-e3a2-4929-bec1-9da147ebc7a9"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step9Text1"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("63b66434-cb2c-4156-bcda-7fc32028dd27"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 8, WidgetType.List, WidgetDataType.None, "8 TextEntry 1", "Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextPositivePlaceholder",listType:WidgetListType.MyPositiveFeelings),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("b1b2623d-93bf-4a98-b9fa-7217a6328209"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 9, WidgetType.List, WidgetDataType.None, "9 TextEntry 2", "Level1Etappe7Step9TextNegativePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",listType:WidgetListType.MyNegativeFeelings),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("63b66434-cb2c-4156-bcda-7fc32028dd27"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 8, WidgetType.List, WidgetDataType.None, "8 TextEntry 1", "Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextPositivePlaceholder",widgetListType:WidgetListType.MyPositiveFeelings),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("b1b2623d-93bf-4a98-b9fa-7217a6328209"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 9, WidgetType.List, WidgetDataType.None, "9 TextEntry 2", "Level1Etappe7Step9TextNegativePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",widgetListType:WidgetListType.MyNegativeFeelings),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("2446a9f5-0f4b-4018-81e8-96cc3868abab"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 10, WidgetType.ContentDescription, WidgetDataType.None, "10 ContentDescription", "Level1Etappe7Step9ButtonText"),
                 //Button 1
-                _widgetFactory.CreateWidgetModel(Guid.Parse("6b583370-d5df-4980-9d97-5bda902527de"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 11, WidgetType.ImageButton, WidgetDataType.None, "11 ImageButton",imageName:"auswertung_gut.png",stepHeadline: "Level1Etappe7Step7TextPositiveHeadline",stepText: "Level1Etappe7Step7TextPositive",actionType:ActionType.ShowScrollableOkDialog),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("6b583370-d5df-4980-9d97-5bda902527de"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 11, WidgetType.ImageButton, WidgetDataType.None, "11 ImageButton",imageOrIconSource1:"auswertung_gut.png",popupTitle: "Level1Etappe7Step7TextPositiveHeadline",popupMessage: "Level1Etappe7Step7TextPositive",actionType:ActionType.ShowScrollableOkDialog),
                 //Button 2
-                _widgetFactory.CreateWidgetModel(Guid.Parse("cf52a016-0a5c-460d-845d-6a688f61fcc8"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 11, WidgetType.ImageButton, WidgetDataType.None, "11 ImageButton", imageName: "auswertung_schlecht.png",stepHeadline: "Level1Etappe7Step7TextNegativeHeadline",stepText: "Level1Etappe7Step7TextNegative",actionType: ActionType.ShowScrollableOkDialog),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("cf52a016-0a5c-460d-845d-6a688f61fcc8"), Guid.Parse("a22be869-7c5a-4c8b-ab50-7e40b3d58bbc"), 11, WidgetType.ImageButton, WidgetDataType.None, "11 ImageButton", imageOrIconSource1: "auswertung_schlecht.png",popupTitle: "Level1Etappe7Step7TextNegativeHeadline",popupMessage: "Level1Etappe7Step7TextNegative",actionType: ActionType.ShowScrollableOkDialog),
             };
             return stepList;
         }
@@ -224,7 +224,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("4cbe9242-3f24-4bf2-b67d-019fd34d6345"), Guid.Parse("e459dbe8-9dfd-4592-b34c-7a092012d27b"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step10Text"), 
                 //Slider 1
                 _widgetFactory.CreateWidgetModel(Guid.Parse("624c11e4-5817-4be8-92aa-713588e8921a"), Guid.Parse("e459dbe8-9dfd-4592-b34c-7a092012d27b"), 8, WidgetType.TextItemSliderPositiveNegative, WidgetDataType.FeelingsBalanceCurrent,
-                    "8 TextItemSliderPositiveNegative","Level1Etappe7Step10TextSliderHeadline","Level1Etappe7Step9TextPositiveSlider","Level1Etappe7Step9TextNegativeSlider","Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",initFeelingsBalanceWhenGoalReached:true),
+                    "8 TextItemSliderPositiveNegative","Level1Etappe7Step10TextSliderHeadline","Level1Etappe7Step9TextPositiveSlider","Level1Etappe7Step9TextNegativeSlider","Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",bool1:true),
             };
             return stepList;
         }
@@ -258,7 +258,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("ab346a9d-527c-4923-81c7-f4c25852f0e6"), Guid.Parse("cffeed2e-36a1-452a-a09a-dc26b427d040"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step12Text"),
                 //Slider 1
                 _widgetFactory.CreateWidgetModel(Guid.Parse("581557ee-8777-4a16-a643-16fa757d8e34"), Guid.Parse("cffeed2e-36a1-452a-a09a-dc26b427d040"), 8, WidgetType.TextItemSliderPositiveNegative, WidgetDataType.FeelingsBalanceWhenTargetReached,
-                    "8 TextItemSliderPositiveNegative","Level1Etappe7Step10TextSliderHeadline","Level1Etappe7Step9TextPositiveSlider","Level1Etappe7Step9TextNegativeSlider","Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",initFeelingsBalanceWhenGoalReached:true),
+                    "8 TextItemSliderPositiveNegative","Level1Etappe7Step10TextSliderHeadline","Level1Etappe7Step9TextPositiveSlider","Level1Etappe7Step9TextNegativeSlider","Level1Etappe7Step9TextPositivePlaceholder","Level1Etappe7Step9TextNegativePlaceholder",bool1:true),
             };
             return stepList;
         }
@@ -273,7 +273,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("20b47bdc-6808-4907-9fae-b555b925e178"), Guid.Parse("f146fc80-0332-410e-82ee-9e2f58c55839"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step13Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("ec301d37-cd9c-4adc-8dde-ea4f110cf2d8"), Guid.Parse("f146fc80-0332-410e-82ee-9e2f58c55839"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "13/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("1f043e2e-fa86-45c8-9ce1-d13751dc9336"), Guid.Parse("f146fc80-0332-410e-82ee-9e2f58c55839"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step13Text"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("00d8eb3c-077c-49c9-9c27-0406609a1c7d"), Guid.Parse("f146fc80-0332-410e-82ee-9e2f58c55839"), 8, WidgetType.List, WidgetDataType.None, "8 List", "Level1Etappe7Step13TextEntry","Level1Etappe7Step13TextEntryPlaceholder",listType: WidgetListType.WhatIWouldDoIfGoalReachedSetter),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("00d8eb3c-077c-49c9-9c27-0406609a1c7d"), Guid.Parse("f146fc80-0332-410e-82ee-9e2f58c55839"), 8, WidgetType.List, WidgetDataType.None, "8 List", "Level1Etappe7Step13TextEntry","Level1Etappe7Step13TextEntryPlaceholder",widgetListType: WidgetListType.WhatIWouldDoIfGoalReachedSetter),
             };
             return stepList;
         }
@@ -288,7 +288,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("a04974ef-15b7-42d4-af2d-b3b201fbe75d"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step14Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("095c7671-50da-48ff-aced-d9ec96b8f207"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "14/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("01c68e96-9a61-41a6-8169-9b80a35fb4b3"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step14Text1"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("5b311d72-162f-45d4-b37d-863fa71b5997"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 8, WidgetType.List, WidgetDataType.None, "8 List", listType: WidgetListType.WhatIWouldDoIfGoalReachedViewer),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("5b311d72-162f-45d4-b37d-863fa71b5997"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 8, WidgetType.List, WidgetDataType.None, "8 List", widgetListType: WidgetListType.WhatIWouldDoIfGoalReachedViewer),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("e744b450-fb0b-40a2-9c20-0da5499d876b"), Guid.Parse("dcdc71eb-64bb-40dc-a5a8-2774228bd04a"), 10, WidgetType.ContentDescription, WidgetDataType.None, "10 ContentDescription", "Level1Etappe7Step14Text2"),
             };
             return stepList;
@@ -318,7 +318,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1 {
                 _widgetFactory.CreateWidgetModel(Guid.Parse("ce01f51f-b1a1-417a-ae69-c3fe4091cad3"), Guid.Parse("b547ec8a-0ac1-4e90-a319-85a932a40b2e"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level1Etappe7Step16Headline"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("1853859d-0919-4938-a8f4-7c57a5ef2dd9"), Guid.Parse("b547ec8a-0ac1-4e90-a319-85a932a40b2e"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "16/17"),
                 _widgetFactory.CreateWidgetModel(Guid.Parse("e5b7c0e1-3737-455c-b0e7-dad2307bb35b"), Guid.Parse("b547ec8a-0ac1-4e90-a319-85a932a40b2e"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level1Etappe7Step16Text"),
-                _widgetFactory.CreateWidgetModel(Guid.Parse("aa4af6ed-a262-49dc-93d7-ec83c4b97336"), Guid.Parse("b547ec8a-0ac1-4e90-a319-85a932a40b2e"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageName: "a168_Helfer.png"),
+                _widgetFactory.CreateWidgetModel(Guid.Parse("aa4af6ed-a262-49dc-93d7-ec83c4b97336"), Guid.Parse("b547ec8a-0ac1-4e90-a319-85a932a40b2e"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage",imageOrIconSource1: "a168_Helfer.png"),
             };
             return stepList;
         }

@@ -95,25 +95,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             // Title and step counter share sortOrder 6 on every page, so their relative order is
             // left to whatever orders equal values.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f274c954-ad4b-42e8-bcc5-f902c41e464c"),            //Guid                
-                                                        parentGuid: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step1Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step1Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f605d6c9-0ac7-46c3-8081-704f91163496"),            //Guid                
-                                                        parentGuid: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "1/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "1/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("7cb52f23-3108-45e3-b1d7-839fe35dd10b"),            //Guid              
-                                                        parentGuid: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step1Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step1Text"));
 
             // This widget stores the number of helpers found, limited by min 0.0 and max 10. It
             // also drives navigation: navigationStepGuid is the Guid of the page built in
@@ -121,18 +121,18 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             // CreateStep188_2_17. Both targets must exist in this stage's list, or the switch
             // points at no step.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5d217315-33d6-448f-b7e4-8b1d9dcf31f2"),            //Guid              
-                                                        parentGuid: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("384bb2a9-fc45-4ceb-b0da-f5d288a6e059"),
+                                                        row: 8,
                                                         widgetType: WidgetType.TextItemMenu,
-                                                        descriptionText: "8 TextItemMenu",
-                                                        text: "Level1Etappe8Step8TextStart",
-                                                        info: "Level1Etappe8Step8TextEnd",
-                                                        min: 0.0,
-                                                        max: 10,
+                                                        name: "8 TextItemMenu",
+                                                        text1: "Level1Etappe8Step8TextStart",
+                                                        text2: "Level1Etappe8Step8TextEnd",
+                                                        numberValue1: 0.0,
+                                                        numberValue2: 10,
                                                         widgetDataType: WidgetDataType.NumberOfFoundHelper,
                                                         actionType: ActionType.SwitchForPageNavigation,
-                                                        navigationStepGuid: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"),
-                                                        functionalityStepGuid: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0")));
+                                                        switchPageNavigationOption1: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"),
+                                                        switchPageNavigationOption2: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0")));
 
             return result;
         }
@@ -161,9 +161,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
             // The widgets are written on one line each here, but the fields match the multi-line
             // form on the other pages: title and counter at sortOrder 6, description at 7.
-            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e557cb07-07ea-4360-b528-2da19c430ad4"), parentGuid: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), sortOrder: 6, widgetType: WidgetType.ContentTitle, descriptionText: "6 ContentTitle", text: "Level1Etappe9Step2HeadlineA"));
-            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("36bf1866-bd19-41ae-8e30-e23900453d01"), parentGuid: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), sortOrder: 6, widgetType: WidgetType.StepCounter, descriptionText: "6 StepCounter", text: "2/17"));
-            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5455663a-4fd8-4820-958c-2535ac6ed21d"), parentGuid: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), sortOrder: 7, widgetType: WidgetType.ContentDescription, descriptionText: "7 ContentDescription", text: "Level1Etappe9Step2TextA"));
+            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e557cb07-07ea-4360-b528-2da19c430ad4"), parentId: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), row: 6, widgetType: WidgetType.ContentTitle, name: "6 ContentTitle", text1: "Level1Etappe9Step2HeadlineA"));
+            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("36bf1866-bd19-41ae-8e30-e23900453d01"), parentId: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), row: 6, widgetType: WidgetType.StepCounter, name: "6 StepCounter", text1: "2/17"));
+            result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5455663a-4fd8-4820-958c-2535ac6ed21d"), parentId: Guid.Parse("443eafc8-283f-4bfb-9d9c-7f9d684694a0"), row: 7, widgetType: WidgetType.ContentDescription, name: "7 ContentDescription", text1: "Level1Etappe9Step2TextA"));
 
             return result;
         }
@@ -186,25 +186,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));          //TypHardCodedCountAsOne  
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3168666b-f0ab-4e0c-b029-e1d99c6295b8"),                    //Guid              
-                                                        parentGuid: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step2HeadlineB"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step2HeadlineB"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b08cc735-18dc-46d7-974e-cea7c8fabed7"),                    //Guid              
-                                                        parentGuid: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "2/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "2/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5f8d40f1-8741-40a3-aa39-890ca6c210fe"),                    //Guid             
-                                                        parentGuid: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("5e0c86d5-5a50-4048-a8af-58ddf3b374e0"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step2TextB"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step2TextB"));
             return result;
         }
 
@@ -225,34 +225,34 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));           //TypHardCodedCountAsOne 
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c04419ff-5c9d-4c74-b283-39f8685dc977"),                      //Guid              
-                                                        parentGuid: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step3Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step3Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4659cbab-94e3-4aa0-ab99-4d091ebc6283"),                      //Guid              
-                                                        parentGuid: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "3/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "3/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("cc8ddcb3-6767-45b4-b8e0-ce9304f61001"),                      //Guid              
-                                                        parentGuid: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step3Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step3Text"));
 
             // Images are referenced by file name through imageAssetPath. The asset must exist
             // under exactly this name, including case.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4a432f78-e3f0-436d-88f3-912f54d3e548"),                      //Guid              
-                                                        parentGuid: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("ad38df6c-2209-4b07-a29c-f56a2d3e5ba6"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "8 ContentImage",
-                                                        imageAssetPath: "a189_mentalesTraining.png"));
+                                                        name: "8 ContentImage",
+                                                        imageOrIconSource1: "a189_mentalesTraining.png"));
 
             return result;
         }
@@ -274,32 +274,32 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("39adc3a4-71e3-4413-b153-8053dc8066ef"),                //Guid             
-                                                        parentGuid: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step4Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step4Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e19593a8-13bd-4c3f-b1f6-b6ed553750a1"),                //Guid              
-                                                        parentGuid: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "4/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "4/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d1fe90b8-a409-4606-8624-293631658680"),               //Guid              
-                                                        parentGuid: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step4Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step4Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5c165509-f3f6-4616-b97e-ddd56fad3dda"),                //Guid
-                                                        parentGuid: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("c1972150-36bf-42ce-aa68-a0118df17d59"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "8 ContentImage",
-                                                        imageAssetPath: "Gehirn_1.png"));
+                                                        name: "8 ContentImage",
+                                                        imageOrIconSource1: "Gehirn_1.png"));
 
             return result;
         }
@@ -320,32 +320,32 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));       //TypHardCodedCountAsOne 
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f8745567-3e33-455e-9341-f0f9bebefdb2"),                //Guid              
-                                                        parentGuid: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step5Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step5Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f011f76e-ef73-417b-a43a-930f2f058c99"),                //Guid              
-                                                        parentGuid: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "5/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "5/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("bfcad15e-d83c-457d-999f-9833d9cb2bdc"),                //Guid              
-                                                        parentGuid: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step5Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step5Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("489abf41-b1a7-4025-b6b9-38b571b6923e"),                   //Guid
-                                                        parentGuid: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("1d63d5d3-4a01-4a5a-803e-6499ec17083e"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "8 ContentImage",
-                                                        imageAssetPath: "a191_mentalesTraining.png"));
+                                                        name: "8 ContentImage",
+                                                        imageOrIconSource1: "a191_mentalesTraining.png"));
 
             return result;
         }
@@ -367,35 +367,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       0));                  //TypHardCodedCountAsOne 
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2a6bad1d-a3d4-4acb-9fb5-adb30a6108d6"),            //Guid             
-                                                        parentGuid: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step6Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step6Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c0c588a1-8560-4605-a6ad-c8fae0e02892"),            //Guid              
-                                                        parentGuid: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "6/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "6/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("7bbfab96-6d3c-416c-bd66-2a7109e39cdd"),           //Guid             
-                                                        parentGuid: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step6Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step6Text"));
 
             // The entered text is stored under WidgetDataType.MyGoal. text is the label key and
             // info is the placeholder key.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("56b3cf51-56a5-462b-92df-027382856d91"),            //Guid             
-                                                        parentGuid: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("7a1be081-5a4b-47e4-9fc0-e81ff9789b07"),
+                                                        row: 8,
                                                         widgetType: WidgetType.TextEntry,
-                                                        descriptionText: "8 TextEntry",
-                                                        text: "Level1Etappe9Step6Text2",
-                                                        info: "Level1Etappe9Step6Placeholder",
+                                                        name: "8 TextEntry",
+                                                        text1: "Level1Etappe9Step6Text2",
+                                                        text2: "Level1Etappe9Step6Placeholder",
                                                         widgetDataType: WidgetDataType.MyGoal));
 
             return result;
@@ -418,62 +418,62 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       2));                  //TypHardCodedCountAsOne  
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8ae8059c-4876-4fb7-87e8-35a7c5f740df"),             //Guid              
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step7Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step7Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("33e52214-6448-46df-ab4e-fcf0f9cfc980"),             //Guid              
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "7/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "7/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("de08b850-e1c0-47f5-8e01-d1282349da03"),             //Guid              
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step7Text1"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step7Text1"));
 
             // The three checkboxes use sortOrder 8, 9 and 10 and all store WidgetDataItem values.
             // A further checkbox needs a new Guid and must take a sortOrder before the closing
             // description at 11.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a651c144-aef8-4944-80d6-b00d4339ea6b"),             //Guid            
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 8,
                                                         widgetType: WidgetType.CheckboxTextItem,
-                                                        descriptionText: "8 CheckboxTextItem 1",
-                                                        text: "Level1Etappe9Step7Text2",
+                                                        name: "8 CheckboxTextItem 1",
+                                                        text1: "Level1Etappe9Step7Text2",
                                                         widgetDataType: WidgetDataType.WidgetDataItem,
                                                         actionType: ActionType.SwitchCheckbox));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b52345e5-cb6c-4b5e-8754-d88c1692b0c2"),             //Guid               
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 9,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 9,
                                                         widgetType: WidgetType.CheckboxTextItem,
-                                                        descriptionText: "9 CheckboxTextItem 2",
-                                                        text: "Level1Etappe9Step7Text3",
+                                                        name: "9 CheckboxTextItem 2",
+                                                        text1: "Level1Etappe9Step7Text3",
                                                         widgetDataType: WidgetDataType.WidgetDataItem,
                                                         actionType: ActionType.SwitchCheckbox));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("9b7df5b7-7929-4511-ad3e-04fbe997b39c"),              //Guid             
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 10,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 10,
                                                         widgetType: WidgetType.CheckboxTextItem,
-                                                        descriptionText: "10 CheckboxTextItem 3",
-                                                        text: "Level1Etappe9Step7Text4",
+                                                        name: "10 CheckboxTextItem 3",
+                                                        text1: "Level1Etappe9Step7Text4",
                                                         widgetDataType: WidgetDataType.WidgetDataItem,
                                                         actionType: ActionType.SwitchCheckbox));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("495d442b-a04d-4a67-a2aa-338240a8106a"),                    //Guid             
-                                                        parentGuid: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
-                                                        sortOrder: 11,
+                                                        parentId: Guid.Parse("583d848d-882b-4bba-83e4-cf454502e0c9"),
+                                                        row: 11,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "11 ContentDescription",
-                                                        text: "Level1Etappe9Step7Text5"));
+                                                        name: "11 ContentDescription",
+                                                        text1: "Level1Etappe9Step7Text5"));
 
             return result;
         }
@@ -495,57 +495,57 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       0));                  //TypHardCodedCountAsOne    
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c9351999-7356-4d2f-a762-d6c0586713b9"),            //Guid              
-                                                    parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                    sortOrder: 6,
+                                                    parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                    row: 6,
                                                     widgetType: WidgetType.ContentTitle,
-                                                    descriptionText: "6 ContentTitle",
-                                                    text: "Level1Etappe9Step8Headline"));
+                                                    name: "6 ContentTitle",
+                                                    text1: "Level1Etappe9Step8Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d46e0368-045a-4a48-aae5-3fd2ce11c4e3"),             //Guid              
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "8/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "8/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a3f5aa22-e116-4390-97ea-8468c5fa51bf"),             //Guid              
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step8Text1"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step8Text1"));
 
             // The entry writes MyHelpfulAttitude. The bordered item at sortOrder 10 displays
             // AttitudeTarget, a different data type, so it does not simply echo this entry.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c53bebc6-a999-4ad0-b5a3-ac7a25ba5b9a"),             //Guid           
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 8,
                                                         widgetType: WidgetType.TextEntry,
-                                                        descriptionText: "8 TextEntry",
-                                                        text: "Level1Etappe9Step8TextEntryHeadline",
-                                                        info: "Level1Etappe9Step8TextEntryPlaceholder",
+                                                        name: "8 TextEntry",
+                                                        text1: "Level1Etappe9Step8TextEntryHeadline",
+                                                        text2: "Level1Etappe9Step8TextEntryPlaceholder",
                                                         widgetDataType: WidgetDataType.MyHelpfulAttitude));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a76e1fd9-4e69-478a-8d03-73f0def28349"),             //Guid              
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 9,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 9,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "9 ContentDescription",
-                                                        text: "Level1Etappe9Step8Text2"));
+                                                        name: "9 ContentDescription",
+                                                        text1: "Level1Etappe9Step8Text2"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("88eacdb5-fa80-48fa-9d82-dbb45dbf3da6"),             //Guid              
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 10,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 10,
                                                         widgetType: WidgetType.TextItemBordered,
-                                                        descriptionText: "10 TextItemBordered",
+                                                        name: "10 TextItemBordered",
                                                         widgetDataType: WidgetDataType.AttitudeTarget));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("20afe66b-58b8-4be8-aa43-8c27d6d308cd"),             //Guid              
-                                                        parentGuid: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
-                                                        sortOrder: 11,
+                                                        parentId: Guid.Parse("42aece6d-6592-473a-9a66-d129179ee855"),
+                                                        row: 11,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "11 ContentImage",
-                                                        imageAssetPath: "Haltungen.png"));
+                                                        name: "11 ContentImage",
+                                                        imageOrIconSource1: "Haltungen.png"));
 
             return result;
         }
@@ -566,41 +566,41 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));    //TypHardCodedCountAsOne   
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2fd15e8f-d878-459c-85e6-156aed920853"),             //Guid             
-                                                        parentGuid: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step9Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step9Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("cd6488ed-a6a3-4777-a42a-0f604e2edb52"),            //Guid          
-                                                        parentGuid: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "9/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "9/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5068139f-962c-4074-beea-2c488d4dfcd5"),            //Guid                
-                                                        parentGuid: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step9Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step9Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3266b88a-8b2b-410d-9ddb-15b05374058d"),                 //Guid            
-                                                        parentGuid: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
+                                                        row: 8,
                                                         widgetType: WidgetType.List,
-                                                        descriptionText: "8 List",
+                                                        name: "8 List",
                                                         widgetListType: WidgetListType.MyStrengthsViewer));
 
             // sortOrder jumps from 8 to 10. Only relative order matters, so a widget can be placed
             // at 9 without renumbering.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("0493621e-a683-4273-a442-90eb9395922d"),              //Guid              
-                                                       parentGuid: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
-                                                       sortOrder: 10,
+                                                       parentId: Guid.Parse("864a7a58-9f66-42f3-a3f4-4bbacd073279"),
+                                                       row: 10,
                                                        widgetType: WidgetType.ContentImage,
-                                                       descriptionText: "10 ContentImage",
-                                                       imageAssetPath: "Staerken.png"));
+                                                       name: "10 ContentImage",
+                                                       imageOrIconSource1: "Staerken.png"));
 
             return result;
         }
@@ -622,51 +622,51 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));                //TypHardCodedCountAsOne   
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2db6dc35-a6bd-4ec7-8255-ed1fb4f52e70"),                       //Guid             
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step10Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step10Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3f8f311c-1e4a-4632-84e9-890862f23f92"),                       //Guid            
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "10/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "10/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d829dded-169a-47b4-b260-84dea87d0885"),                       //Guid             
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step10Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step10Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("183f8c60-851d-473b-9a85-0483fbbffb55"),                         //Guid          
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 8,
                                                         widgetType: WidgetType.List,
-                                                        descriptionText: "8 List",
+                                                        name: "8 List",
                                                         widgetListType: WidgetListType.MyPrimerViewer));
 
             // This is a List widget with the AdditionalPrimer list type, even though its
             // descriptionText reads "TextEntry". text and info supply the headline and placeholder
             // keys for it.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6621df68-ac22-470b-8dad-5e2feee9ae95"),                      //Guid             
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 10,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 10,
                                                         widgetType: WidgetType.List,
-                                                        descriptionText: "10 TextEntry",
-                                                        text: "Level1Etappe9Step10TextEntryHeadline",
-                                                        info: "Level1Etappe9Step10TextEntryPlaceholder",
+                                                        name: "10 TextEntry",
+                                                        text1: "Level1Etappe9Step10TextEntryHeadline",
+                                                        text2: "Level1Etappe9Step10TextEntryPlaceholder",
                                                         widgetListType: WidgetListType.AdditionalPrimer));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b2497a10-2a44-4461-9900-3578bb535833"),                      //Guid               
-                                                        parentGuid: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
-                                                        sortOrder: 11,
+                                                        parentId: Guid.Parse("27d85c1f-6580-44da-acdf-2190313cb39f"),
+                                                        row: 11,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "11 ContentImage",
-                                                        imageAssetPath: "Primer.png"));
+                                                        name: "11 ContentImage",
+                                                        imageOrIconSource1: "Primer.png"));
 
             return result;
         }
@@ -688,35 +688,35 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       0));                      //TypHardCodedCountAsOne    
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6311a3d3-ba46-4b1e-b6f0-d4ac3d60f4d4"),                //Guid             
-                                                        parentGuid: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step11Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step11Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6ead31b7-5322-4547-986e-db453c5e0ca3"),               //Guid             
-                                                        parentGuid: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "11/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "11/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4c216bd1-27e2-4008-b1ab-d81e6a0db7aa"),               //Guid             
-                                                        parentGuid: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step11Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step11Text"));
 
             // Setter counterpart of the MyPossibleBehaviorsViewer list on the next page. Both must
             // keep matching list types for the entered items to reappear.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("0013b802-0169-4bfc-be98-fc3723c7d60f"),               //Guid           
-                                                        parentGuid: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("64a8cf23-b6ed-4e8e-82cf-737952364ba7"),
+                                                        row: 8,
                                                         widgetType: WidgetType.List,
-                                                        descriptionText: "8 List",
-                                                        text: "Level1Etappe9Step11Text2",
-                                                        info: "Level1Etappe9Step11Placeholder",
+                                                        name: "8 List",
+                                                        text1: "Level1Etappe9Step11Text2",
+                                                        text2: "Level1Etappe9Step11Placeholder",
                                                         widgetListType: WidgetListType.MyPossibleBehaviorsSetter));
 
             return result;
@@ -738,31 +738,31 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));     //TypHardCodedCountAsOne    
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b405ad2a-a67c-42cb-8651-e7eb174860fd"),            //Guid             
-                                                        parentGuid: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step12Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step12Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("91a9f5c7-d663-4fd6-9de0-86256ad0ed57"),             //Guid             
-                                                        parentGuid: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "12/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "12/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("44dbf9f8-e5d5-41b2-aee1-98f1b702df8f"),             //Guid             
-                                                        parentGuid: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step12Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step12Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("95bd7cbf-47b6-46c6-a6b6-5b57c48180ef"),                //Guid          
-                                                        parentGuid: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("65509701-77e6-4e91-80b5-0d352ed6702d"),
+                                                        row: 8,
                                                         widgetType: WidgetType.List,
-                                                        descriptionText: "8 List",
+                                                        name: "8 List",
                                                         widgetListType: WidgetListType.MyPossibleBehaviorsViewer));
 
             return result;
@@ -784,32 +784,32 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));     //TypHardCodedCountAsOne     
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a844baa7-ca13-4d8d-a8d8-6752416755a6"),             //Guid            
-                                                        parentGuid: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step13Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step13Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("39d1860b-a7b9-4a7a-a839-d9f871e0fb72"),            //Guid              
-                                                        parentGuid: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "13/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "13/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("23b5b9d4-19de-4dcf-8012-737732e73318"),             //Guid             
-                                                        parentGuid: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step13Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step13Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("7262a080-058b-4e48-9318-a9a6e06b4caf"),            //Guid              
-                                                        parentGuid: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("964276d8-f0fc-4cf5-addb-422285291fbe"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "8 ContentImage",
-                                                        imageAssetPath: "a199_MeineZiele.png"));
+                                                        name: "8 ContentImage",
+                                                        imageOrIconSource1: "a199_MeineZiele.png"));
 
             return result;
         }
@@ -830,44 +830,44 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));    //TypHardCodedCountAsOne  
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("10aebd4c-dc70-44bf-a190-b62deb4fb70c"),                //Guid            
-                                                        parentGuid: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step14Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step14Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("447d2f7f-0865-414c-b17c-6db2d598e9f2"),               //Guid            
-                                                        parentGuid: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "14/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "14/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a5d21b45-1c59-4237-888a-58d110d0075d"),              //Guid              
-                                                        parentGuid: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step14Text1"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step14Text1"));
 
             // The button opens a date picker (ActionType.ShowDatePicker) and stores the result as
             // MyMemoryDate. Its label keys are shared ones, not keys specific to this stage.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d4465108-52fb-4981-b321-0e1190eebb30"),             //Guid             
-                                                        parentGuid: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ListButton,
-                                                        descriptionText: "8 ListButton",
-                                                        text: "SharedReminderDater",
-                                                        info: "SharedChoose",
+                                                        name: "8 ListButton",
+                                                        text1: "SharedReminderDater",
+                                                        text2: "SharedChoose",
                                                         widgetDataType: WidgetDataType.MyMemoryDate,
                                                         actionType: ActionType.ShowDatePicker));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1c0d112d-5170-42df-9beb-750359997db5"),                //Guid             
-                                                        parentGuid: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
-                                                        sortOrder: 9,
+                                                        parentId: Guid.Parse("f9af999a-bab3-496c-b518-a2998ddf47cb"),
+                                                        row: 9,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "9 ContentDescription",
-                                                        text: "Level1Etappe9Step14Text2"));
+                                                        name: "9 ContentDescription",
+                                                        text1: "Level1Etappe9Step14Text2"));
 
             return result;
         }
@@ -888,32 +888,32 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));    //TypHardCodedCountAsOne    
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ffc042c4-0ab9-457f-a118-aab0356ec642"),                //Guid             
-                                                        parentGuid: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step15Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step15Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ff79cbb4-9f30-4f18-bbab-290d1c6a06d2"),                //Guid             
-                                                        parentGuid: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "15/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "15/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2f253a60-1cc1-4054-8e79-bf0ce0ea17d7"),              //Guid              
-                                                        parentGuid: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step15Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step15Text"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("070704db-40ae-49ea-9ee9-5f26ee11eee2"),               //Guid              
-                                                        parentGuid: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("2a79a05a-f1cd-4bd0-b3c9-afe0c2def081"),
+                                                        row: 8,
                                                         widgetType: WidgetType.ContentImage,
-                                                        descriptionText: "8 ContentImage",
-                                                        imageAssetPath: "Glueckwunsch.png"));
+                                                        name: "8 ContentImage",
+                                                        imageOrIconSource1: "Glueckwunsch.png"));
 
             return result;
         }
@@ -934,25 +934,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));           //TypHardCodedCountAsOne 
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a281e558-8052-4bc0-a255-1ebf82278857"),                    //Guid             
-                                                        parentGuid: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step16Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step16Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("899176ac-75ce-4785-b52d-bc88c71ab7b6"),                   //Guid             
-                                                        parentGuid: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "16/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "16/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e79cd869-88ee-47f9-a632-c33c3d93397a"),                   //Guid              
-                                                        parentGuid: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("9d077288-5a90-4d95-91de-81d02293d26c"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step16Text"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step16Text"));
             return result;
         }
 
@@ -972,62 +972,62 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
                                                       Int32.MaxValue));     //TypHardCodedCountAsOne    
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("56536732-7f40-4b01-8aeb-7996df39c7b5"),                 //Guid              
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 6,
                                                         widgetType: WidgetType.ContentTitle,
-                                                        descriptionText: "6 ContentTitle",
-                                                        text: "Level1Etappe9Step17Headline"));
+                                                        name: "6 ContentTitle",
+                                                        text1: "Level1Etappe9Step17Headline"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1b879a67-0914-4ef7-859d-1e3663ceacb9"),                 //Guid             
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 6,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 6,
                                                         widgetType: WidgetType.StepCounter,
-                                                        descriptionText: "6 StepCounter",
-                                                        text: "17/17"));
+                                                        name: "6 StepCounter",
+                                                        text1: "17/17"));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("27605a89-7901-4be9-a698-eaed0a3e38fd"),                //Guid              
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 7,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 7,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "7 ContentDescription",
-                                                        text: "Level1Etappe9Step17Text1"));
+                                                        name: "7 ContentDescription",
+                                                        text1: "Level1Etappe9Step17Text1"));
 
             // Each rating writes to its own data type (FeedbackStarRating1 and
             // FeedbackStarRating2), so the two ratings never overwrite each other.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("63991908-c0ab-424b-a6cd-10d9855b8863"),                 //Guid              
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 8,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 8,
                                                         widgetType: WidgetType.TextItemRating,
-                                                        descriptionText: "8 TextItemRating 1",
-                                                        text: "Level1Etappe9Step17Text2",
+                                                        name: "8 TextItemRating 1",
+                                                        text1: "Level1Etappe9Step17Text2",
                                                         widgetDataType: WidgetDataType.FeedbackStarRating1,
                                                         actionType: ActionType.SetRating));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c3bbf6d6-dc7b-49c2-a3ab-88db95a2d32c"),                 //Guid             
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 9,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 9,
                                                         widgetType: WidgetType.TextItemRating,
-                                                        descriptionText: "9 TextItemRating 2",
-                                                        text: "Level1Etappe9Step17Text3",
+                                                        name: "9 TextItemRating 2",
+                                                        text1: "Level1Etappe9Step17Text3",
                                                         widgetDataType: WidgetDataType.FeedbackStarRating2,
                                                         actionType: ActionType.SetRating));
 
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c69d8fba-3cc8-42ea-adf1-890bc45d2d39"),                 //Guid             
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 10,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 10,
                                                         widgetType: WidgetType.ContentDescription,
-                                                        descriptionText: "10 ContentDescription",
-                                                        text: "Level1Etappe9Step17Text4"));
+                                                        name: "10 ContentDescription",
+                                                        text1: "Level1Etappe9Step17Text4"));
 
             // text and info both use the same placeholder key, so the label and the placeholder
             // show the same string.
             result.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("58cfe1a6-becb-4e22-a343-6e003b7f4942"),                 //Guid            
-                                                        parentGuid: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
-                                                        sortOrder: 11,
+                                                        parentId: Guid.Parse("8445cc2b-870d-4fb3-bf7d-31493b4f5a03"),
+                                                        row: 11,
                                                         widgetType: WidgetType.TextEntry,
-                                                        descriptionText: "11 TextEntry",
-                                                        text: "Level1Etappe9Step17Placeholder",
-                                                        info: "Level1Etappe9Step17Placeholder",
+                                                        name: "11 TextEntry",
+                                                        text1: "Level1Etappe9Step17Placeholder",
+                                                        text2: "Level1Etappe9Step17Placeholder",
                                                         widgetDataType: WidgetDataType.FeedbackText));
 
             return result;

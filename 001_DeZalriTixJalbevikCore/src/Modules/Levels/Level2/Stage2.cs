@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
-using De.ZalriTix.Jalbevik.Core.Base.Model.NormalModels;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
@@ -86,9 +85,9 @@ public class Stage2 : ILoadableStage
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6d66ee72-a4b5-498b-b23f-8f344e756bfb"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step1Text"));
         // The three images share slot 8 and differ only by the suffix of their label, text key and
         // file name. A fourth would follow the same pattern.
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a023c1e0-8d9f-42bb-a420-4b6cb6e567bf"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 1", "Level2Etappe2Step1ImageTitle1", imageResourceUrl: "Etappe2_1_25_1.png"));
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("44f40642-e3cb-49a1-90ef-f687ba1c458a"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 2", "Level2Etappe2Step1ImageTitle2", imageResourceUrl: "Etappe2_1_25_2.png"));
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e3f7f07a-768e-44a4-aee2-cea1ea85e22a"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 3", "Level2Etappe2Step1ImageTitle3", imageResourceUrl: "Etappe2_1_25_3.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a023c1e0-8d9f-42bb-a420-4b6cb6e567bf"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 1", "Level2Etappe2Step1ImageTitle1", imageOrIconSource1: "Etappe2_1_25_1.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("44f40642-e3cb-49a1-90ef-f687ba1c458a"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 2", "Level2Etappe2Step1ImageTitle2", imageOrIconSource1: "Etappe2_1_25_2.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e3f7f07a-768e-44a4-aee2-cea1ea85e22a"), Guid.Parse("e91e71a3-2be4-40c4-87ac-f5b0454074c3"), 8, WidgetType.ContentImageWithLabel, WidgetDataType.None, "8 ContentImageWithLabel 3", "Level2Etappe2Step1ImageTitle3", imageOrIconSource1: "Etappe2_1_25_3.png"));
 
         return list;
     }
@@ -103,7 +102,7 @@ public class Stage2 : ILoadableStage
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("998b73f9-a72b-4f29-83d7-31c158236084"), Guid.Parse("708344c1-434a-4d42-a82e-0299b39a60af"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step2Text"));
         // This step passes no text key, only an image. The named argument skips the optional
         // parameters in between.
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8ccc7984-d3e5-4b45-9ae4-3d65332f2105"), Guid.Parse("708344c1-434a-4d42-a82e-0299b39a60af"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageResourceUrl: "Info_Entspannung.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8ccc7984-d3e5-4b45-9ae4-3d65332f2105"), Guid.Parse("708344c1-434a-4d42-a82e-0299b39a60af"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "Info_Entspannung.png"));
 
         return list;
     }
@@ -128,7 +127,7 @@ public class Stage2 : ILoadableStage
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2906271d-db8f-4ac9-bdae-94c8c176d73c"), Guid.Parse("3eee69bf-cf8f-49b4-ba36-bbe741169897"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe2Step4Headline"));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("45c893b1-3dba-4ba7-b527-be654c20999b"), Guid.Parse("3eee69bf-cf8f-49b4-ba36-bbe741169897"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", @"4/11"));        
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4bb27ea6-0c77-4429-a627-8a6f5f798da0"), Guid.Parse("3eee69bf-cf8f-49b4-ba36-bbe741169897"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step4Text"));
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("9b5a349f-3784-4257-a638-c321be9d6e5d"), Guid.Parse("3eee69bf-cf8f-49b4-ba36-bbe741169897"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageResourceUrl: "a238_Stressabbau.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("9b5a349f-3784-4257-a638-c321be9d6e5d"), Guid.Parse("3eee69bf-cf8f-49b4-ba36-bbe741169897"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "a238_Stressabbau.png"));
 
         return list;
     }
@@ -137,7 +136,7 @@ public class Stage2 : ILoadableStage
     {
         var list = new List<BaseModelGuid>();
         // ############# STEP 239 ######################
-        list.Add(_widgetFactory.CreateStepModel(Guid.Parse("13cc8ec9-da94-4077-b478-6c51a30752c6"), Guid.Parse("657624e1-9be4-4b83-9687-b8840d1d9bf2"), "Level2Etappe2Step5Headline", @"239_Übungsprogramm_Level2_Etappe2_5/11", isSelectable:true, isSelected:false, orderPosition:0));
+        list.Add(_widgetFactory.CreateStepModel(Guid.Parse("13cc8ec9-da94-4077-b478-6c51a30752c6"), Guid.Parse("657624e1-9be4-4b83-9687-b8840d1d9bf2"), "Level2Etappe2Step5Headline", @"239_Übungsprogramm_Level2_Etappe2_5/11", hasContinueCheck:true, canContinueIfValuesMissing:false, allowedFailedChecks:0));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ad4e573f-eb17-4738-89e7-7ed7c6b9cf05"), Guid.Parse("13cc8ec9-da94-4077-b478-6c51a30752c6"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe2Step5Headline"));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("307a4bcd-0996-4769-abb8-c7fa753e66ae"), Guid.Parse("13cc8ec9-da94-4077-b478-6c51a30752c6"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", @"5/11"));        
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2f357604-6abe-4049-8375-3c90189fde3a"), Guid.Parse("13cc8ec9-da94-4077-b478-6c51a30752c6"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step5Text"));
@@ -167,7 +166,7 @@ public class Stage2 : ILoadableStage
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f2805828-d57b-4604-9ae0-088d0ca061fb"), Guid.Parse("d2a40f44-22e0-460e-a21f-b40166692844"), 13, WidgetType.ContentDescription, WidgetDataType.None, "13 ContentDescription", "Level2Etappe2Step6Text2"));
         // This help button passes both the button text key and the overlay text key.
         // ShowScrollableOkDialog is the action, so the overlay text is what the dialog displays.
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("32ef4101-d71b-4921-9b68-6b7113c02550"), Guid.Parse("d2a40f44-22e0-460e-a21f-b40166692844"), 14, WidgetType.ImageButton, WidgetDataType.None, "14 ImageButton", imageResourceUrl: "questionmark.png", buttonText:"Level2Etappe2Step6ButtonText",overlayInfoText: "Level2Etappe2Step6OverlayText", actionType:ActionType.ShowScrollableOkDialog));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("32ef4101-d71b-4921-9b68-6b7113c02550"), Guid.Parse("d2a40f44-22e0-460e-a21f-b40166692844"), 14, WidgetType.ImageButton, WidgetDataType.None, "14 ImageButton", imageOrIconSource1: "questionmark.png", popupTitle:"Level2Etappe2Step6ButtonText",popupMessage: "Level2Etappe2Step6OverlayText", actionType:ActionType.ShowScrollableOkDialog));
 
         return list;
     }
@@ -194,7 +193,7 @@ public class Stage2 : ILoadableStage
     {
         var list = new List<BaseModelGuid>();
         // ############# STEP 244 ######################
-        list.Add(_widgetFactory.CreateStepModel(Guid.Parse("f5328426-a024-4489-befc-8ee78c97e17b"), Guid.Parse("657624e1-9be4-4b83-9687-b8840d1d9bf2"), "Level2Etappe2Step8Headline", @"244_Übungsprogramm_Level2_Etappe2_8/11", isSelectable:true, isSelected:false, orderPosition:0));
+        list.Add(_widgetFactory.CreateStepModel(Guid.Parse("f5328426-a024-4489-befc-8ee78c97e17b"), Guid.Parse("657624e1-9be4-4b83-9687-b8840d1d9bf2"), "Level2Etappe2Step8Headline", @"244_Übungsprogramm_Level2_Etappe2_8/11", hasContinueCheck:true, canContinueIfValuesMissing:false, allowedFailedChecks:0));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("23bec5be-71e1-47fe-af9b-04b2722f1a4d"), Guid.Parse("f5328426-a024-4489-befc-8ee78c97e17b"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe2Step8Headline"));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1cd7122-9eec-4117-934c-57c4bf929afe"), Guid.Parse("f5328426-a024-4489-befc-8ee78c97e17b"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", @"8/11"));        
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ea73df32-86d4-43e9-9d03-b03c0a74f3f1"), Guid.Parse("f5328426-a024-4489-befc-8ee78c97e17b"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step8Text"));
@@ -236,7 +235,7 @@ public class Stage2 : ILoadableStage
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b19a5be2-64bc-4a6e-aaf1-4db2e392d4cf"), Guid.Parse("b3d2ff98-e1ae-4d3f-94b3-792fa9ffc8c0"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe2Step10Headline"));
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4ca99a46-220c-45ff-9641-ad78954a6185"), Guid.Parse("b3d2ff98-e1ae-4d3f-94b3-792fa9ffc8c0"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", @"10/11"));        
         list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("606a19cd-88c1-4daa-a9dc-99907b727def"), Guid.Parse("b3d2ff98-e1ae-4d3f-94b3-792fa9ffc8c0"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level2Etappe2Step10Text"));
-        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("fe5a62d8-32e1-431d-8da4-19a86c013bf7"), Guid.Parse("b3d2ff98-e1ae-4d3f-94b3-792fa9ffc8c0"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageResourceUrl: "Info_Entspannung2.png"));
+        list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("fe5a62d8-32e1-431d-8da4-19a86c013bf7"), Guid.Parse("b3d2ff98-e1ae-4d3f-94b3-792fa9ffc8c0"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "Info_Entspannung2.png"));
         
         return list;
     }

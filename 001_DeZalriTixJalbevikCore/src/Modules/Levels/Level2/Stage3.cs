@@ -65,12 +65,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                     Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                     Guid.Parse("d03d1b02-d0f1-4ad6-975c-1f84bd57d0f9"),
                     title: "Level2Etappe3Title",
-                    subtitle: "Level2Etappe3Subtitle",
-                    timeline: "EtappeOptimalWorkingTime",
-                    imageName: "Etappe2_3_Icon.png",
-                    completedPart: 0,
-                    numberOfWidgets: 7,
-                    numberOfCompletedWidgets: 14)
+                    primaryText: "Level2Etappe3Subtitle",
+                    secondaryText: "EtappeOptimalWorkingTime",
+                    imageSource: "Etappe2_3_Icon.png",
+                    progressValue: 0,
+                    workingTime: 7,
+                    totalSteps: 14)
             };
         }
 
@@ -88,17 +88,17 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step1Headline",
-                name: "250_Übungsprogramm_Level2_Etappe3_1/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "250_Übungsprogramm_Level2_Etappe3_1/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // ContentTitle and StepCounter both use position 6 in every step, so they share that
             // slot. Content widgets start at 7.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("42a03a05-a273-41e3-9af4-329154333cd7"),
-                parent: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
-                position: 6,
+                parentId: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -106,8 +106,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("26270385-d412-4da0-ba6f-2754e0167cac"),
-                parent: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
-                position: 6,
+                parentId: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -115,8 +115,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("6057acb2-7bc2-4853-a332-2d97f7544193"),
-                parent: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
-                position: 7,
+                parentId: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -124,12 +124,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("75de005d-f416-4fec-a846-97dfc04f7d9f"),
-                parent: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
-                position: 8,
+                parentId: Guid.Parse("b4963ac6-465a-46b2-b674-72aaf3631428"),
+                row: 8,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
                 name: "8 ContentImage",
-                imageName: "Entspannungssituationen_Etappe.png"));
+                imageOrIconSource1: "Entspannungssituationen_Etappe.png"));
 
             return list;
         }
@@ -147,15 +147,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step2Headline",
-                name: "251_Übungsprogramm_Level2_Etappe3_2/14",
-                showStepHeader: true,
-                hasFinished: false,
-                position: 0));
+                rawText: "251_Übungsprogramm_Level2_Etappe3_2/14",
+                hasContinueCheck: true,
+                canContinueIfValuesMissing: false,
+                allowedFailedChecks: 0));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("5a72543e-284c-40e1-b75f-8a0f60cfdaa5"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 6,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -163,8 +163,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0d36e6b7-375c-418a-bb2c-1a4ff1032031"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 6,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -172,8 +172,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("51984efb-ca5c-48ef-8a1f-ff41c0886e48"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 7,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -183,8 +183,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // resource key.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("9efe0762-79b7-4873-afb7-2bd11c7d273c"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 8,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 8,
                 widgetType: WidgetType.TextItemQuestion,
                 widgetDataType: WidgetDataType.None,
                 name: "8 TextItemQuestion 1",
@@ -192,8 +192,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("8303b40b-1f51-4194-a548-adb016762883"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 9,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 9,
                 widgetType: WidgetType.TextItemQuestion,
                 widgetDataType: WidgetDataType.None,
                 name: "9 TextItemQuestion 2",
@@ -201,8 +201,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("01c0999d-e5d3-416c-a71d-42157095b4ef"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 10,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 10,
                 widgetType: WidgetType.TextItemQuestion,
                 widgetDataType: WidgetDataType.None,
                 name: "10 TextItemQuestion 3",
@@ -210,8 +210,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0f7bdce5-9657-47a7-8dee-ced0fd2348b2"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 11,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 11,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "11 ContentDescription",
@@ -221,13 +221,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // bordered items and sliders in steps 252 to 255.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("1a1cb7e9-3cb7-40b2-9de2-961a60ee6c62"),
-                parent: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
-                position: 12,
+                parentId: Guid.Parse("4ba4b7bc-2b04-4f8d-b8f6-25c3e78cb639"),
+                row: 12,
                 widgetType: WidgetType.TextEntry,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "12 TextEntry",
                 "Level2Etappe3Step2Footer",
-                placeholder: "Level2Etappe3Step2Placeholder"));
+                text2: "Level2Etappe3Step2Placeholder"));
 
             return list;
         }
@@ -244,15 +244,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step3Headline",
-                name: "252_Übungsprogramm_Level2_Etappe3_3/14",
-                showStepHeader: true,
-                hasFinished: false,
-                position: 0));
+                rawText: "252_Übungsprogramm_Level2_Etappe3_3/14",
+                hasContinueCheck: true,
+                canContinueIfValuesMissing: false,
+                allowedFailedChecks: 0));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("b4cf5b71-a817-494b-9bec-16bce7f6e889"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 6,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -260,8 +260,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("1bf7072e-6b50-4d80-b285-3db0f8cf7e3c"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 6,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -269,8 +269,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("728c51de-fc82-474f-a996-03a00d5bcf15"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 7,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -280,16 +280,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // WidgetDataType.MyRelaxationGoal.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("69432778-e129-4206-95ec-afb4e985350b"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 8,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 8,
                 widgetType: WidgetType.TextItemBordered,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "8 TextItemBordered"));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("a7e9c01d-54a0-417e-84f4-ff688f64e38d"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 9,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 9,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "9 ContentDescription",
@@ -299,16 +299,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // named resource keys instead.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("33ced290-107f-46d3-9ad5-b4a30fd78994"),
-                parent: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
-                position: 10,
+                parentId: Guid.Parse("3c7c81f9-5ab4-42ca-9ba6-6fb1cb874eac"),
+                row: 10,
                 widgetType: WidgetType.TextItemSliderPositiveNegative,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "10 TextItemSliderPositiveNegative",
                 null,
-                leftPercentageFromResource: "CreateGoalPositiveFeelingsPercentage",
-                rightPercentageFromResource: "CreateGoalNegativeFeelingsPercentage",
-                leftLabelFromResource: "CreateGoalPositiveFeelings",
-                rightLabelFromResource: "CreateGoalNegativeFeelings",
+                text2: "CreateGoalPositiveFeelingsPercentage",
+                text3: "CreateGoalNegativeFeelingsPercentage",
+                text4: "CreateGoalPositiveFeelings",
+                text5: "CreateGoalNegativeFeelings",
                 null, null, null, null,
                 double.MinValue, double.MinValue,
                 true));
@@ -328,15 +328,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step4Headline",
-                name: "253_Übungsprogramm_Level2_Etappe3_4/14",
-                showStepHeader: true,
-                hasFinished: false,
-                position: 0));
+                rawText: "253_Übungsprogramm_Level2_Etappe3_4/14",
+                hasContinueCheck: true,
+                canContinueIfValuesMissing: false,
+                allowedFailedChecks: 0));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0d45a108-c8f7-42c7-a88d-695cc0dc374e"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 6,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -344,8 +344,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("e928abc1-aff7-4651-a340-d2b28640c500"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 6,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -353,8 +353,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("8bea4640-e401-403a-a418-5370fabd07e6"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 7,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -364,16 +364,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // WidgetDataType.MyRelaxationGoal.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("fdb60370-6bfe-49cd-8e6f-5694c2d47c24"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 8,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 8,
                 widgetType: WidgetType.TextItemBordered,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "8 TextItemBordered"));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f16792c9-1045-4459-8999-758df961b120"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 9,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 9,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "9 ContentDescription",
@@ -384,14 +384,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // step's Guid without updating it here breaks that link.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("419ef2ac-9c80-4ead-8029-b142d1e80077"),
-                parent: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
-                position: 10,
+                parentId: Guid.Parse("c71bc86a-9386-40b1-a6fb-ff1ffee437cc"),
+                row: 10,
                 widgetType: WidgetType.TextItemSliderPercent,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "10 TextItemSliderPercent",
                 "CreateGoalProbability",
-                selectedValue: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                selectingValue: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a")));
+                switchPageNavigationOption1: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                switchPageNavigationOption2: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a")));
 
             return list;
         }
@@ -410,31 +410,31 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                     Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
                     Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                     title: "Level2Etappe3Step5Headline",
-                    name: "254_Übungsprogramm_Level2_Etappe3_5/14_positiv",
-                    showStepHeader: false,
-                    hasFinished: true,
-                    position: int.MaxValue,
-                    correspondingProcess: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a")),
+                    rawText: "254_Übungsprogramm_Level2_Etappe3_5/14_positiv",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true,
+                    allowedFailedChecks: int.MaxValue,
+                    customNextStepId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a")),
                 _widgetFactory.CreateWidgetModel(
                     id: Guid.Parse("cf66a7c1-27ee-4997-9c66-847861bd995a"),
-                    parent: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                    position: 6,
+                    parentId: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
                     name: "6 ContentTitle",
                     "Level2Etappe3Step5Headline"),
                 _widgetFactory.CreateWidgetModel(
                     id: Guid.Parse("91faf3f7-f3f9-43f0-a36b-7f2e5b62454d"),
-                    parent: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                    position: 6,
+                    parentId: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
                     name: "6 StepCounter",
                     "5/14"),
                 _widgetFactory.CreateWidgetModel(
                     id: Guid.Parse("30cd0d77-5755-4792-bcf2-1b511581556f"),
-                    parent: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                    position: 7,
+                    parentId: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                    row: 7,
                     widgetType: WidgetType.TextItemBorderedColored,
                     widgetDataType: WidgetDataType.MyRelaxationGoal,
                     name: "7 TextItemBorderedColored 1",
@@ -444,16 +444,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                     true),
                 _widgetFactory.CreateWidgetModel(
                     id: Guid.Parse("203b68c4-4fcb-4167-9b2a-17b94bc80506"),
-                    parent: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                    position: 8,
+                    parentId: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                    row: 8,
                     widgetType: WidgetType.TextItemBorderedColored,
                     widgetDataType: WidgetDataType.MyRelaxationGoal,
                     name: "8 TextItemBorderedColored 2",
                     "Level2Etappe3Step5ItemBordered2"),
                 _widgetFactory.CreateWidgetModel(
                     id: Guid.Parse("3e3ddc66-ff38-4e7a-8f51-4c73044aa3ba"),
-                    parent: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
-                    position: 9,
+                    parentId: Guid.Parse("893f71a2-589f-43dd-af36-0e90b331b690"),
+                    row: 9,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
                     name: "9 ContentDescription",
@@ -477,15 +477,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step6Headline",
-                name: "255_Übungsprogramm_Level2_Etappe3_5/14_negativ",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "255_Übungsprogramm_Level2_Etappe3_5/14_negativ",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0643becf-9541-47c1-be88-46e9987ffcfe"),
-                parent: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
-                position: 6,
+                parentId: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -493,8 +493,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("ff8e35e9-56bf-4a65-8932-84cbbaa2881b"),
-                parent: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
-                position: 6,
+                parentId: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -502,8 +502,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("6d576501-4024-4182-8851-46546e22b2e6"),
-                parent: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
-                position: 7,
+                parentId: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
+                row: 7,
                 widgetType: WidgetType.TextItemBorderedColored,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "7 TextItemBorderedColored 1",
@@ -514,8 +514,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("a22fb7d1-6ad7-4eb1-909a-0b3bbb3a998a"),
-                parent: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
-                position: 8,
+                parentId: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
+                row: 8,
                 widgetType: WidgetType.TextItemBorderedColored,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "8 TextItemBorderedColored 2",
@@ -523,8 +523,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("ca682fbd-5bf5-47ec-a777-f66d98827d8b"),
-                parent: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
-                position: 9,
+                parentId: Guid.Parse("99f86d03-d118-405e-ac90-76bb97f96f4a"),
+                row: 9,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "9 ContentDescription",
@@ -545,15 +545,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step6Headline",
-                name: "256_Übungsprogramm_Level2_Etappe3_6/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "256_Übungsprogramm_Level2_Etappe3_6/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("8b985524-9024-4bab-82ef-8f201afdf190"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 6,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -561,8 +561,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("09c1074c-26fa-4dbf-b09e-58ad5524bd2a"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 6,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -570,8 +570,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("72cf4199-3d9e-4266-8a40-40a425c4d252"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 7,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -581,8 +581,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // id, position and resource key.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("6f015edd-5ae1-45a4-93b9-e539f2dc383d"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 8,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 8,
                 widgetType: WidgetType.TextItemCheckmark,
                 widgetDataType: WidgetDataType.None,
                 name: "8 TextItemCheckmark 1",
@@ -593,8 +593,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("3069131b-f696-47b6-bdeb-6288b8d6fa44"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 9,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 9,
                 widgetType: WidgetType.TextItemCheckmark,
                 widgetDataType: WidgetDataType.None,
                 name: "9 TextItemCheckmark 2",
@@ -605,8 +605,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("61e48e39-4316-462c-9609-6f360c3ab956"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 10,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 10,
                 widgetType: WidgetType.TextItemCheckmark,
                 widgetDataType: WidgetDataType.None,
                 name: "10 TextItemCheckmark 3",
@@ -617,8 +617,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("a8787949-f738-4a0d-ade3-9f671d6ad0f7"),
-                parent: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
-                position: 11,
+                parentId: Guid.Parse("e75668e7-76bb-4816-b29f-d824c86b426a"),
+                row: 11,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "11 ContentDescription",
@@ -639,15 +639,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step7Headline",
-                name: "257_Übungsprogramm_Level2_Etappe3_7/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "257_Übungsprogramm_Level2_Etappe3_7/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("85240802-3219-4335-b8df-598fc6377cbd"),
-                parent: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
-                position: 6,
+                parentId: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -655,8 +655,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("45b3790a-4ba1-4c91-94f2-106e663f1270"),
-                parent: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
-                position: 6,
+                parentId: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -664,8 +664,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("ef3e4cf0-5204-4f43-870f-5f24c82ec9ba"),
-                parent: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
-                position: 7,
+                parentId: Guid.Parse("3bf1c6aa-8a6d-48ac-89c9-3c5f896e2c69"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -686,15 +686,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step8Headline",
-                name: "258_Übungsprogramm_Level2_Etappe3_8/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "258_Übungsprogramm_Level2_Etappe3_8/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("2cbd1622-6b22-472b-ad52-e5cd5fe2445f"),
-                parent: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
-                position: 6,
+                parentId: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -702,8 +702,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("476ea817-2015-470c-9123-f993bac2a043"),
-                parent: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
-                position: 6,
+                parentId: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -711,8 +711,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("678c81ee-a593-43ac-acb9-859e5561f690"),
-                parent: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
-                position: 7,
+                parentId: Guid.Parse("1d53f872-2cb4-49f8-ba0f-ae6c916b0a51"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -732,15 +732,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step9Headline",
-                name: "259_Übungsprogramm_Level2_Etappe3_9/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "259_Übungsprogramm_Level2_Etappe3_9/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("919143b5-9530-4071-b089-8a8e753ba2ec"),
-                parent: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
-                position: 6,
+                parentId: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -748,8 +748,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f35d688f-8446-4c77-be7b-0a5782a0f58c"),
-                parent: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
-                position: 6,
+                parentId: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -757,8 +757,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("7c2378c9-6040-489c-84fb-3fbb221295bf"),
-                parent: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
-                position: 7,
+                parentId: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -768,8 +768,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // WidgetDataType.None and shows a fixed resource key.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("4cba0d4b-1381-4ddb-a087-ba28b325ba81"),
-                parent: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
-                position: 8,
+                parentId: Guid.Parse("7271d5a7-a7d6-46f9-9efb-8228fc298a48"),
+                row: 8,
                 widgetType: WidgetType.TextItemBordered,
                 widgetDataType: WidgetDataType.None,
                 name: "8 TextItemBordered",
@@ -790,15 +790,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step10Headline",
-                name: "260_Übungsprogramm_Level2_Etappe3_10/14",
-                showStepHeader: true,
-                hasFinished: false,
-                position: 0));
+                rawText: "260_Übungsprogramm_Level2_Etappe3_10/14",
+                hasContinueCheck: true,
+                canContinueIfValuesMissing: false,
+                allowedFailedChecks: 0));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("6c83e83b-7b41-4203-abac-73e573dc479a"),
-                parent: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
-                position: 6,
+                parentId: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -806,8 +806,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("638e7be4-44bc-4533-a5f0-ea47a67183b7"),
-                parent: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
-                position: 6,
+                parentId: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -815,8 +815,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("46d9418b-9caa-4e2e-beda-881dec463612"),
-                parent: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
-                position: 7,
+                parentId: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -826,14 +826,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // uses IfThenSentencesSetter.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("7dd63a72-e7e3-4b06-bf43-7a6e3aee4a9d"),
-                parent: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
-                position: 8,
+                parentId: Guid.Parse("4e5125a2-b4c0-48b3-81f4-ca14ef8072b1"),
+                row: 8,
                 widgetType: WidgetType.List,
                 widgetDataType: WidgetDataType.None,
                 name: "8 List",
                 "Level2Etappe3Step10Footer",
-                placeholder: "Level2Etappe3Step10Placeholder",
-                listType: WidgetListType.PossibleResistanceSetter));
+                text2: "Level2Etappe3Step10Placeholder",
+                widgetListType: WidgetListType.PossibleResistanceSetter));
 
             return list;
         }
@@ -850,15 +850,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step11Headline",
-                name: "261_Übungsprogramm_Level2_Etappe3_11/14",
-                showStepHeader: true,
-                hasFinished: false,
-                position: 0));
+                rawText: "261_Übungsprogramm_Level2_Etappe3_11/14",
+                hasContinueCheck: true,
+                canContinueIfValuesMissing: false,
+                allowedFailedChecks: 0));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("fa576c30-378c-45be-b342-c30b3b6186a9"),
-                parent: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
-                position: 6,
+                parentId: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -866,8 +866,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("fa164c0a-46a5-4726-8ada-7dcb26f60baf"),
-                parent: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
-                position: 6,
+                parentId: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -875,8 +875,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("43956f46-5933-4a40-b7c9-8093895e595a"),
-                parent: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
-                position: 7,
+                parentId: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -886,15 +886,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // parameters rather than the numbers in the key names.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f579a5f5-517b-4511-8ff5-3c4421cbf588"),
-                parent: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
-                position: 8,
+                parentId: Guid.Parse("de407c01-016b-4762-9e82-c181a6255224"),
+                row: 8,
                 widgetType: WidgetType.List,
                 widgetDataType: WidgetDataType.None,
                 name: "8 List",
                 "Level2Etappe3Step11ListText2",
                 "Level2Etappe3Step11Placeholder",
                 "Level2Etappe3Step11ListText1",
-                listType: WidgetListType.IfThenSentencesSetter));
+                widgetListType: WidgetListType.IfThenSentencesSetter));
 
             return list;
         }
@@ -911,15 +911,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step12Headline",
-                name: "263_Übungsprogramm_Level2_Etappe3_12/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "263_Übungsprogramm_Level2_Etappe3_12/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("2aae3f79-64f8-4c64-baa5-54ae0fa2b4ca"),
-                parent: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
-                position: 6,
+                parentId: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -927,8 +927,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("d5219aef-c6c1-4109-ab0a-c521f70853fd"),
-                parent: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
-                position: 6,
+                parentId: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -936,8 +936,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("40ba473a-d957-4dfb-9b70-3dc19da45f86"),
-                parent: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
-                position: 7,
+                parentId: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -947,8 +947,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // it is bound to WidgetDataType.MyRelaxationGoal.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0800f066-f67a-418d-a98c-33b7cd6b8115"),
-                parent: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
-                position: 8,
+                parentId: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
+                row: 8,
                 widgetType: WidgetType.ListButton,
                 widgetDataType: WidgetDataType.MyRelaxationGoal,
                 name: "8 ListButton",
@@ -958,8 +958,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f1cfbc9d-932d-441c-bf56-9856c50fcc72"),
-                parent: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
-                position: 9,
+                parentId: Guid.Parse("2530b699-c30a-4be4-bf2d-f3d9c754e3ad"),
+                row: 9,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "9 ContentDescription",
@@ -980,15 +980,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step13Headline",
-                name: "264_Übungsprogramm_Level2_Etappe3_13/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "264_Übungsprogramm_Level2_Etappe3_13/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("e7e77fa1-c9eb-4013-af6b-ae1f279fbcc4"),
-                parent: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
-                position: 6,
+                parentId: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -996,8 +996,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("9f4e69e6-70c8-49e6-8140-f9bc91bbeed6"),
-                parent: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
-                position: 6,
+                parentId: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -1005,8 +1005,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f54379c2-922a-4d83-8016-3baa1d0dc22d"),
-                parent: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
-                position: 7,
+                parentId: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -1014,12 +1014,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("7c3e9b00-8b04-43ff-b66c-b4233c1442d8"),
-                parent: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
-                position: 8,
+                parentId: Guid.Parse("bafc76df-ed70-4828-8dfc-f3b16e8516e2"),
+                row: 8,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
                 name: "8 ContentImage",
-                imageName: "a73_Haltungen.png"));
+                imageOrIconSource1: "a73_Haltungen.png"));
 
             return list;
         }
@@ -1036,16 +1036,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
                 Guid.Parse("df1e7e6b-5b45-4bd4-986c-87545885bf91"),
                 title: "Level2Etappe3Step14Headline",
-                name: "265_Übungsprogramm_Level2_Etappe3_14/14",
-                showStepHeader: false,
-                hasFinished: true,
-                position: int.MaxValue));
+                rawText: "265_Übungsprogramm_Level2_Etappe3_14/14",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // The closing feedback step uses Shared… resource keys instead of stage-specific ones.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("4c1aa113-f9b0-4413-ac3c-0f49c411adde"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 6,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
@@ -1053,8 +1053,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("697ae738-26be-4bbb-af23-d460f6d9a76c"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 6,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
@@ -1062,8 +1062,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("e48af7dd-cad4-4d4e-ae66-a0bf653edd63"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 7,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
@@ -1073,8 +1073,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // FeedbackStarRating2, and both use ActionType.SetRating.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("dc6eb8e7-09c3-4305-b2a5-47dcb145bdca"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 8,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 8,
                 widgetType: WidgetType.TextItemRating,
                 widgetDataType: WidgetDataType.FeedbackStarRating1,
                 name: "8 TextItemRating 1",
@@ -1083,8 +1083,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("67909793-ca73-4fad-999a-5afab6778840"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 9,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 9,
                 widgetType: WidgetType.TextItemRating,
                 widgetDataType: WidgetDataType.FeedbackStarRating2,
                 name: "9 TextItemRating 2",
@@ -1093,8 +1093,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0f98a9e0-fe3d-4933-956e-9a04a331fcc9"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 10,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 10,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "10 ContentDescription",
@@ -1104,13 +1104,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // free text is stored under WidgetDataType.FeedbackText.
             list.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("fe573b7b-96b4-4728-a70c-4ee8caa5cc26"),
-                parent: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
-                position: 11,
+                parentId: Guid.Parse("21baf507-b237-4ddc-b651-f24f32a13d00"),
+                row: 11,
                 widgetType: WidgetType.TextEntry,
                 widgetDataType: WidgetDataType.FeedbackText,
                 name: "11 TextEntry",
                 "SharedMyFeedback",
-                placeholder: "SharedMyFeedback"));
+                text2: "SharedMyFeedback"));
 
             return list;
         }

@@ -77,8 +77,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                     "EtappeOptimalWorkingTime",
                     "Etappe2_5_Icon.png",
                     0f,
-                    widgetParentOrder: 3,
-                    childCount: 12)
+                    workingTime: 3,
+                    totalSteps: 12)
             };
         }
 
@@ -106,7 +106,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step1Headline"));
+                text1: "Level2Etappe5Step1Headline"));
 
             // Title and step counter share order value 6, and so do the two buttons at 8. Items
             // that share a value are not ordered by this number.
@@ -116,7 +116,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "1/12"));
+                text1: "1/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c3f88cd0-0d4b-46ff-82dd-9f8c73f59e80"),
                 Guid.Parse("1944cadc-e7ef-456b-afc0-8cf8fe5c189e"),
@@ -124,7 +124,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step1Text"));
+                text1: "Level2Etappe5Step1Text"));
 
             // The two image buttons are the only navigation defined in this step. Each nextPageId
             // must equal the ID of a step model in this stage: this one points at step 291, the
@@ -136,8 +136,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.None,
                 "8 ImageButton 1",
                 actionType: ActionType.SwitchForPageNavigation,
-                icon: "Daumenhoch_button_select.png",
-                nextPageId: Guid.Parse("b5199aa8-1bd5-44f2-9c69-562a847320b9")));
+                imageOrIconSource1: "Daumenhoch_button_select.png",
+                switchPageNavigationOption1: Guid.Parse("b5199aa8-1bd5-44f2-9c69-562a847320b9")));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a95fb288-8e51-4deb-ae74-f7643e0d256d"),
                 Guid.Parse("1944cadc-e7ef-456b-afc0-8cf8fe5c189e"),
@@ -146,8 +146,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.None,
                 "8 ImageButton 2",
                 actionType: ActionType.SwitchForPageNavigation,
-                icon: "Daumenrunter_button_select.png",
-                nextPageId: Guid.Parse("155abab1-1278-476e-b6fb-91b8e924e959")));
+                imageOrIconSource1: "Daumenrunter_button_select.png",
+                switchPageNavigationOption1: Guid.Parse("155abab1-1278-476e-b6fb-91b8e924e959")));
 
             // The step model comes first in each list, followed by its widgets in ascending order
             // value.
@@ -170,8 +170,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "291_Übungsprogramm_Level2_Etappe5_2/12_ja",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue,
-                goToPracticeStepOnTimerCompletedId: Guid.Parse("2642c11b-48e7-407a-96f0-203ccbcb35b3"))
+                allowedFailedChecks: int.MaxValue,
+                customNextStepId: Guid.Parse("2642c11b-48e7-407a-96f0-203ccbcb35b3"))
             };
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("273c8b13-b306-4f29-a533-0c326efe9c69"),
@@ -180,7 +180,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step2Headline"));
+                text1: "Level2Etappe5Step2Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("327191f0-2389-4105-82ce-cc4549bfbf18"),
                 Guid.Parse("b5199aa8-1bd5-44f2-9c69-562a847320b9"),
@@ -188,7 +188,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "2/12"));
+                text1: "2/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("fb96053a-318f-4c3b-8382-f415209f5b7a"),
                 Guid.Parse("b5199aa8-1bd5-44f2-9c69-562a847320b9"),
@@ -196,7 +196,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step2Text"));
+                text1: "Level2Etappe5Step2Text"));
 
             // The image file name is given by the icon argument.
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("480e750f-9176-4551-82b4-fd78e3805295"),
@@ -205,7 +205,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "8 ContentImage",
-                icon: "Etappe4_Staerken.png"));
+                imageOrIconSource1: "Etappe4_Staerken.png"));
 
             return createBaseModel;
         }
@@ -225,7 +225,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "292_Übungsprogramm_Level2_Etappe5_2/12_nein",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("dd85afaf-ab9a-45d6-aba5-afb5e2e56c2a"),
@@ -234,7 +234,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step2Headline2"));
+                text1: "Level2Etappe5Step2Headline2"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("645ad0c1-44ae-47e4-8d82-ab08c30c920f"),
                 Guid.Parse("155abab1-1278-476e-b6fb-91b8e924e959"),
@@ -242,7 +242,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "2/12"));
+                text1: "2/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("31ee53a7-444c-4acf-8977-3a5a82f6f7d5"),
                 Guid.Parse("155abab1-1278-476e-b6fb-91b8e924e959"),
@@ -250,7 +250,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step2Text2"));
+                text1: "Level2Etappe5Step2Text2"));
 
             return createBaseModel;
         }
@@ -268,7 +268,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "293_Übungsprogramm_Level2_Etappe5_3/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("7e07f1dc-7e6f-480a-9f03-cebacf4933e0"),
@@ -277,7 +277,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step3Headline"));
+                text1: "Level2Etappe5Step3Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e773029c-73cf-48a3-a67a-01f3b6309c0c"),
                 Guid.Parse("2642c11b-48e7-407a-96f0-203ccbcb35b3"),
@@ -285,7 +285,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "3/12"));
+                text1: "3/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e541e80e-da47-44fc-82b7-1195c1b7754e"),
                 Guid.Parse("2642c11b-48e7-407a-96f0-203ccbcb35b3"),
@@ -293,7 +293,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step3Text"));
+                text1: "Level2Etappe5Step3Text"));
 
             return createBaseModel;
         }
@@ -311,7 +311,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "294_Übungsprogramm_Level2_Etappe5_4/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("db178a7f-c799-4ebd-bbed-d1aa5103b489"),
@@ -320,7 +320,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step4Headline"));
+                text1: "Level2Etappe5Step4Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("addf5295-6329-417b-b1c8-56320b5eaaab"),
                 Guid.Parse("49ab6c90-3db3-46be-8933-0f23003eb373"),
@@ -328,7 +328,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "4/12"));
+                text1: "4/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("23cff30d-0c66-41aa-82bd-9f607898f132"),
                 Guid.Parse("49ab6c90-3db3-46be-8933-0f23003eb373"),
@@ -336,7 +336,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step4Text"));
+                text1: "Level2Etappe5Step4Text"));
 
             // Order values 8 and 9 put the strengths viewer ahead of the strengths setter list.
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("89c9cfba-a3ec-4a1e-ac66-c5045ac098dd"),
@@ -353,7 +353,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.List,
                 WidgetDataType.None,
                 "9 List",
-                identifier: "Level1Etappe5Step4TextPlaceholder",
+                text1: "Level1Etappe5Step4TextPlaceholder",
                 widgetListType: WidgetListType.MyStrengthsSetter));
 
             return createBaseModel;
@@ -372,7 +372,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "295_Übungsprogramm_Level2_Etappe5_5/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1ba5b39-01ef-4b26-8d27-54e4cd80a59e"),
                 Guid.Parse("e4e89205-4a75-48d9-8453-c5ea8664a8aa"),
@@ -380,7 +380,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step5Headline"));
+                text1: "Level2Etappe5Step5Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("619f06bf-efb5-4af1-8d95-0d9ec24d5735"),
                 Guid.Parse("e4e89205-4a75-48d9-8453-c5ea8664a8aa"),
@@ -388,7 +388,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "5/12"));
+                text1: "5/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("71942c3b-e6c0-4cc9-b55c-2b0c6d7ef7f6"),
                 Guid.Parse("e4e89205-4a75-48d9-8453-c5ea8664a8aa"),
@@ -396,7 +396,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step5Text"));
+                text1: "Level2Etappe5Step5Text"));
 
             // These eleven checkmark items differ only in ID, order (8 to 18), name suffix and
             // text key. Each one is marked WidgetDataType.AddStrength with
@@ -525,7 +525,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step6Headline"));
+                text1: "Level2Etappe5Step6Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a7379dca-24b7-46d1-a474-fb5b3ce90d6d"),
                 Guid.Parse("b1fbb480-ed44-4b5d-95e0-c7e24755ab0d"),
@@ -533,7 +533,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "6/12"));
+                text1: "6/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("51623770-f428-4c1d-a689-be6107fbdbf9"),
                 Guid.Parse("b1fbb480-ed44-4b5d-95e0-c7e24755ab0d"),
@@ -541,7 +541,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step6Text"));
+                text1: "Level2Etappe5Step6Text"));
 
             // The three icon-select items read WidgetDataType.GetTop3Strength and use iconPosition
             // 1, 2 and 3. Order values 8, 9 and 10 follow the same sequence, so the items appear
@@ -553,7 +553,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.GetTop3Strength,
                 "8 TextItemIconSelect",
                 actionType: ActionType.SetIcon,
-                iconPosition: 1));
+                numberValue1: 1));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d842151e-5ce0-4cb8-8349-c00cd075fd82"),
                    Guid.Parse("b1fbb480-ed44-4b5d-95e0-c7e24755ab0d"),
@@ -562,7 +562,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                    WidgetDataType.GetTop3Strength,
                    "8 TextItemIconSelect",
                    actionType: ActionType.SetIcon,
-                   iconPosition: 2));
+                   numberValue1: 2));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("9d41c53c-51e1-4b55-86ea-6e4094312f6c"),
                    Guid.Parse("b1fbb480-ed44-4b5d-95e0-c7e24755ab0d"),
@@ -571,7 +571,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                    WidgetDataType.GetTop3Strength,
                    "8 TextItemIconSelect",
                    actionType: ActionType.SetIcon,
-                   iconPosition: 3));
+                   numberValue1: 3));
 
             return createBaseModel;
         }
@@ -597,7 +597,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step7Headline"));
+                text1: "Level2Etappe5Step7Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("43f51a76-f68d-433b-a7be-ce3e58b3ecb2"),
                 Guid.Parse("bbf83ea1-594c-4225-815f-2be54c0a1416"),
@@ -605,7 +605,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "7/12"));
+                text1: "7/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6baf5936-d4d7-4387-8c91-ca04a1981102"),
                 Guid.Parse("bbf83ea1-594c-4225-815f-2be54c0a1416"),
@@ -613,7 +613,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step7Text"));
+                text1: "Level2Etappe5Step7Text"));
 
             // These buttons reuse GetTop3Strength with iconPosition 1 to 3, matching the positions
             // set up in step 296. They share order value 8.
@@ -624,7 +624,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.GetTop3Strength,
                 "8 ImageButton 1",
                 actionType: ActionType.ShowStrengthsIconBodyScheme,
-                iconPosition: 1));
+                numberValue1: 1));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("339e517b-1cb6-4870-8f8b-6b94a4a87235"),
                 Guid.Parse("bbf83ea1-594c-4225-815f-2be54c0a1416"),
@@ -633,7 +633,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.GetTop3Strength,
                 "8 ImageButton 2",
                 actionType: ActionType.ShowStrengthsIconBodyScheme,
-                iconPosition: 2));
+                numberValue1: 2));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4913fa6e-b158-47c1-964e-47f0443842dc"),
                 Guid.Parse("bbf83ea1-594c-4225-815f-2be54c0a1416"),
@@ -642,7 +642,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetDataType.GetTop3Strength,
                 "8 ImageButton 3",
                 actionType: ActionType.ShowStrengthsIconBodyScheme,
-                iconPosition: 3));
+                numberValue1: 3));
 
             return createBaseModel;
         }
@@ -660,7 +660,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "303_Übungsprogramm_Level2_Etappe5_8/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ef944abb-b662-46e6-b2dd-0dce4b00bfae"),
@@ -669,7 +669,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step8Headline"));
+                text1: "Level2Etappe5Step8Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f28576bd-c498-43d7-9c56-5a9e636ca23e"),
                 Guid.Parse("4e151447-2480-4300-98a5-4136f573b438"),
@@ -677,7 +677,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "8/12"));
+                text1: "8/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ad055298-dcba-4c12-87ee-e80fa639d8ab"),
                 Guid.Parse("4e151447-2480-4300-98a5-4136f573b438"),
@@ -685,7 +685,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step8Text"));
+                text1: "Level2Etappe5Step8Text"));
 
             return createBaseModel;
         }
@@ -703,7 +703,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "304_Übungsprogramm_Level2_Etappe5_9/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b678770b-718e-4ce5-a12d-09ff2d7bd843"),
@@ -712,7 +712,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step9Headline"));
+                text1: "Level2Etappe5Step9Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f28837b9-58f3-4dbf-b842-e90d28e5a1e6"),
                 Guid.Parse("54a8a72a-54e1-401a-bb00-3fe4741d189b"),
@@ -720,7 +720,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "9/12"));
+                text1: "9/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("042434a9-14f8-4264-ba34-afd1468385aa"),
                 Guid.Parse("54a8a72a-54e1-401a-bb00-3fe4741d189b"),
@@ -728,7 +728,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step9Text"));
+                text1: "Level2Etappe5Step9Text"));
 
             // Form
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("914e219b-a23d-49a9-875c-7d99144d7c87"),
@@ -737,7 +737,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.Meditation,
                 WidgetDataType.None,
                 "8 Meditation",
-                iconPosition: 1));
+                numberValue1: 1));
 
             return createBaseModel;
         }
@@ -755,7 +755,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "305_Übungsprogramm_Level2_Etappe5_10/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("380feeb0-3e9f-4cfe-ab89-2f64fd8e3689"),
@@ -764,7 +764,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step10Headline"));
+                text1: "Level2Etappe5Step10Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e530267b-f19c-4a35-b923-d48d4b4315ab"),
                 Guid.Parse("cf41e498-afb1-4fd1-8163-3dc471d1679d"),
@@ -772,7 +772,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "10/12"));
+                text1: "10/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("de041a37-27db-466b-9cdb-edf2a5278019"),
                 Guid.Parse("cf41e498-afb1-4fd1-8163-3dc471d1679d"),
@@ -780,7 +780,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step10Text"));
+                text1: "Level2Etappe5Step10Text"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("738a0a92-16b8-452f-b1ed-4eba38918300"),
                 Guid.Parse("cf41e498-afb1-4fd1-8163-3dc471d1679d"),
@@ -788,7 +788,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "8 ContentImage",
-                icon: "Staerken_Info1.png"));
+                imageOrIconSource1: "Staerken_Info1.png"));
 
 
             return createBaseModel;
@@ -807,7 +807,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "306_Übungsprogramm_Level2_Etappe5_11/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("beda6fdc-e93d-4b76-b939-b063a57e5e6a"),
@@ -816,7 +816,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "Level2Etappe5Step11Headline"));
+                text1: "Level2Etappe5Step11Headline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2a2aaae0-0dab-4cc0-aff2-ffe6b4421e43"),
                 Guid.Parse("7d573315-7a77-4a13-8f22-0233908159cb"),
@@ -824,7 +824,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "11/12"));
+                text1: "11/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3ddc1a5e-5cfa-4eca-84ba-323e1f5a2a99"),
                 Guid.Parse("7d573315-7a77-4a13-8f22-0233908159cb"),
@@ -832,7 +832,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "Level2Etappe5Step11Text"));
+                text1: "Level2Etappe5Step11Text"));
 
             // The image at order 8 sits between the two description texts at 7 and 9. The second
             // text uses its own key, "...Step11Text2".
@@ -842,7 +842,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "8 ContentImage",
-                icon: "a306_Helfer.png"));
+                imageOrIconSource1: "a306_Helfer.png"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("0dbfbbae-82c5-4225-a80f-eadf6b7d7a03"),
                 Guid.Parse("7d573315-7a77-4a13-8f22-0233908159cb"),
@@ -850,7 +850,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "9 ContentDescription",
-                identifier: "Level2Etappe5Step11Text2"));
+                text1: "Level2Etappe5Step11Text2"));
           
 
             return createBaseModel;
@@ -869,7 +869,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 "307_Übungsprogramm_Level2_Etappe5_12/12",
                 false,
                 true,
-                widgetsParentOrder: int.MaxValue));
+                allowedFailedChecks: int.MaxValue));
 
             // Widgets
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("06d21a82-3801-4ee7-9fef-37029f6e7066"),
@@ -878,7 +878,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentTitle,
                 WidgetDataType.None,
                 "6 ContentTitle",
-                identifier: "SharedStepFeedbackHeadline"));
+                text1: "SharedStepFeedbackHeadline"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("86ade454-8446-4577-aec7-48dc0105af64"),
                 Guid.Parse("28a48e9d-0b99-4c38-bd27-be23f7444720"),
@@ -886,7 +886,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.StepCounter,
                 WidgetDataType.None,
                 "6 StepCounter",
-                identifier: "12/12"));
+                text1: "12/12"));
 
             createBaseModel.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5ef47ab6-ab3d-4b75-a78e-f98ac1ebcceb"),
                 Guid.Parse("28a48e9d-0b99-4c38-bd27-be23f7444720"),
@@ -894,7 +894,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "7 ContentDescription",
-                identifier: "SharedStepFeedbackText1"));
+                text1: "SharedStepFeedbackText1"));
 
             // The two ratings use separate data types, FeedbackStarRating1 and
             // FeedbackStarRating2, with ActionType.SetRating. Each stored rating is kept apart by
@@ -923,7 +923,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 WidgetType.ContentDescription,
                 WidgetDataType.None,
                 "10 ContentDescription",
-                identifier: "SharedStepFeedbackText4"));
+                text1: "SharedStepFeedbackText4"));
 
             // The free-text entry is stored under WidgetDataType.FeedbackText. Both trailing
             // arguments pass "SharedMyFeedback".

@@ -28,11 +28,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             testModelList.Add(_widgetFactory.CreateStepModel(Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"), "Level2Etappe9Step11Headline", "378_Übungsprogramm_Level2_Etappe9_11/23"));
 
             // Headline
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4eea9e32-6bd7-4b9f-b268-6a701e9f83bd"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", translationId: "Level2Etappe9Step11Headline"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4eea9e32-6bd7-4b9f-b268-6a701e9f83bd"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", text1: "Level2Etappe9Step11Headline"));
             // Step Counter
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e5d7fb14-c2ac-4f8e-9d7d-6281acb0ba20"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", translationId: "11/23"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e5d7fb14-c2ac-4f8e-9d7d-6281acb0ba20"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", text1: "11/23"));
             // Text
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b1b2bea6-e8e4-40ba-80f8-6123945bda94"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", translationId: "Level2Etappe9Step11Text"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b1b2bea6-e8e4-40ba-80f8-6123945bda94"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", text1: "Level2Etappe9Step11Text"));
             // Icon
             testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f50e4dcf-65bb-410f-99cb-6b046d5197bf"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 8, WidgetType.LargeIconTextItem, WidgetDataType.None, "8 LargeIconTextItem 1", "Level2Etappe9Step11LargeIcon1", null, null, null, null, "Bilder.png"));
             // The nine icon items take the consecutive numbers 8 to 16 and the keys LargeIcon1 to
@@ -48,7 +48,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e6b8cbc8-cd35-4aec-ba5f-5f32b5e40d4b"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 16, WidgetType.LargeIconTextItem, WidgetDataType.None, "16 LargeIconTextItem 9", "Level2Etappe9Step11LargeIcon9", null, null, null, null, "Aufmerksamkeit.png"));
 
             //Text
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("87d0ba88-7f32-4820-8ca1-64d7a58ad8e8"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 17, WidgetType.ContentDescription, WidgetDataType.None, "17 ContentDescription", translationId: "Level2Etappe9Step11Text2"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("87d0ba88-7f32-4820-8ca1-64d7a58ad8e8"), Guid.Parse("30ee75d9-9933-4518-98df-5c320ac4fc47"), 17, WidgetType.ContentDescription, WidgetDataType.None, "17 ContentDescription", text1: "Level2Etappe9Step11Text2"));
 
             // The returned list always holds the step, the headline, the counter, two texts and
             // nine icon items, 14 models in all.
@@ -68,11 +68,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             testModelList.Add(_widgetFactory.CreateStepModel(Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"), "Level2Etappe9Step12Headline", "379_Übungsprogramm_Level2_Etappe9_12/23"));
 
             // Headline
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("cef7e8b5-8707-4041-a2d6-3f389c88f3cf"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", translationId: "Level2Etappe9Step12Headline"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("cef7e8b5-8707-4041-a2d6-3f389c88f3cf"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", text1: "Level2Etappe9Step12Headline"));
             // Step Counter
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("db85e342-bd65-40c3-86bf-10095f4d5ef5"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", translationId: "12/23"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("db85e342-bd65-40c3-86bf-10095f4d5ef5"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", text1: "12/23"));
             // Text
-            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("738467ac-e072-428d-87a8-51ea3fa0d2e8"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", translationId: "Level2Etappe9Step12Text"));
+            testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("738467ac-e072-428d-87a8-51ea3fa0d2e8"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", text1: "Level2Etappe9Step12Text"));
             // Image
             testModelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("47b468a9-2f7d-4326-aaf5-02a4c2751d2f"), Guid.Parse("764f640d-d724-49c4-8847-2235292bc2d9"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", null, null, null, null, null, "Aufmerksamkeit_Etappe.png"));
             

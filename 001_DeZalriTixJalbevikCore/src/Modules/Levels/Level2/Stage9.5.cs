@@ -24,48 +24,48 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // to match, or the widgets lose their step.
             models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("b0d7683e-bfa9-4f1a-92ac-7faf9338a590"),
-                moduleId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
                 title: "Level2Etappe9Step13Headline",
-                groupByName: "380_Übungsprogramm_Level2_Etappe9_13/23",
-                isAlarmEnabled: false,
-                isVisible: true));
+                rawText: "380_Übungsprogramm_Level2_Etappe9_13/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true));
 
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("55ce2a04-cbe9-40e8-8d8e-d41bcd81c404"),
                 parentId: Guid.Parse("b0d7683e-bfa9-4f1a-92ac-7faf9338a590"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 ContentTitle",
-                companionOrDataText: "Level2Etappe9Step13Headline"));
+                name: "6 ContentTitle",
+                text1: "Level2Etappe9Step13Headline"));
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("729058ec-75f3-4404-942c-e8be87f17d2b"),
                 parentId: Guid.Parse("b0d7683e-bfa9-4f1a-92ac-7faf9338a590"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 StepCounter",
-                companionOrDataText: "13/23"));
+                name: "6 StepCounter",
+                text1: "13/23"));
             // 7 
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("720389f6-d1e3-4f70-81d7-5060aca724b1"),
                 parentId: Guid.Parse("b0d7683e-bfa9-4f1a-92ac-7faf9338a590"),
-                sortOrder: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "7 ContentDescription",
-                companionOrDataText: "Level2Etappe9Step13Text"));
+                name: "7 ContentDescription",
+                text1: "Level2Etappe9Step13Text"));
             // 8
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("40c682ae-a4e8-4e2a-9c3a-6ca410780eac"),
                 parentId: Guid.Parse("b0d7683e-bfa9-4f1a-92ac-7faf9338a590"),
-                sortOrder: 8,
+                row: 8,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "8 ContentImage",
-                imageName: "Entspannungssituationen_Etappe.png"));
+                name: "8 ContentImage",
+                imageOrIconSource1: "Entspannungssituationen_Etappe.png"));
 
             // Returns five models: the step and four widgets, all tied to it through parentId.
             return models;
@@ -87,39 +87,39 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // increases by one per step.
             models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("82ad674a-f6d3-4a0d-a402-9cb2e9929eb0"),
-                moduleId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
                 title: "Level2Etappe9Step14Headline",
-                groupByName: "381_Übungsprogramm_Level2_Etappe9_14/23",
-                isAlarmEnabled: false,
-                isVisible: true));
+                rawText: "381_Übungsprogramm_Level2_Etappe9_14/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true));
 
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f856768b-4430-446a-a0be-1988960a544b"),
                 parentId: Guid.Parse("82ad674a-f6d3-4a0d-a402-9cb2e9929eb0"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 ContentTitle",
-                companionOrDataText: "Level2Etappe9Step14Headline"));
+                name: "6 ContentTitle",
+                text1: "Level2Etappe9Step14Headline"));
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("c53d1110-4ba8-40fe-9ae3-87775ea725df"),
                 parentId: Guid.Parse("82ad674a-f6d3-4a0d-a402-9cb2e9929eb0"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 StepCounter",
-                companionOrDataText: "14/23"));
+                name: "6 StepCounter",
+                text1: "14/23"));
             // 7 
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("562a3981-ea30-423d-8f08-8a3de96e3eff"),
                 parentId: Guid.Parse("82ad674a-f6d3-4a0d-a402-9cb2e9929eb0"),
-                sortOrder: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "7 ContentDescription",
-                companionOrDataText: "Level2Etappe9Step14Text"));
+                name: "7 ContentDescription",
+                text1: "Level2Etappe9Step14Text"));
 
             // Returns four models: the step and three widgets.
             return models;
@@ -141,48 +141,48 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // the same key, so renaming it means changing both places.
             models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("5ba213f5-3287-48d9-bde6-29702d9cf97f"),
-                moduleId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
                 title: "Level2Etappe9Step15Headline",
-                groupByName: "382_Übungsprogramm_Level2_Etappe9_15/23",
-                isAlarmEnabled: false,
-                isVisible: true));
+                rawText: "382_Übungsprogramm_Level2_Etappe9_15/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true));
 
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("a013d8a6-553b-4cf2-8c02-79543a5a614f"),
                 parentId: Guid.Parse("5ba213f5-3287-48d9-bde6-29702d9cf97f"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 ContentTitle",
-                companionOrDataText: "Level2Etappe9Step15Headline"));
+                name: "6 ContentTitle",
+                text1: "Level2Etappe9Step15Headline"));
             // 6
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("286f091c-c38c-4d05-b10a-92c7fc066972"),
                 parentId: Guid.Parse("5ba213f5-3287-48d9-bde6-29702d9cf97f"),
-                sortOrder: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "6 StepCounter",
-                companionOrDataText: "15/24"));
+                name: "6 StepCounter",
+                text1: "15/24"));
             // 7 
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("3311403e-ef36-45da-bc05-950650066455"),
                 parentId: Guid.Parse("5ba213f5-3287-48d9-bde6-29702d9cf97f"),
-                sortOrder: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "7 ContentDescription",
-                companionOrDataText: "Level2Etappe9Step15Text"));
+                name: "7 ContentDescription",
+                text1: "Level2Etappe9Step15Text"));
             // 8
             models.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("1deee5c8-5509-44a4-9ac1-94b8daff458e"),
                 parentId: Guid.Parse("5ba213f5-3287-48d9-bde6-29702d9cf97f"),
-                sortOrder: 8,
+                row: 8,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
-                toolbarTitle: "8 ContentImage",
-                imageName: "a381_neg_Emotionen.png"));
+                name: "8 ContentImage",
+                imageOrIconSource1: "a381_neg_Emotionen.png"));
 
             // Returns five models, ending with the image widget at sortOrder 8.
             return models;

@@ -7,7 +7,6 @@ using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
-using De.ZalriTix.Jalbevik.UserProgress.Client.ProgressDataProvider.Converters;
 using System;
 using System.Collections.Generic;
 
@@ -261,7 +260,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // Localization
             null,
-            CustomValue: "MyProgressOverviewExerciseHours"));
+            text2: "MyProgressOverviewExerciseHours"));
 
             return widgetModels;
         }
@@ -527,8 +526,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // Localization
             "OnboardingPage6SliderMiddleText",
-            WidgetListType: WidgetListType.None,
-            WidgetListColumns: 2));
+            widgetListType: WidgetListType.None,
+            Iteration: 2));
 
             // Widget: Hinweis
             widgetModels.Add(_widgetFactory.CreateWidgetModel(

@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Base.Model;
-using De.ZalriTix.Jalbevik.Core.Helper;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
@@ -25,14 +24,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             var model389_Etappe2WoK1 = new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    steptGuid: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
-                    chapterGuid: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
-                    name: "Level2Etappe9Step22Headline",
-                    resourceFile: "389_Übungsprogramm_Level2_Etappe9_22/23_1",
-                    showFeedback: false,
-                    showInOnboarding: true,
-                    sortOrder: int.MaxValue,
-                    nextStepGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"))
+                    id: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
+                    parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                    title: "Level2Etappe9Step22Headline",
+                    rawText: "389_Übungsprogramm_Level2_Etappe9_22/23_1",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true,
+                    allowedFailedChecks: int.MaxValue,
+                    customNextStepId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"))
             };
 
 
@@ -40,13 +39,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // same name but give their titles the suffixes 2 and 3.
             model389_Etappe2WoK1.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("32ebfa62-c5c0-4a9a-94d4-94c5e9a4ca58"),
-                    parentGuid: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
-                    order: 6,
+                    id: Guid.Parse("32ebfa62-c5c0-4a9a-94d4-94c5e9a4ca58"),
+                    parentId: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 ContentTitle",
-                    resourceString: "Level2Etappe9Step22Headline"
+                    name: "6 ContentTitle",
+                    text1: "Level2Etappe9Step22Headline"
                     )
             );
 
@@ -54,13 +53,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // both widgets sharing that slot, so renumbering one splits them.
             model389_Etappe2WoK1.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("4ad73e49-38c5-4124-9038-9ab91c6d4102"),
-                    parentGuid: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
-                    order: 6,
+                    id: Guid.Parse("4ad73e49-38c5-4124-9038-9ab91c6d4102"),
+                    parentId: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 StepCounter",
-                    resourceString: "22/23"
+                    name: "6 StepCounter",
+                    text1: "22/23"
                     )
             );
 
@@ -68,13 +67,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // slot 6.
             model389_Etappe2WoK1.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("6ad801df-7e72-4b0c-a799-31368a1be3ec"),
-                    parentGuid: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
-                    order: 7,
+                    id: Guid.Parse("6ad801df-7e72-4b0c-a799-31368a1be3ec"),
+                    parentId: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "7 ContentDescription",
-                    resourceString: "Level2Etappe9Step22Text"
+                    name: "7 ContentDescription",
+                    text1: "Level2Etappe9Step22Text"
                     )
             );
 
@@ -82,13 +81,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // key.
             model389_Etappe2WoK1.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("ec3ba8e1-dda2-4523-9550-1d4a134aba0d"),
-                    parentGuid: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
-                    order: 8,
+                    id: Guid.Parse("ec3ba8e1-dda2-4523-9550-1d4a134aba0d"),
+                    parentId: Guid.Parse("3df59f7b-8478-4334-8e5a-20ebb069d2bf"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "8 ContentImage",
-                    resourcePath: "a343_Distanz_Akzeptanz.png"
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "a343_Distanz_Akzeptanz.png"
                     )
             );
 
@@ -109,27 +108,27 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             var model390_Etappe2WoK2 = new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    steptGuid: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
-                    chapterGuid: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
-                    name: "Level2Etappe9Step22Headline",
-                    resourceFile: "390_Übungsprogramm_Level2_Etappe9_22/23_2",
-                    showFeedback: false,
-                    showInOnboarding: true,
-                    sortOrder: int.MaxValue,
-                    nextStepGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006")) };
+                    id: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
+                    parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                    title: "Level2Etappe9Step22Headline",
+                    rawText: "390_Übungsprogramm_Level2_Etappe9_22/23_2",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true,
+                    allowedFailedChecks: int.MaxValue,
+                    customNextStepId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006")) };
 
 
             // Each widget Guid has to be unique across the program, but the parentGuid must equal
             // the step Guid given above.
             model390_Etappe2WoK2.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("8fff3094-15a1-4954-932d-ab6063038906"),
-                    parentGuid: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
-                    order: 6,
+                    id: Guid.Parse("8fff3094-15a1-4954-932d-ab6063038906"),
+                    parentId: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 ContentTitle",
-                    resourceString: "Level2Etappe9Step22Headline2"
+                    name: "6 ContentTitle",
+                    text1: "Level2Etappe9Step22Headline2"
                     )
             );
 
@@ -137,39 +136,39 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // edited by hand if the stage's page count changes.
             model390_Etappe2WoK2.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("4f822e06-c10a-4f8a-98a7-036fcc7291c4"),
-                    parentGuid: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
-                    order: 6,
+                    id: Guid.Parse("4f822e06-c10a-4f8a-98a7-036fcc7291c4"),
+                    parentId: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 StepCounter",
-                    resourceString: "22/23"
+                    name: "6 StepCounter",
+                    text1: "22/23"
                     )
             );
 
             // The "2" suffix keeps this text separate from the other 22/23 pages.
             model390_Etappe2WoK2.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("1f2c83e0-d07c-4dc8-9563-f6dbb93c998d"),
-                    parentGuid: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
-                    order: 7,
+                    id: Guid.Parse("1f2c83e0-d07c-4dc8-9563-f6dbb93c998d"),
+                    parentId: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "7 ContentDescription",
-                    resourceString: "Level2Etappe9Step22Text2"
+                    name: "7 ContentDescription",
+                    text1: "Level2Etappe9Step22Text2"
                     )
             );
 
             // Like every image widget here, this uses resourcePath instead of resourceString.
             model390_Etappe2WoK2.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("4813f6f5-e7af-4648-9ee1-9e06f44a6208"),
-                    parentGuid: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
-                    order: 8,
+                    id: Guid.Parse("4813f6f5-e7af-4648-9ee1-9e06f44a6208"),
+                    parentId: Guid.Parse("5723f858-fc85-4cb5-9128-a6943809fc47"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "8 ContentImage",
-                    resourcePath: "Hoerverarbeitung_Etappe.png"
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "Hoerverarbeitung_Etappe.png"
                     )
             );
 
@@ -190,64 +189,64 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // feedback page's Guid.
             step391_Etappe2WoK3.Add(
                 _widgetFactory.CreateStepModel(
-                    steptGuid: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
-                    chapterGuid: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
-                    name: "Level2Etappe9Step22Headline",
-                    resourceFile: "391_Übungsprogramm_Level2_Etappe9_22/23_3",
-                    showFeedback: false,
-                    showInOnboarding: true,
-                    sortOrder: int.MaxValue,
-                    nextStepGuid: Guid.Empty)
+                    id: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
+                    parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                    title: "Level2Etappe9Step22Headline",
+                    rawText: "391_Übungsprogramm_Level2_Etappe9_22/23_3",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true,
+                    allowedFailedChecks: int.MaxValue,
+                    customNextStepId: Guid.Empty)
                 );
 
             //Headline
             step391_Etappe2WoK3.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("9839199e-63a2-455c-b35c-a4354f9c126c"),
-                    parentGuid: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
-                    order: 6,
+                    id: Guid.Parse("9839199e-63a2-455c-b35c-a4354f9c126c"),
+                    parentId: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 ContentTitle",
-                    resourceString: "Level2Etappe9Step22Headline3"
+                    name: "6 ContentTitle",
+                    text1: "Level2Etappe9Step22Headline3"
                     )
             );
 
             //Counter Left Side
             step391_Etappe2WoK3.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("1422aede-8f56-4743-9962-8bd2a95ed0e7"),
-                    parentGuid: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
-                    order: 6,
+                    id: Guid.Parse("1422aede-8f56-4743-9962-8bd2a95ed0e7"),
+                    parentId: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 StepCounter",
-                    resourceString: "22/23")
+                    name: "6 StepCounter",
+                    text1: "22/23")
             );
 
             //Description
             step391_Etappe2WoK3.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("e7e36f8c-ffe3-4c3d-81c9-9514155a73a9"),
-                    parentGuid: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
-                    order: 7,
+                    id: Guid.Parse("e7e36f8c-ffe3-4c3d-81c9-9514155a73a9"),
+                    parentId: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "7 ContentDescription",
-                    resourceString: "Level2Etappe9Step22Text3"
+                    name: "7 ContentDescription",
+                    text1: "Level2Etappe9Step22Text3"
                     )
             );
 
             //Image
             step391_Etappe2WoK3.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("48782b5c-9123-4311-86a4-97ce61972f33"),
-                    parentGuid: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
-                    order: 8,
+                    id: Guid.Parse("48782b5c-9123-4311-86a4-97ce61972f33"),
+                    parentId: Guid.Parse("2d1108e9-ebe5-4568-a2de-e5dd703adda0"),
+                    row: 8,
                     widgetType: WidgetType.ContentImage,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "8 ContentImage",
-                    resourcePath: "Arzt_Etappe.png")
+                    name: "8 ContentImage",
+                    imageOrIconSource1: "Arzt_Etappe.png")
             );
 
             // The step model is at index 0, followed by four widgets that share its Guid as their
@@ -271,64 +270,64 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // Guid.Empty, so no page follows it.
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateStepModel(
-                    steptGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    chapterGuid: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
-                    name: "Level2Etappe2Step4Headline",
-                    resourceFile: "392_Übungsprogramm_Level2_Etappe9_23/23",
-                    showFeedback: false,
-                    showInOnboarding: true,
-                    sortOrder: int.MaxValue,
-                    nextStepGuid: Guid.Empty)
+                    id: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    parentId: Guid.Parse("a2a435a3-aa23-4546-a6d9-8ea7d07f535c"),
+                    title: "Level2Etappe2Step4Headline",
+                    rawText: "392_Übungsprogramm_Level2_Etappe9_23/23",
+                    hasContinueCheck: false,
+                    canContinueIfValuesMissing: true,
+                    allowedFailedChecks: int.MaxValue,
+                    customNextStepId: Guid.Empty)
             );
 
             //Headline
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("8140672f-970c-4d33-8a2c-175f5eaa7c9f"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 6,
+                    id: Guid.Parse("8140672f-970c-4d33-8a2c-175f5eaa7c9f"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 6,
                     widgetType: WidgetType.ContentTitle,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 ContentTitle",
-                    resourceString: "SharedStepFeedbackHeadline"
+                    name: "6 ContentTitle",
+                    text1: "SharedStepFeedbackHeadline"
                     )
             );
 
             //Counter Left Side
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("819fd8d3-79a4-49ab-8a8a-ea663a55883c"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 6,
+                    id: Guid.Parse("819fd8d3-79a4-49ab-8a8a-ea663a55883c"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 6,
                     widgetType: WidgetType.StepCounter,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "6 StepCounter",
-                    resourceString: "23/23")
+                    name: "6 StepCounter",
+                    text1: "23/23")
             );
 
             //Description
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("3664b455-075d-46bd-b51c-85923e9073a2"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 7,
+                    id: Guid.Parse("3664b455-075d-46bd-b51c-85923e9073a2"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 7,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "7 ContentDescription",
-                    resourceString: "SharedStepFeedbackText1"
+                    name: "7 ContentDescription",
+                    text1: "SharedStepFeedbackText1"
                     )
             );
 
             //Feedback1
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("98b20141-3b1f-4ac0-b53a-e7aa90060613"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 8,
+                    id: Guid.Parse("98b20141-3b1f-4ac0-b53a-e7aa90060613"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 8,
                     widgetType: WidgetType.TextItemRating,
                     widgetDataType: WidgetDataType.FeedbackStarRating1,
-                    controlName: "8 TextItemRating 1",
-                    resourceString: "SharedStepFeedbackText2",
+                    name: "8 TextItemRating 1",
+                    text1: "SharedStepFeedbackText2",
                     actionType: ActionType.SetRating
                     )
             );
@@ -336,13 +335,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             //Feedback2
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("1284a5de-0887-496d-8850-74402a4487bb"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 9,
+                    id: Guid.Parse("1284a5de-0887-496d-8850-74402a4487bb"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 9,
                     widgetType: WidgetType.TextItemRating,
                     widgetDataType: WidgetDataType.FeedbackStarRating2,
-                    controlName: "9 TextItemRating 2",
-                    resourceString: "SharedStepFeedbackText3",
+                    name: "9 TextItemRating 2",
+                    text1: "SharedStepFeedbackText3",
                     actionType: ActionType.SetRating
                     )
             );
@@ -350,26 +349,26 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             //Description1
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("44688e0b-72c3-4732-b73d-9d85cd89ad6d"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 10,
+                    id: Guid.Parse("44688e0b-72c3-4732-b73d-9d85cd89ad6d"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 10,
                     widgetType: WidgetType.ContentDescription,
                     widgetDataType: WidgetDataType.None,
-                    controlName: "10 ContentDescription",
-                    resourceString: "SharedStepFeedbackText4"
+                    name: "10 ContentDescription",
+                    text1: "SharedStepFeedbackText4"
                     )
             );
 
             //FeedbackText Eingabe
             step392_Etappe2WoK4.Add(
                 _widgetFactory.CreateWidgetModel(
-                    widgetGuid: Guid.Parse("4c42d381-e744-4e9e-9158-f18cd912397c"),
-                    parentGuid: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
-                    order: 11,
+                    id: Guid.Parse("4c42d381-e744-4e9e-9158-f18cd912397c"),
+                    parentId: Guid.Parse("ce2a8aa5-67b2-4899-a40e-e167b2373006"),
+                    row: 11,
                     widgetType: WidgetType.TextEntry,
                     widgetDataType: WidgetDataType.FeedbackText,
-                    controlName: "11 TextEntry",
-                    resourceString: "SharedMyFeedback",
+                    name: "11 TextEntry",
+                    text1: "SharedMyFeedback",
                     "SharedMyFeedback"
                     )
             );

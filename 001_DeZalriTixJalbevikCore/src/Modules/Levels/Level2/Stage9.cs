@@ -67,17 +67,17 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             return new List<BaseModelGuid>()
             {
-                (BaseModelGuid)_widgetFactory.CreateLevelModel(levelId: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9")),
+                (BaseModelGuid)_widgetFactory.CreateLevelModel(levelID: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9")),
                 (BaseModelGuid)_widgetFactory.CreateStageModel(
-                    stageId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
-                    parentId: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9"),
+                    stageID: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
+                    levelID: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9"),
                     title: "Level2Etappe9Title",
-                    subtitle: "Level2Etappe9Subtitle",
-                    durationKey: "EtappeOptimalWorkingTime",
-                    backgroundImage: "Etappe2_9_Icon.png",
-                    heightMultiplicator: 0,
-                    numberOfSteps: 14,
-                    numberOfWidgets: 23),
+                    primaryText: "Level2Etappe9Subtitle",
+                    secondaryText: "EtappeOptimalWorkingTime",
+                    imageSource: "Etappe2_9_Icon.png",
+                    progressValue: 0,
+                    workingTime: 14,
+                    totalSteps: 23),
             };
         }
 
@@ -90,50 +90,50 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             var baseModel = new List<BaseModelGuid>();
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
-                stepId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
+                id: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
-                exerciseKey: "Level2Etappe9Step1Headline",
-                texts: "365_Übungsprogramm_Level2_Etappe9_1/23",
-                startDateIsOrdinal: false,
-                saveProgress: true,
-                counterToResetProgress: 2147483647));
+                title: "Level2Etappe9Step1Headline",
+                rawText: "365_Übungsprogramm_Level2_Etappe9_1/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: 2147483647));
 
             // Widget ids are fixed so the same records are produced on every run; a new id would
             // look like a new widget rather than an update of this one.
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("9ddfff47-8810-4ec9-bd25-e5ee584240b3"),
+                id: Guid.Parse("9ddfff47-8810-4ec9-bd25-e5ee584240b3"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
-                titleKey: "Level2Etappe9Step1Headline",
+                text1: "Level2Etappe9Step1Headline",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("e461fd6c-947f-406c-8adf-60060493cf6e"),
+                id: Guid.Parse("e461fd6c-947f-406c-8adf-60060493cf6e"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
-                titleKey: "1/23",
+                text1: "1/23",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("f72510c3-6362-473e-9816-bdcfdce07d50"),
+                id: Guid.Parse("f72510c3-6362-473e-9816-bdcfdce07d50"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
-                order: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
-                titleKey: "Level2Etappe9Step1Text",
+                text1: "Level2Etappe9Step1Text",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
@@ -142,14 +142,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // Image widgets carry no title key and instead name a picture file by imageFileName;
             // the file has to be present under exactly this name.
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("d238443a-5737-49e1-9934-2e0644e66c65"),
+                id: Guid.Parse("d238443a-5737-49e1-9934-2e0644e66c65"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
-                order: 8,
+                row: 8,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
                 name: "8 ContentImage",
-                titleKey: null,
-                imageFileName: "a365_Weg.png",
+                text1: null,
+                imageOrIconSource1: "a365_Weg.png",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
@@ -167,48 +167,48 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             var baseModel = new List<BaseModelGuid>();
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
-                stepId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
+                id: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
-                exerciseKey: "Level2Etappe9Step2Headline",
-                texts: "366_Übungsprogramm_Level2_Etappe9_2/23",
-                startDateIsOrdinal: false,
-                saveProgress: true,
-                counterToResetProgress: 2147483647));
+                title: "Level2Etappe9Step2Headline",
+                rawText: "366_Übungsprogramm_Level2_Etappe9_2/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: 2147483647));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("55e613b6-825a-43e6-87e2-099745128788"),
+                id: Guid.Parse("55e613b6-825a-43e6-87e2-099745128788"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
-                titleKey: "Level2Etappe9Step2Headline",
+                text1: "Level2Etappe9Step2Headline",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("cc112834-bf12-4608-aa28-c567d876bc82"),
+                id: Guid.Parse("cc112834-bf12-4608-aa28-c567d876bc82"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
-                titleKey: "2/23",
+                text1: "2/23",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("a420086a-5cf5-4e8b-a9a6-1445cfd18243"),
+                id: Guid.Parse("a420086a-5cf5-4e8b-a9a6-1445cfd18243"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
-                order: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
-                titleKey: "Level2Etappe9Step2Text",
+                text1: "Level2Etappe9Step2Text",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
@@ -217,13 +217,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // The Steps widget has no title key and no image; all its content comes from somewhere
             // other than this record.
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("ea4c9e8f-e228-42f0-a312-7ced070fc9cb"),
+                id: Guid.Parse("ea4c9e8f-e228-42f0-a312-7ced070fc9cb"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
-                order: 8,
+                row: 8,
                 widgetType: WidgetType.Steps,
                 widgetDataType: WidgetDataType.None,
                 name: "8 Steps",
-                titleKey: null,
+                text1: null,
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
@@ -242,48 +242,48 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             var baseModel = new List<BaseModelGuid>();
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
-                stepId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
+                id: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
-                exerciseKey: "Level2Etappe9Step3Headline",
-                texts: "367_Übungsprogramm_Level2_Etappe9_3/23",
-                startDateIsOrdinal: false,
-                saveProgress: true,
-                counterToResetProgress: 2147483647));
+                title: "Level2Etappe9Step3Headline",
+                rawText: "367_Übungsprogramm_Level2_Etappe9_3/23",
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: 2147483647));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("67770819-5149-470c-95cd-a432a2a61cd3"),
+                id: Guid.Parse("67770819-5149-470c-95cd-a432a2a61cd3"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle",
-                titleKey: "Level2Etappe9Step3Headline",
+                text1: "Level2Etappe9Step3Headline",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("aad1b296-1e1c-4d18-812f-dc9f5d61a59f"),
+                id: Guid.Parse("aad1b296-1e1c-4d18-812f-dc9f5d61a59f"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 6,
+                row: 6,
                 widgetType: WidgetType.StepCounter,
                 widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter",
-                titleKey: "3/23",
+                text1: "3/23",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("f19723a7-66d8-4f55-956a-584d47f8fbc9"),
+                id: Guid.Parse("f19723a7-66d8-4f55-956a-584d47f8fbc9"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 7,
+                row: 7,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription",
-                titleKey: "Level2Etappe9Step3Text",
+                text1: "Level2Etappe9Step3Text",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
@@ -292,40 +292,40 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
             // A second ContentTitle in the same step; it uses the Headline2 key so it does not
             // repeat the step headline at order 6.
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("7d1ced0a-460f-43a5-b29a-7af0b4044390"),
+                id: Guid.Parse("7d1ced0a-460f-43a5-b29a-7af0b4044390"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 8,
+                row: 8,
                 widgetType: WidgetType.ContentTitle,
                 widgetDataType: WidgetDataType.None,
                 name: "8 ContentTitle",
-                titleKey: "Level2Etappe9Step3Headline2",
+                text1: "Level2Etappe9Step3Headline2",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("bd09f9c9-8e73-4afc-8f81-195b29e2735b"),
+                id: Guid.Parse("bd09f9c9-8e73-4afc-8f81-195b29e2735b"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 9,
+                row: 9,
                 widgetType: WidgetType.ContentImage,
                 widgetDataType: WidgetDataType.None,
                 name: "9 ContentImage",
-                titleKey: null,
-                imageFileName: "Wissen_Etappe.png",
+                text1: null,
+                imageOrIconSource1: "Wissen_Etappe.png",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
             baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
-                widgetId: Guid.Parse("0ddb8c66-0070-41d7-8044-d13e7430feca"),
+                id: Guid.Parse("0ddb8c66-0070-41d7-8044-d13e7430feca"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
-                order: 10,
+                row: 10,
                 widgetType: WidgetType.ContentDescription,
                 widgetDataType: WidgetDataType.None,
                 name: "10 ContentDescription",
-                titleKey: "Level2Etappe9Step3Text2",
+                text1: "Level2Etappe9Step3Text2",
                 actionType: ActionType.None,
                 attitudesEnum: AttitudesEnum.None,
                 characteristicsEnum: CharacteristicsEnum.None,

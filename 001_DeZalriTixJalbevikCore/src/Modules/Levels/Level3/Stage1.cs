@@ -98,7 +98,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("296f4141-1356-4187-991d-2a1ce6d2af21"), Guid.Parse("8bb8ad7a-404e-40a1-8d41-913a1f34dc88"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level3Etappe1Step1Text"));
             // Image widgets pass no text key and name the file through the image parameter. They
             // skip the optional positional strings.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ebefea08-105d-44dc-9a5c-17d76d6d064a"), Guid.Parse("8bb8ad7a-404e-40a1-8d41-913a1f34dc88"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", image: "landschaft.png"));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ebefea08-105d-44dc-9a5c-17d76d6d064a"), Guid.Parse("8bb8ad7a-404e-40a1-8d41-913a1f34dc88"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "landschaft.png"));
 
             return allItems;
         }
@@ -138,7 +138,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // Level3Etappe1CheckAnswerText. Only the answer key and selectedIndex differ per
             // question. In this stage selectedIndex runs from 0 to 4, and this question uses 4.
             // The description text is only a label and does not repeat WidgetType.Quiz.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("efef7468-5de8-46b9-9880-4873a2471f31"), Guid.Parse("2c36d30a-5536-4d9e-9682-379576f6970b"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step3Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 4));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("efef7468-5de8-46b9-9880-4873a2471f31"), Guid.Parse("2c36d30a-5536-4d9e-9682-379576f6970b"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step3Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 4));
 
             return allItems;
         }
@@ -155,7 +155,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2dcb7ca2-b23b-43a5-8cfb-0959733791e9"), Guid.Parse("4c2034d9-cd53-4638-9437-5c070598dcfc"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "4/21"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("7ba6aba6-40aa-4f16-8fb1-e4bc0a12e8f5"), Guid.Parse("4c2034d9-cd53-4638-9437-5c070598dcfc"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step4Question2"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("79db334b-293b-4c54-b582-cf334bf60838"), Guid.Parse("4c2034d9-cd53-4638-9437-5c070598dcfc"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step4Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 1));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("79db334b-293b-4c54-b582-cf334bf60838"), Guid.Parse("4c2034d9-cd53-4638-9437-5c070598dcfc"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step4Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 1));
 
             return allItems;
         }
@@ -171,7 +171,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("816651a1-31e2-44a5-aa81-0e293971dbde"), Guid.Parse("71d68af7-67ef-464b-af7e-1b15e9deec04"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "5/21"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f098a227-8adf-4b54-8913-ee2f89c20d33"), Guid.Parse("71d68af7-67ef-464b-af7e-1b15e9deec04"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step5Question3"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1847501-13dc-4c8b-99cd-3fec65fda1f4"), Guid.Parse("71d68af7-67ef-464b-af7e-1b15e9deec04"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step5Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 2));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1847501-13dc-4c8b-99cd-3fec65fda1f4"), Guid.Parse("71d68af7-67ef-464b-af7e-1b15e9deec04"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step5Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 2));
 
             return allItems;
         }
@@ -187,7 +187,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("75dd00a2-a297-4b15-b200-332ace3fecf3"), Guid.Parse("9f4baec7-b91c-46d3-867e-441dfd362187"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step6Question4"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2725d690-3c03-47b7-b647-e8abd7bc4ffe"), Guid.Parse("9f4baec7-b91c-46d3-867e-441dfd362187"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step6Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 1));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2725d690-3c03-47b7-b647-e8abd7bc4ffe"), Guid.Parse("9f4baec7-b91c-46d3-867e-441dfd362187"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step6Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 1));
 
             return allItems;
         }
@@ -203,7 +203,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b723ef95-99b9-407c-ae92-5d00ef79a6de"), Guid.Parse("387c93ff-2417-4267-b1f9-01172e899f62"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step7Question5"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2b1bd1af-af15-4783-bad8-d1c8a7181354"), Guid.Parse("387c93ff-2417-4267-b1f9-01172e899f62"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step7Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 2));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2b1bd1af-af15-4783-bad8-d1c8a7181354"), Guid.Parse("387c93ff-2417-4267-b1f9-01172e899f62"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step7Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 2));
 
             return allItems;
         }
@@ -220,7 +220,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1eab80b0-df91-412d-90fd-4b8c441757a9"), Guid.Parse("01f12a20-594a-4eee-b448-0b73525d32f9"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step8Question6"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ac009151-a493-44da-91dc-ac0e05c218c0"), Guid.Parse("01f12a20-594a-4eee-b448-0b73525d32f9"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step8Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 0));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("ac009151-a493-44da-91dc-ac0e05c218c0"), Guid.Parse("01f12a20-594a-4eee-b448-0b73525d32f9"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step8Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 0));
 
             return allItems;
         }
@@ -236,7 +236,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e02cc149-ca6a-48ff-ad64-2da62ef538a6"), Guid.Parse("4fdbb404-a8b5-4741-a501-450254bfd6e7"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step9Question7"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("93655a95-104e-4da9-961e-328c90618029"), Guid.Parse("4fdbb404-a8b5-4741-a501-450254bfd6e7"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step9Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 0));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("93655a95-104e-4da9-961e-328c90618029"), Guid.Parse("4fdbb404-a8b5-4741-a501-450254bfd6e7"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step9Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 0));
 
             return allItems;
         }
@@ -252,7 +252,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("fccce3da-a550-4acb-9a25-344d18a24513"), Guid.Parse("2ab0f70b-ba74-4b3d-8833-46320fe319cb"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step10Question8"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("72752c42-ff35-40eb-b1d6-7cda7a089253"), Guid.Parse("2ab0f70b-ba74-4b3d-8833-46320fe319cb"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step10Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 2));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("72752c42-ff35-40eb-b1d6-7cda7a089253"), Guid.Parse("2ab0f70b-ba74-4b3d-8833-46320fe319cb"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step10Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 2));
 
             return allItems;
         }
@@ -268,7 +268,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5fc8fc0c-cd83-42cf-9f57-e6c7c452e31c"), Guid.Parse("f55a3a81-23b2-41f2-b1cb-47dfdde91f62"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step11Question9"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("078230b7-d0cd-4e33-a67e-0d848a40128c"), Guid.Parse("f55a3a81-23b2-41f2-b1cb-47dfdde91f62"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step11Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 2));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("078230b7-d0cd-4e33-a67e-0d848a40128c"), Guid.Parse("f55a3a81-23b2-41f2-b1cb-47dfdde91f62"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step11Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 2));
 
             return allItems;
         }
@@ -284,7 +284,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2be8f808-97fe-43bb-a97e-2c4376c0978c"), Guid.Parse("3feb59cc-f2ee-403b-b4c5-fef28948984b"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step12Question10"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6820ae1a-0979-4730-bc7f-0d9abc7cf210"), Guid.Parse("3feb59cc-f2ee-403b-b4c5-fef28948984b"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step12Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 4));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6820ae1a-0979-4730-bc7f-0d9abc7cf210"), Guid.Parse("3feb59cc-f2ee-403b-b4c5-fef28948984b"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step12Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 4));
 
             return allItems;
         }
@@ -300,7 +300,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5f47d8de-59b9-45fc-808b-5e165a2b649a"), Guid.Parse("2848daa6-0403-4f96-adbc-940ded049626"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step13Question11"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("97116bf5-51ba-41bb-a432-385ac1cddd2f"), Guid.Parse("2848daa6-0403-4f96-adbc-940ded049626"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step13Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 0));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("97116bf5-51ba-41bb-a432-385ac1cddd2f"), Guid.Parse("2848daa6-0403-4f96-adbc-940ded049626"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step13Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 0));
 
             return allItems;
         }
@@ -316,7 +316,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("61ca9cf7-226a-42a8-bc8e-de97ba43d126"), Guid.Parse("7850f32e-1a09-4bd8-968d-31c51681d083"), 7, WidgetType.TextItemBordered, WidgetDataType.None, "7 TextItemBordered", "Level3Etappe1Step14Question12"));
 
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("929455e7-0a1b-493e-8560-75f71834326c"), Guid.Parse("7850f32e-1a09-4bd8-968d-31c51681d083"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step14Answer", feedbackHeadline: "Level3Etappe1CheckAnswerText", wrongAnswerScore: 5, selectedIndex: 3));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("929455e7-0a1b-493e-8560-75f71834326c"), Guid.Parse("7850f32e-1a09-4bd8-968d-31c51681d083"), 8, WidgetType.Quiz, WidgetDataType.None, "8 TextItemWithRadioButton", "Level3Etappe1Step14Answer", text2: "Level3Etappe1CheckAnswerText", numberValue1: 5, numberValue2: 3));
 
             return allItems;
         }
@@ -332,7 +332,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e904e9db-62b5-4827-8ea5-83007de9bf1a"), Guid.Parse("136d1c76-0068-407c-b8ee-73c1b7baa548"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level3Etappe1Step15Headline"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3abcc2cb-66c8-4136-a2dc-0d700a3f0777"), Guid.Parse("136d1c76-0068-407c-b8ee-73c1b7baa548"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "15/21"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e55c290e-23b3-4bb1-ac8f-2a4a26bd0a96"), Guid.Parse("136d1c76-0068-407c-b8ee-73c1b7baa548"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level3Etappe1Step15Text"));
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1ae38c7-24fc-4a64-acac-da711b44b9b8"), Guid.Parse("136d1c76-0068-407c-b8ee-73c1b7baa548"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", image: "foxi_fragezeichen.png"));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e1ae38c7-24fc-4a64-acac-da711b44b9b8"), Guid.Parse("136d1c76-0068-407c-b8ee-73c1b7baa548"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "foxi_fragezeichen.png"));
 
             return allItems;
         }
@@ -346,7 +346,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2b05aa04-4be2-4f12-8996-f0d23ee4237d"), Guid.Parse("268b95b1-12ec-4ce5-ad66-bc4819308e5a"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level3Etappe1Step16Headline"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c8749e86-06fd-4636-8936-04e32b7f2e84"), Guid.Parse("268b95b1-12ec-4ce5-ad66-bc4819308e5a"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "16/21"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("140dc3d6-eaa9-46f0-a7c9-d692f8d09605"), Guid.Parse("268b95b1-12ec-4ce5-ad66-bc4819308e5a"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level3Etappe1Step16Text"));
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f21c4f5e-e813-474a-b38c-7facd71c727d"), Guid.Parse("268b95b1-12ec-4ce5-ad66-bc4819308e5a"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", image: "Etappe4_Muskeln.png"));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f21c4f5e-e813-474a-b38c-7facd71c727d"), Guid.Parse("268b95b1-12ec-4ce5-ad66-bc4819308e5a"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "Etappe4_Muskeln.png"));
 
             return allItems;
         }
@@ -360,7 +360,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5d1c3138-fab2-4add-92f1-14eef65fb5c5"), Guid.Parse("84157d75-0ddc-4d25-a5ca-6c8e06deb662"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level3Etappe1Step17Headline"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("a77f91e0-f6ab-4c0c-8348-e9bc97dfcaf5"), Guid.Parse("84157d75-0ddc-4d25-a5ca-6c8e06deb662"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "17/21"));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("94f9e0ef-3812-4f27-ad69-973739602f2f"), Guid.Parse("84157d75-0ddc-4d25-a5ca-6c8e06deb662"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level3Etappe1Step17Text"));
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5c857cd2-35b3-4694-b311-6e624267ce12"), Guid.Parse("84157d75-0ddc-4d25-a5ca-6c8e06deb662"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", image: "Haengematte.png"));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5c857cd2-35b3-4694-b311-6e624267ce12"), Guid.Parse("84157d75-0ddc-4d25-a5ca-6c8e06deb662"), 8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage", imageOrIconSource1: "Haengematte.png"));
 
             return allItems;
         }
@@ -380,7 +380,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // and as exerciseMp3. Renaming it in one argument only would make the two point at
             // different entries. The positional "2:00", the image and the separate exercise text
             // key Level3Etappe1Step18TextExercise are passed through as given.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8cedd744-bafb-416e-9723-4d214a0ed04a"), Guid.Parse("a0bdd568-fcd2-4297-b176-9e14d5e61d61"), 8, WidgetType.Audio, WidgetDataType.None, "8 RelaxationExercise", "Level3Etappe1Step18Headline", "2:00", image: "Start_Entspannung_klein.png", exerciseMp3: "Level3Etappe1Step18Headline", exerciseTextHeadline: "Level3Etappe1Step18TextExercise"));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8cedd744-bafb-416e-9723-4d214a0ed04a"), Guid.Parse("a0bdd568-fcd2-4297-b176-9e14d5e61d61"), 8, WidgetType.Audio, WidgetDataType.None, "8 RelaxationExercise", "Level3Etappe1Step18Headline", "2:00", imageOrIconSource1: "Start_Entspannung_klein.png", popupTitle: "Level3Etappe1Step18Headline", popupMessage: "Level3Etappe1Step18TextExercise"));
 
             return allItems;
         }
@@ -411,7 +411,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("998249ce-bba2-4ee8-a106-ea7dd72017b7"), Guid.Parse("a2611b5c-5360-4849-be0c-ac0854d8569d"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level3Etappe1Step20Text"));
             // The Meditation widget passes no text key and uses wrongAnswerScore: 9. No other
             // widget in this stage uses that value; every quiz widget uses 5.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("70dad874-3a1a-4349-a763-8c208b821100"), Guid.Parse("a2611b5c-5360-4849-be0c-ac0854d8569d"), 8, WidgetType.Meditation, WidgetDataType.None, "8 Meditation", wrongAnswerScore: 9));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("70dad874-3a1a-4349-a763-8c208b821100"), Guid.Parse("a2611b5c-5360-4849-be0c-ac0854d8569d"), 8, WidgetType.Meditation, WidgetDataType.None, "8 Meditation", numberValue1: 9));
 
             return allItems;
         }
@@ -432,13 +432,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // FeedbackStarRating2, in their text key and in their integer. Both use
             // ActionType.SetRating, so swapping the data types swaps which text each rating
             // belongs to.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6ac1dbb0-03f7-4340-9fbf-0e14089532ed"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 8, WidgetType.TextItemRating, WidgetDataType.FeedbackStarRating1, "8 TextItemRating", "SharedStepFeedbackText2", action: ActionType.SetRating));
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c99575e3-be32-48a2-9af7-0e02863474db"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 9, WidgetType.TextItemRating, WidgetDataType.FeedbackStarRating2, "9 TextItemRating", "SharedStepFeedbackText3", action: ActionType.SetRating));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6ac1dbb0-03f7-4340-9fbf-0e14089532ed"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 8, WidgetType.TextItemRating, WidgetDataType.FeedbackStarRating1, "8 TextItemRating", "SharedStepFeedbackText2", actionType: ActionType.SetRating));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c99575e3-be32-48a2-9af7-0e02863474db"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 9, WidgetType.TextItemRating, WidgetDataType.FeedbackStarRating2, "9 TextItemRating", "SharedStepFeedbackText3", actionType: ActionType.SetRating));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1df5d93b-ea22-41ff-8e4e-3b07f1efb2a2"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 10, WidgetType.ContentDescription, WidgetDataType.None, "10 ContentDescription", "SharedAppReviewText"));
             // The review button triggers ActionType.RateApp. It sits at 11, between the review
             // text at 10 and the next description at 12. Its description string still reads "10
             // ContentDescription" and does not set its type.
-            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("36d42d3d-770b-4387-968a-36d0e51874a9"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 11, WidgetType.TextButton, WidgetDataType.None, "10 ContentDescription", "SharedAppReviewButton", action: ActionType.RateApp));
+            allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("36d42d3d-770b-4387-968a-36d0e51874a9"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 11, WidgetType.TextButton, WidgetDataType.None, "10 ContentDescription", "SharedAppReviewButton", actionType: ActionType.RateApp));
             allItems.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b8bc0113-e56a-44b5-8e5c-e0fd56cbcaaa"), Guid.Parse("246a14f1-caf9-475c-9b98-9371574e55ec"), 12, WidgetType.ContentDescription, WidgetDataType.None, "10 ContentDescription", "SharedStepFeedbackText4"));
             // The free-text entry binds to WidgetDataType.FeedbackText and passes SharedMyFeedback
             // for both positional string arguments. It is the last widget on the last step, at 13.

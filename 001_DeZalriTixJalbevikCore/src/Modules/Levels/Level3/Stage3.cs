@@ -59,7 +59,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
                 _widgetFactory.CreateStageModel(Guid.Parse("59608f97-07a3-4e1c-8be6-9047b6591a23"), 
                     Guid.Parse("ceaa7c89-510b-4c61-ac4c-ff0ea035c5a2"), 
                     "Level3Etappe3Title", "Level3Etappe3Subtitle", "EtappeOptimalWorkingTime", 
-                    "etappe_3_3", 0, 7, minutesDefault: 6)
+                    "etappe_3_3", 0, 7, totalSteps: 6)
             };
 
             return modelList;
@@ -92,7 +92,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // The image is given by file name through the named contentImage argument, and no text
             // key is passed.
             modelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8365d3a7-cef9-4f85-989c-87e0411bf416"), Guid.Parse("e339a17d-cfa8-4181-86c6-af1c89e40902"),
-                8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage ", contentImage:"zahnbuerste.png"));
+                8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage ", imageOrIconSource1:"zahnbuerste.png"));
 
             return modelList;
         }
@@ -183,7 +183,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // after the last checkbox.
             modelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("6b981584-9677-48f7-a267-0b790b590b33"), Guid.Parse("a236406d-3487-4fc6-8019-bc5ccde4b3ec"),
                 23, WidgetType.List, WidgetDataType.None, "23 TextEntry ", "Level3Etappe3Step2Placeholder", "Level3Etappe3Step2Text3", 
-                listType: WidgetListType.MyAwarenessGoalsSetter));
+                widgetListType: WidgetListType.MyAwarenessGoalsSetter));
 
             return modelList;
         }
@@ -209,7 +209,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
             // in step 3, after the goals setter list in step 2.
             modelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("84eb9290-b70c-4f92-b30f-54c144451474"), Guid.Parse("4ef169ab-9b3d-4607-81bc-b666b0d80ef6"),
                 8, WidgetType.List, WidgetDataType.None, "8 List TextItemBordered", 
-                listType: WidgetListType.MyAwarenessGoalsViewer));
+                widgetListType: WidgetListType.MyAwarenessGoalsViewer));
 
             modelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("75811e38-e883-4b10-b767-859504804108"), Guid.Parse("4ef169ab-9b3d-4607-81bc-b666b0d80ef6"),
                 9, WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription ", "Level3Etappe3Step3Text2"));
@@ -262,7 +262,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
 
             // As in step 1, the image is set only by file name.
             modelList.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("9acce859-337c-4787-b6e2-003c2b41fc75"), Guid.Parse("e4bbdddf-6e35-4795-aa5a-26f86c0e6e05"),
-                8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage ", contentImage:"Haltungen_Etappe.png"));
+                8, WidgetType.ContentImage, WidgetDataType.None, "8 ContentImage ", imageOrIconSource1:"Haltungen_Etappe.png"));
 
             return modelList;
         }

@@ -147,8 +147,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
                  "8 TextItemNumericSlider ",
                  "Level3Etappe9Step1Text2",
                  actionType: ActionType.CanContinueOnSliderChange,
-                 nextStep: Guid.Parse("aafc77e7-dc73-4471-9b3d-d06c24065c5b"),
-                 previousStep: Guid.Parse("e32e0875-5faf-48c9-a97e-a0f228f8eee2")));
+                 switchPageNavigationOption1: Guid.Parse("aafc77e7-dc73-4471-9b3d-d06c24065c5b"),
+                 switchPageNavigationOption2: Guid.Parse("e32e0875-5faf-48c9-a97e-a0f228f8eee2")));
             return baseModelGuids;
         }
 
@@ -428,7 +428,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
                  WidgetDataType.None,
                  "8 List TextItemBordered",
                  null,
-                 customListType: WidgetListType.MyAwarenessGoalsViewer));
+                 widgetListType: WidgetListType.MyAwarenessGoalsViewer));
             baseModelGuids.Add(_widgetFactory.CreateWidgetModel(
                 Guid.Parse("01f2105e-899a-417e-90a6-a94b8f354253"),
                 Guid.Parse("1ae34c64-5765-4f90-b37b-22081adad8ab"),
@@ -844,7 +844,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
                  WidgetDataType.None,
                  "8 List TextItemBordered",
                  null,
-                 customListType: WidgetListType.MyCommunicationGoalsViewer));
+                 widgetListType: WidgetListType.MyCommunicationGoalsViewer));
             return baseModelGuids;
         }
 

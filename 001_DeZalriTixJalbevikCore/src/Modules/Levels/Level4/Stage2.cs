@@ -146,9 +146,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ImageButton,
                 WidgetDataType.None,
                 "8 ImageButton 1",
-                otherImageSource: "Daumenhoch_button_select.png",
+                imageOrIconSource1: "Daumenhoch_button_select.png",
                 actionType: ActionType.SwitchForPageNavigation,
-                navigationTargetStep: Guid.Parse("9bee10e3-f309-4f0a-a79b-d776b3c09382")
+                switchPageNavigationOption1: Guid.Parse("9bee10e3-f309-4f0a-a79b-d776b3c09382")
             ));
 
             // The thumbs-down button points to step 2b's GUID. If the GUID in CreateStep2b
@@ -159,9 +159,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ImageButton,
                 WidgetDataType.None,
                 "8 ImageButton 2",
-                otherImageSource: "Daumenrunter_button_select.png",
+                imageOrIconSource1: "Daumenrunter_button_select.png",
                 actionType: ActionType.SwitchForPageNavigation,
-                navigationTargetStep: Guid.Parse("c18e6e6e-87df-4a6b-910a-40661d2d5ef7")
+                switchPageNavigationOption1: Guid.Parse("c18e6e6e-87df-4a6b-910a-40661d2d5ef7")
             ));
 
             return retVal;
@@ -312,7 +312,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "8 TextItemCheckmark 1 ",
                 "Level4Etappe2Step3CheckmarkText1",
-                breakAlign: true
+                bool1: true
             ));
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("01caa4c5-bfb1-42a2-ac97-7b8ada2f7157"),
                 Guid.Parse("33060e72-98c3-4db0-b076-188ebf234dfd"),
@@ -321,7 +321,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "9 TextItemCheckmark 2 ",
                 "Level4Etappe2Step3CheckmarkText2",
-                breakAlign: true
+                bool1: true
             ));
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b50a81e4-b237-4a19-9822-41e161f352f5"),
                 Guid.Parse("33060e72-98c3-4db0-b076-188ebf234dfd"),
@@ -330,7 +330,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "10 TextItemCheckmark 3 ",
                 "Level4Etappe2Step3CheckmarkText3",
-                breakAlign: true
+                bool1: true
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("74377989-ac91-4b30-9ae8-d721066aadba"),
@@ -339,7 +339,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "11 ContentImage ",
-                otherImageSource:"werkzeug.png"
+                imageOrIconSource1:"werkzeug.png"
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("70095d6a-4736-4362-a50f-28d0a751f3b7"),
@@ -360,7 +360,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "13 TextItemCheckmark 1 ",
                 "Level4Etappe2Step3CheckmarkText4",
-                breakAlign: true
+                bool1: true
             ));
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("614bc9cb-4302-4e65-bb9e-57e9d96fcca0"),
                 Guid.Parse("33060e72-98c3-4db0-b076-188ebf234dfd"),
@@ -369,7 +369,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "14 TextItemCheckmark 2 ",
                 "Level4Etappe2Step3CheckmarkText5",
-                breakAlign: true
+                bool1: true
             ));
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("d395139d-9bfa-4e86-aa03-9311d06c56c5"),
                 Guid.Parse("33060e72-98c3-4db0-b076-188ebf234dfd"),
@@ -378,7 +378,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "15 TextItemCheckmark 3 ",
                 "Level4Etappe2Step3CheckmarkText6",
-                breakAlign: true
+                bool1: true
             ));
 
 
@@ -400,7 +400,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "17 ContentImage 1",
-                otherImageSource:"werkzeug.png"
+                imageOrIconSource1:"werkzeug.png"
             ));
            
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2f5959ab-f6bc-4f49-966f-8c047b6dd6aa"),
@@ -409,7 +409,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "17 ContentImage 2",
-                otherImageSource:"Etappe2_1_25_2.png"
+                imageOrIconSource1:"Etappe2_1_25_2.png"
             ));
 
 
@@ -599,7 +599,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ContentImage, 
                 WidgetDataType.None,
                 "8 ContentImage ",
-                otherImageSource: "strategie.png")
+                imageOrIconSource1: "strategie.png")
             );
 
             return retVal;
@@ -652,7 +652,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "8 TextItemCheckmark 1 ",
                 "Level4Etappe2Step6CheckmarkText1",
-                breakAlign: true
+                bool1: true
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("74695b7b-78c3-435f-b377-989e0cf81fec"),
@@ -662,7 +662,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "9 TextItemCheckmark 2 ",
                 "Level4Etappe2Step6CheckmarkText2",
-                breakAlign: true
+                bool1: true
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("00bac54f-0f56-4aa0-b200-5bc0da11975b"),
@@ -672,7 +672,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "10 TextItemCheckmark 3 ",
                 "Level4Etappe2Step6CheckmarkText3",
-                breakAlign: true
+                bool1: true
             ));
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("35e020e1-6970-4758-8633-a1fe26aee51d"),
                 Guid.Parse("65150850-202d-4b31-b420-e1f3e4297599"),
@@ -681,7 +681,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "11 TextItemCheckmark 4 ",
                 "Level4Etappe2Step6CheckmarkText4",
-                breakAlign: true
+                bool1: true
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("93a179de-4525-42fa-9c7b-faf40f7e5519"),
@@ -702,7 +702,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ImageGallery,
                 WidgetDataType.ChosenJalbevikImage,
                 "13 ImageGallery",
-                priority: 3
+                Iteration: 3
             ));
 
             return retVal;
@@ -760,7 +760,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ContentImage,
                 WidgetDataType.ChosenJalbevikImage,
                 "8 ContentImage",
-                priority: 3
+                Iteration: 3
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("db8d3366-4b46-49dc-a52d-5c8aa0463f77"),
@@ -780,10 +780,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.ImageButton,
                 WidgetDataType.None,
                 "10 ImageButton",
-                otherImageSource: "questionmark.png",
+                imageOrIconSource1: "questionmark.png",
                 actionType: ActionType.ShowScrollableOkDialog,
-                helpTitle: "Level4Etappe2Step7HelpTitle",
-                helpText: "Level4Etappe2Step7HelpText"
+                popupTitle: "Level4Etappe2Step7HelpTitle",
+                popupMessage: "Level4Etappe2Step7HelpText"
             ));
 
             // The placeholder key belongs to another level and stage. The footer reuses the key of
@@ -794,10 +794,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.List,
                 WidgetDataType.None,
                 "11 List",
-                placeholder: "Level3Etappe2Step4Placeholder",
-                footer: "Level4Etappe2Step7Text2",
+                text1: "Level3Etappe2Step4Placeholder",
+                text2: "Level4Etappe2Step7Text2",
                 widgetListType:WidgetListType.IdeasAboutPicturesTextEntry,
-                priority:3
+                Iteration:3
             ));
 
             return retVal;
@@ -856,7 +856,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetDataType.None,
                 "8 TextItemBordered",
                 widgetListType: WidgetListType.IdeasAboutPicturesTextView,
-                priority: 3
+                Iteration: 3
             ));
 
             retVal.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("00423bc4-59b5-4812-b015-aab1ee522ff5"),
@@ -875,8 +875,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 WidgetType.TextEntry,
                 WidgetDataType.MyAcceptanceWish,
                 "10 TextEntry ",
-                placeholder: "Level4Etappe2Step8Placeholder",
-                footer: "Level4Etappe2Step8Footer"
+                text1: "Level4Etappe2Step8Placeholder",
+                text2: "Level4Etappe2Step8Footer"
             ));
 
             return retVal;

@@ -141,7 +141,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             // type is what lets the user add goals of their own next to the checkbox choices.
             list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f67a0dbe-e21e-4424-92e1-9835f0e96564"), Guid.Parse("bec4d667-03fc-4dd6-aa20-4ac6409b4723"), 17,
                 widgetType: WidgetType.List, widgetDataType: WidgetDataType.None, name: "17 List TextEntry",
-                title: "Level4Etappe3Step2Placeholder", description: "Level4Etappe3Step2Text3", listType: WidgetListType.MyAcceptanceGoalsSetter));
+                text1: "Level4Etappe3Step2Placeholder", text2: "Level4Etappe3Step2Text3", widgetListType: WidgetListType.MyAcceptanceGoalsSetter));
             return list;
         }
         private List<BaseModelGuid> CreateStep3()
@@ -168,7 +168,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             // meaningful after that step. The name mentions TextItemBordered, but the widget type
             // actually used is List.
             list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("56ca83d3-450c-4424-8990-add615140d19"), Guid.Parse("cc269267-3b7a-4078-a973-80970bde8935"), 8,
-                widgetType: WidgetType.List, widgetDataType: WidgetDataType.None, name: "8 List TextItemBordered", listType: WidgetListType.MyAcceptanceGoalsViewer));
+                widgetType: WidgetType.List, widgetDataType: WidgetDataType.None, name: "8 List TextItemBordered", widgetListType: WidgetListType.MyAcceptanceGoalsViewer));
             list.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("b5608a44-3e78-42bb-b749-6577ddf3cd56"), Guid.Parse("cc269267-3b7a-4078-a973-80970bde8935"), 9,
                 WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription ", "Level4Etappe3Step3Text2"));
             return list;

@@ -103,7 +103,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                                                         WidgetType.ContentTitle,
                                                         WidgetDataType.None,
                                                         "6 ContentTitle ",
-                                                        headline:"Level4Etappe6Step1Headline"));
+                                                        text1:"Level4Etappe6Step1Headline"));
 
             // The counter text is a literal rather than a resource key. Each step repeats the
             // pattern "n/14" with its own number.
@@ -114,7 +114,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline:"1/14"));
+                       text1:"1/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("5b2c917d-786f-4ad1-b9a8-d6b494a5301b"),
@@ -123,7 +123,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step1Text1"));            
+                        text1: "Level4Etappe6Step1Text1"));            
 
             // Thumbs up leads to step 2a (7b503256…).
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -133,9 +133,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ImageButton,
                         WidgetDataType.None,
                         "8 ImageButton 1 ",
-                        image: "Daumenhoch_button_select.png",
+                        imageOrIconSource1: "Daumenhoch_button_select.png",
                         actionType: ActionType.SwitchForPageNavigation,
-                        nextStep: new Guid("7b503256-c949-4d74-b1dd-deb1a6100308")
+                        switchPageNavigationOption1: new Guid("7b503256-c949-4d74-b1dd-deb1a6100308")
                         ));
 
             // Thumbs down leads to step 2b (2e77d5aa…).
@@ -146,9 +146,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ImageButton,
                         WidgetDataType.None,
                         "8 ImageButton 2 ",
-                        image: "Daumenrunter_button_select.png",
+                        imageOrIconSource1: "Daumenrunter_button_select.png",
                         actionType: ActionType.SwitchForPageNavigation,
-                        nextStep: new Guid("2e77d5aa-d554-465b-a597-57dc7aff8383")
+                        switchPageNavigationOption1: new Guid("2e77d5aa-d554-465b-a597-57dc7aff8383")
                         ));
 
             return models;
@@ -182,7 +182,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step2aHeadline"));
+                        text1: "Level4Etappe6Step2aHeadline"));
 
             // Shares "2/14" with step 2b, because only one of the two is shown on a path.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -192,7 +192,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "2/14"));
+                       text1: "2/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("84295cc7-8c2f-40c9-be8d-fd0cb1221554"),
@@ -201,7 +201,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step2aText1"));
+                        text1: "Level4Etappe6Step2aText1"));
 
             return models;
         }
@@ -230,7 +230,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step2bHeadline"));
+                        text1: "Level4Etappe6Step2bHeadline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("3944eb1f-8a9e-4471-a339-0f0f978a72de"),
@@ -239,7 +239,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "2/14"));
+                       text1: "2/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("bcb511f3-3784-40bc-a687-8e981201bbf1"),
@@ -248,7 +248,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step2bText1"));
+                        text1: "Level4Etappe6Step2bText1"));
 
             return models;
         }
@@ -277,7 +277,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step3Headline"));
+                        text1: "Level4Etappe6Step3Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("28017edb-6075-4e22-8002-e1d4c150b336"),
@@ -286,7 +286,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "3/14"));
+                       text1: "3/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("576859ef-88db-4da3-ba52-c8a2285eb23f"),
@@ -295,7 +295,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step3Text1"));
+                        text1: "Level4Etappe6Step3Text1"));
 
             // This list has no headline. It shows entries through the MyAcceptanceGoalsViewer list
             // type.
@@ -306,7 +306,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.List,
                         WidgetDataType.None,
                         "8 List",
-                        widgetList: WidgetListType.MyAcceptanceGoalsViewer));
+                        widgetListType: WidgetListType.MyAcceptanceGoalsViewer));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("50bf4c25-2ad7-467c-a3f3-99688f240387"),
@@ -315,7 +315,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "9 ContentDescription ",
-                        headline: "Level4Etappe6Step3Text2"));
+                        text1: "Level4Etappe6Step3Text2"));
 
             // Leads to step 4a (daf5f632…). The three buttons take positions 10, 11 and 12.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -325,9 +325,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextButton,
                         WidgetDataType.None,
                         "10 TextButton ",
-                        headline: "Level4Etappe6Step3Text3",
+                        text1: "Level4Etappe6Step3Text3",
                         actionType: ActionType.SwitchForPageNavigation,
-                        nextStep: new Guid("daf5f632-6fdf-4014-9180-bf4f4267b87c")));
+                        switchPageNavigationOption1: new Guid("daf5f632-6fdf-4014-9180-bf4f4267b87c")));
 
             // Leads to step 4b (407f4ae1…).
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -337,9 +337,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextButton,
                         WidgetDataType.None,
                         "11 TextButton ",
-                        headline: "Level4Etappe6Step3Text4",
+                        text1: "Level4Etappe6Step3Text4",
                         actionType: ActionType.SwitchForPageNavigation,
-                        nextStep: new Guid("407f4ae1-64e5-420a-898a-0ed3ae1a725c")));
+                        switchPageNavigationOption1: new Guid("407f4ae1-64e5-420a-898a-0ed3ae1a725c")));
 
             // Leads to step 4c (70caaebb…).
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -349,9 +349,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextButton,
                         WidgetDataType.None,
                         "12 TextButton ",
-                        headline: "Level4Etappe6Step3Text5",
+                        text1: "Level4Etappe6Step3Text5",
                         actionType: ActionType.SwitchForPageNavigation,
-                        nextStep: new Guid("70caaebb-2fb0-492f-8871-38fd4b5ababf")));
+                        switchPageNavigationOption1: new Guid("70caaebb-2fb0-492f-8871-38fd4b5ababf")));
 
 
             return models;
@@ -383,7 +383,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step4aHeadline"));
+                        text1: "Level4Etappe6Step4aHeadline"));
 
             // All three step 4 variants share the counter text "4/14".
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -393,7 +393,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "4/14"));
+                       text1: "4/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("d6a2b675-6380-435d-8662-fc8d68c36baa"),
@@ -402,7 +402,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step4aText1"));
+                        text1: "Level4Etappe6Step4aText1"));
 
             return models;
         }
@@ -432,7 +432,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step4bHeadline"));
+                        text1: "Level4Etappe6Step4bHeadline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("860cee6f-d51a-4a04-8619-fa7be861436f"),
@@ -441,7 +441,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "4/14"));
+                       text1: "4/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("9c7d3e7b-79b3-4fbe-890a-61e1434f270c"),
@@ -450,7 +450,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step4bText1"));
+                        text1: "Level4Etappe6Step4bText1"));
 
             return models;
         }
@@ -478,7 +478,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step4cHeadline"));
+                        text1: "Level4Etappe6Step4cHeadline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("ec4b4959-70e3-4742-a8bf-de1b508e4a02"),
@@ -487,7 +487,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "4/14"));
+                       text1: "4/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("ba64726d-19f4-45f8-b2f9-c5611f4b8aaa"),
@@ -496,7 +496,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step4cText1"));
+                        text1: "Level4Etappe6Step4cText1"));
 
             // For TextItemNumberedRed, the headline holds the literal number shown ("1" to "5"),
             // and the subheadline holds the text resource key.
@@ -507,8 +507,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemNumberedRed,
                         WidgetDataType.None,
                         "8 TextItemNumberedRed 1 ",
-                        headline: "1",
-                        subheadline: "Level4Etappe6Step4cText2"));
+                        text1: "1",
+                        text2: "Level4Etappe6Step4cText2"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("497b44e7-57a7-47d1-9037-8fae071e55a7"),
@@ -517,8 +517,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemNumberedRed,
                         WidgetDataType.None,
                         "9 TextItemNumberedRed 2 ",
-                        headline: "2",
-                        subheadline: "Level4Etappe6Step4cText3"));
+                        text1: "2",
+                        text2: "Level4Etappe6Step4cText3"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("a5bc9e50-d9e9-4fe7-a604-84debfbb20da"),
@@ -527,8 +527,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemNumberedRed,
                         WidgetDataType.None,
                         "10 TextItemNumberedRed 3 ",
-                        headline: "3",
-                        subheadline: "Level4Etappe6Step4cText4"));
+                        text1: "3",
+                        text2: "Level4Etappe6Step4cText4"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("92368659-51af-4a9a-a270-b4ec96d1e675"),
@@ -537,8 +537,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemNumberedRed,
                         WidgetDataType.None,
                         "11 TextItemNumberedRed 4 ",
-                        headline: "4",
-                        subheadline: "Level4Etappe6Step4cText5"));
+                        text1: "4",
+                        text2: "Level4Etappe6Step4cText5"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("8caa06b6-a521-4786-9d86-5a27a6aa5877"),
@@ -547,8 +547,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemNumberedRed,
                         WidgetDataType.None,
                         "12 TextItemNumberedRed 5 ",
-                        headline: "5",
-                        subheadline: "Level4Etappe6Step4cText6"));
+                        text1: "5",
+                        text2: "Level4Etappe6Step4cText6"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("dbea557f-590d-44a4-a9ff-12857d5ce989"),
@@ -557,7 +557,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "13 ContentDescription ",
-                        headline: "Level4Etappe6Step4cText7"));
+                        text1: "Level4Etappe6Step4cText7"));
 
             return models;
         }
@@ -585,7 +585,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step5Headline"));
+                        text1: "Level4Etappe6Step5Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("9e4f5505-781e-4582-b84d-39aa9006a2fd"),
@@ -594,7 +594,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "5/14"));
+                       text1: "5/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("2fcbb398-4efb-43c4-8a4f-a66a056d0239"),
@@ -603,7 +603,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step5Text1"));
+                        text1: "Level4Etappe6Step5Text1"));
             // Position 8 follows the description at position 7.
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("4b01f615-53cf-4e91-a0dd-ee9311cb251b"),
@@ -612,7 +612,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.ContentImage,
                        WidgetDataType.None,
                        "8 ContentImage ",
-                       image:"pfeil.png"));
+                       imageOrIconSource1:"pfeil.png"));
 
             return models;
         }
@@ -640,7 +640,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step6Headline"));
+                        text1: "Level4Etappe6Step6Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("beafeb94-09ff-4db0-b548-e715b7bbb107"),
@@ -649,7 +649,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "6/14"));
+                       text1: "6/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("06e2c166-2401-42a9-ac88-3176641de010"),
@@ -658,7 +658,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step6Text1"));
+                        text1: "Level4Etappe6Step6Text1"));
 
             // hasCheckHeadline is set on every checkmark item in this stage.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -668,8 +668,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "8 TextItemCheckmark 1 ",
-                       headline: "Level4Etappe6Step6CheckmarkText1",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step6CheckmarkText1",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -679,8 +679,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "9 TextItemCheckmark 2 ",
-                       headline: "Level4Etappe6Step6CheckmarkText2",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step6CheckmarkText2",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -690,8 +690,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "10 TextItemCheckmark 3 ",
-                       headline: "Level4Etappe6Step6CheckmarkText3",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step6CheckmarkText3",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -701,7 +701,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "11 ContentDescription ",
-                        headline: "Level4Etappe6Step6Text2"));
+                        text1: "Level4Etappe6Step6Text2"));
 
             // This image uses position 8, the same number as the first checkmark item on this
             // step.
@@ -712,7 +712,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentImage,
                         WidgetDataType.None,
                         "8 ContentImage ",
-                        image:"kein_pfeil.png"));
+                        imageOrIconSource1:"kein_pfeil.png"));
             return models;
         }
 
@@ -741,7 +741,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step7Headline"));
+                        text1: "Level4Etappe6Step7Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("40fd77b5-6e33-4e5f-bf80-ce4b76925688"),
@@ -750,7 +750,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "7/14"));
+                       text1: "7/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("24636cf7-bc86-401a-9408-a421ed4fe499"),
@@ -759,7 +759,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step7Text1"));
+                        text1: "Level4Etappe6Step7Text1"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("f18ce432-7507-4234-bd36-15b691dc768a"),
@@ -768,8 +768,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "8 TextItemCheckmark 1 ",
-                       headline: "Level4Etappe6Step7CheckmarkText1",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step7CheckmarkText1",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -779,8 +779,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "9 TextItemCheckmark 2 ",
-                       headline: "Level4Etappe6Step7CheckmarkText2",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step7CheckmarkText2",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -790,8 +790,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "10 TextItemCheckmark 3 ",
-                       headline: "Level4Etappe6Step7CheckmarkText3",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step7CheckmarkText3",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -801,8 +801,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "11 TextItemCheckmark 4 ",
-                       headline: "Level4Etappe6Step7CheckmarkText4",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step7CheckmarkText4",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -812,7 +812,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "12 ContentDescription ",
-                        headline: "Level4Etappe6Step7Text2"));
+                        text1: "Level4Etappe6Step7Text2"));
 
             // The list uses AcceptanceCauseEffectSentences, and step 8 shows the same data through
             // the matching Viewer list type. Here the headline and label carry a placeholder key
@@ -824,9 +824,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.List,
                         WidgetDataType.None,
                         "13 TextEntry ",
-                        headline: "Level4Etappe6Step7Placeholder",
-                        label: "Level4Etappe6Step7Footer",
-                        widgetList: WidgetListType.AcceptanceCauseEffectSentences));
+                        text1: "Level4Etappe6Step7Placeholder",
+                        text2: "Level4Etappe6Step7Footer",
+                        widgetListType: WidgetListType.AcceptanceCauseEffectSentences));
 
             return models;
         }
@@ -855,7 +855,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step8Headline"));
+                        text1: "Level4Etappe6Step8Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("b3c5793c-fd4d-4612-a6f3-e8f6db97371e"),
@@ -864,7 +864,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "8/14"));
+                       text1: "8/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("3a4791c4-4ddb-465c-958a-6519b22abef2"),
@@ -873,7 +873,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step8Text1"));
+                        text1: "Level4Etappe6Step8Text1"));
 
             // Shows the entries made with the AcceptanceCauseEffectSentences list in step 7.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -883,7 +883,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.List,
                         WidgetDataType.None,
                         "8 List",
-                        widgetList: WidgetListType.AcceptanceCauseEffectSentencesViewer));
+                        widgetListType: WidgetListType.AcceptanceCauseEffectSentencesViewer));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("d5cee54a-a897-4418-abc2-ffd58b8d2931"),
@@ -892,7 +892,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "9 ContentDescription ",
-                        headline: "Level4Etappe6Step8Text2"));
+                        text1: "Level4Etappe6Step8Text2"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("e3e296da-64e2-4713-a694-df971b2fb7ec"),
@@ -901,7 +901,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemQuestion,
                         WidgetDataType.None,
                         "10 TextItemQuestion 1 ",
-                        headline: "Level4Etappe6Step8Question1"));
+                        text1: "Level4Etappe6Step8Question1"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("f3183356-9868-47d5-b961-f661c14d90c6"),
@@ -910,7 +910,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemQuestion,
                         WidgetDataType.None,
                         "11 TextItemQuestion 2 ",
-                        headline: "Level4Etappe6Step8Question2"));
+                        text1: "Level4Etappe6Step8Question2"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("d7ba7acc-dc15-495b-be32-d46fe822e4a2"),
@@ -919,7 +919,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemQuestion,
                         WidgetDataType.None,
                         "12 TextItemQuestion 3 ",
-                        headline: "Level4Etappe6Step8Question3"));
+                        text1: "Level4Etappe6Step8Question3"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("aae4034c-82ce-4fe9-b58f-884e46ca6306"),
@@ -928,7 +928,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.TextItemQuestion,
                         WidgetDataType.None,
                         "13 TextItemQuestion 4 ",
-                        headline: "Level4Etappe6Step8Question4"));
+                        text1: "Level4Etappe6Step8Question4"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                      new Guid("1244b11f-32a1-42be-9af9-ea01a0380698"),
@@ -937,7 +937,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                      WidgetType.ContentDescription,
                      WidgetDataType.None,
                      "14 ContentDescription ",
-                     headline: "Level4Etappe6Step8Text3"));
+                     text1: "Level4Etappe6Step8Text3"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("1ee45100-5799-4669-af92-8365eaec732a"),
@@ -946,8 +946,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "15 TextItemCheckmark 1 ",
-                       headline: "Level4Etappe6Step8CheckmarkText1",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step8CheckmarkText1",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -957,8 +957,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "16 TextItemCheckmark 2 ",
-                       headline: "Level4Etappe6Step8CheckmarkText2",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step8CheckmarkText2",
+                       bool1: true
                        ));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -968,8 +968,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.TextItemCheckmark,
                        WidgetDataType.None,
                        "17 TextItemCheckmark 3 ",
-                       headline: "Level4Etappe6Step8CheckmarkText3",
-                       hasCheckHeadline: true
+                       text1: "Level4Etappe6Step8CheckmarkText3",
+                       bool1: true
                        ));
 
             // The named argument _widgetDatatype is written before the positional label string. C#
@@ -979,10 +979,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        new Guid("6ad825de-1881-4d96-923a-0036af3663f5"),
                        18,
                        WidgetType.TextEntry,
-                       _widgetDatatype:WidgetDataType.WidgetDataItem,
+                       widgetDataType:WidgetDataType.WidgetDataItem,
                        "18 TextEntry ",
-                       headline: "Level4Etappe6Step8Placeholder1",
-                       label: "Level4Etappe6Step8Footer1"));
+                       text1: "Level4Etappe6Step8Placeholder1",
+                       text2: "Level4Etappe6Step8Footer1"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("c28575dd-b4b3-4669-92a9-82e2d482585c"),
@@ -991,7 +991,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.ContentDescription,
                        WidgetDataType.None,
                        "19 ContentDescription ",
-                       headline: "Level4Etappe6Step8Text4"));
+                       text1: "Level4Etappe6Step8Text4"));
 
             // The entry is stored as MyRatingAttitude. Step 9 shows that value again in a bordered
             // item at position 8.
@@ -1000,10 +1000,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        new Guid("6ad825de-1881-4d96-923a-0036af3663f5"),
                        20,
                        WidgetType.TextEntry,
-                       _widgetDatatype: WidgetDataType.MyRatingAttitude,
+                       widgetDataType: WidgetDataType.MyRatingAttitude,
                        "20 TextEntry ",
-                       headline: "Level4Etappe6Step8Placeholder2",
-                       label: "Level4Etappe6Step8Footer2"));
+                       text1: "Level4Etappe6Step8Placeholder2",
+                       text2: "Level4Etappe6Step8Footer2"));
 
             return models;
         }
@@ -1032,7 +1032,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step9Headline"));
+                        text1: "Level4Etappe6Step9Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("9eaa8fc5-d25a-45b6-85fd-42188f2bde16"),
@@ -1041,7 +1041,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "9/14"));
+                       text1: "9/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("183246ef-3aa0-4925-ade6-ea8665920a82"),
@@ -1050,7 +1050,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step9Text1"));
+                        text1: "Level4Etappe6Step9Text1"));
 
             // This item has no headline. Its content comes from the MyRatingAttitude data type.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1058,7 +1058,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                         8,
                         WidgetType.TextItemBordered,
-                        _widgetDatatype: WidgetDataType.MyRatingAttitude,
+                        widgetDataType: WidgetDataType.MyRatingAttitude,
                         "8 TextItemBordered"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1068,16 +1068,16 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "9 ContentDescription ",
-                        headline: "Level4Etappe6Step9Text2"));
+                        text1: "Level4Etappe6Step9Text2"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("7c9777e8-56db-47aa-a30d-50378a9594f2"),
                        new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                         10,
                         WidgetType.TextEntry,
-                       _widgetDatatype:WidgetDataType.WidgetDataItem,
+                       widgetDataType:WidgetDataType.WidgetDataItem,
                        "10 TextEntry ",
-                       headline: "Level4Etappe6Step9Placeholder1"));
+                       text1: "Level4Etappe6Step9Placeholder1"));
 
             // Each slider uses the CanContinueOnSliderChange action. The three sliders sit at
             // positions 11, 14 and 17, each directly after its text entry.
@@ -1086,9 +1086,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                       new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                       11,
                       WidgetType.TextItemNumericSlider,
-                      _widgetDatatype: WidgetDataType.WidgetDataItem,
+                      widgetDataType: WidgetDataType.WidgetDataItem,
                       "11 TextItemNumericSlider ",
-                      headline: "Level4Etappe6Step9Slider1",
+                      text1: "Level4Etappe6Step9Slider1",
                       actionType: ActionType.CanContinueOnSliderChange));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1098,25 +1098,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "12 ContentDescription ",
-                        headline: "Level4Etappe6Step9Text3"));
+                        text1: "Level4Etappe6Step9Text3"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("b4137b92-f0c5-401a-9ef9-c40c8b68bfd0"),
                        new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                        13,
                        WidgetType.TextEntry,
-                       _widgetDatatype: WidgetDataType.WidgetDataItem,
+                       widgetDataType: WidgetDataType.WidgetDataItem,
                        "13 TextEntry ",
-                       headline: "Level4Etappe6Step9Placeholder2"));
+                       text1: "Level4Etappe6Step9Placeholder2"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                       new Guid("bda4243d-a0b2-4fb7-bd1a-5a174e874301"),
                       new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                       14,
                       WidgetType.TextItemNumericSlider,
-                      _widgetDatatype: WidgetDataType.WidgetDataItem,
+                      widgetDataType: WidgetDataType.WidgetDataItem,
                       "14 TextItemNumericSlider ",
-                      headline: "Level4Etappe6Step9Slider2",
+                      text1: "Level4Etappe6Step9Slider2",
                       actionType: ActionType.CanContinueOnSliderChange));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1126,25 +1126,25 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "15 ContentDescription ",
-                        headline: "Level4Etappe6Step9Text4"));
+                        text1: "Level4Etappe6Step9Text4"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("cebb0202-604d-4479-be69-48e07fc121d5"),
                        new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                        16,
                        WidgetType.TextEntry,
-                       _widgetDatatype: WidgetDataType.WidgetDataItem,
+                       widgetDataType: WidgetDataType.WidgetDataItem,
                        "16 TextEntry ",
-                       headline: "Level4Etappe6Step9Placeholder3"));
+                       text1: "Level4Etappe6Step9Placeholder3"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                       new Guid("a16b1e79-88f5-4b56-a421-89b4d7a64385"),
                       new Guid("618480d6-3f4c-462d-bd91-6e0d67f9ddef"),
                       17,
                       WidgetType.TextItemNumericSlider,
-                      _widgetDatatype: WidgetDataType.WidgetDataItem,
+                      widgetDataType: WidgetDataType.WidgetDataItem,
                       "17 TextItemNumericSlider ",
-                      headline: "Level4Etappe6Step9Slider3",
+                      text1: "Level4Etappe6Step9Slider3",
                       actionType: ActionType.CanContinueOnSliderChange));
 
             return models;
@@ -1174,7 +1174,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step10Headline"));
+                        text1: "Level4Etappe6Step10Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("b3aec070-14b5-4c60-90c2-a6397747e699"),
@@ -1183,7 +1183,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "10/14"));
+                       text1: "10/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("141b6137-f185-40a3-b7ef-85d918f3f4b0"),
@@ -1192,7 +1192,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step10Text1"));
+                        text1: "Level4Etappe6Step10Text1"));
 
             // For this list, the headline and label carry a placeholder key and a footer key, as
             // in step 7.
@@ -1203,9 +1203,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.List,
                         WidgetDataType.None,
                         "8 List ",
-                        widgetList: WidgetListType.RatingAttitudeIdeas,
-                        headline:"Level4Etappe6Step10Placeholder1",
-                        label: "Level4Etappe6Step10Footer1"));
+                        widgetListType: WidgetListType.RatingAttitudeIdeas,
+                        text1:"Level4Etappe6Step10Placeholder1",
+                        text2: "Level4Etappe6Step10Footer1"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("003f2859-3bf5-41bc-85eb-b20db2456e93"),
@@ -1214,7 +1214,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "9 ContentDescription ",
-                        headline: "Level4Etappe6Step10Text2"));
+                        text1: "Level4Etappe6Step10Text2"));
 
             // Step 12 shows this value again through its bordered item with the same data type.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1222,10 +1222,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        new Guid("52b86100-8fb6-4a74-9a2a-df5d39d4d646"),
                        10,
                        WidgetType.TextEntry,
-                       _widgetDatatype:WidgetDataType.MyNewRatingAttitude,
+                       widgetDataType:WidgetDataType.MyNewRatingAttitude,
                        "10 TextEntry ",
-                       headline: "Level4Etappe6Step10Placeholder2",
-                       label: "Level4Etappe6Step10Footer2"));
+                       text1: "Level4Etappe6Step10Placeholder2",
+                       text2: "Level4Etappe6Step10Footer2"));
 
             return models;
         }
@@ -1254,7 +1254,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step11Headline"));
+                        text1: "Level4Etappe6Step11Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("6002cbf9-3548-4ff7-8ffe-618e30d5e105"),
@@ -1263,7 +1263,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "11/14"));
+                       text1: "11/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("5587dfef-5c73-4eb0-a246-1eee57781701"),
@@ -1272,7 +1272,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step11Text1"));
+                        text1: "Level4Etappe6Step11Text1"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("ae6e58eb-eb89-466c-9ff0-94832738570a"),
@@ -1281,7 +1281,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.ContentImage,
                        WidgetDataType.None,
                        "8 ContentImage ",
-                       image:"a46_Wunsch.png"));
+                       imageOrIconSource1:"a46_Wunsch.png"));
 
             return models;
         }
@@ -1309,7 +1309,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step12Headline"));
+                        text1: "Level4Etappe6Step12Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("6a8db6aa-9602-4eba-8a51-7d178877e044"),
@@ -1318,7 +1318,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "12/14"));
+                       text1: "12/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("33b66688-bc68-4f11-bda6-200f40fc1b84"),
@@ -1327,7 +1327,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step12Text1"));
+                        text1: "Level4Etappe6Step12Text1"));
 
             // This item has no headline. Its content comes from MyNewRatingAttitude.
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1335,7 +1335,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        new Guid("4f273d1b-549a-484f-8b0f-44cdf476579a"),
                        8,
                        WidgetType.TextItemBordered,
-                       _widgetDatatype: WidgetDataType.MyNewRatingAttitude,
+                       widgetDataType: WidgetDataType.MyNewRatingAttitude,
                        "8 TextItemBordered"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1345,7 +1345,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "9 ContentDescription ",
-                        headline: "Level4Etappe6Step12Text2"));
+                        text1: "Level4Etappe6Step12Text2"));
 
             // The same resource key is passed as both headline and label. The value is stored as
             // MyNewAttitudeWish.
@@ -1354,10 +1354,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                     new Guid("4f273d1b-549a-484f-8b0f-44cdf476579a"),
                     10,
                     WidgetType.TextEntry,
-                    _widgetDatatype:WidgetDataType.MyNewAttitudeWish,
+                    widgetDataType:WidgetDataType.MyNewAttitudeWish,
                     "10 TextEntry ",
-                    headline: "Level4Etappe6Step12Placeholder",
-                    label: "Level4Etappe6Step12Placeholder"));
+                    text1: "Level4Etappe6Step12Placeholder",
+                    text2: "Level4Etappe6Step12Placeholder"));
 
             return models;
         }
@@ -1382,7 +1382,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "Level4Etappe6Step13Headline"));
+                        text1: "Level4Etappe6Step13Headline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("e792b299-5009-432c-a58a-ed2215a56637"),
@@ -1391,7 +1391,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "13/14"));
+                       text1: "13/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("31a5a529-a977-437b-9311-a4803eae4003"),
@@ -1400,7 +1400,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "Level4Etappe6Step13Text1"));
+                        text1: "Level4Etappe6Step13Text1"));
 
             return models;
         }
@@ -1429,7 +1429,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentTitle,
                         WidgetDataType.None,
                         "6 ContentTitle ",
-                        headline: "SharedStepFeedbackHeadline"));
+                        text1: "SharedStepFeedbackHeadline"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                        new Guid("28848cea-0639-467c-ae96-71c452eefa61"),
@@ -1438,7 +1438,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                        WidgetType.StepCounter,
                        WidgetDataType.None,
                        "6 StepCounter",
-                       headline: "14/14"));
+                       text1: "14/14"));
 
             models.Add(_widgetFactory.CreateWidgetModel(
                         new Guid("1752a9f7-88c5-44e5-898f-d3f4da3f93fe"),
@@ -1447,7 +1447,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "7 ContentDescription ",
-                        headline: "SharedStepFeedbackText1"));
+                        text1: "SharedStepFeedbackText1"));
 
             // The two ratings write to separate data types, FeedbackStarRating1 and
             // FeedbackStarRating2, both through the SetRating action.
@@ -1456,9 +1456,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         new Guid("02618275-6343-4cee-87b5-184974ff4c47"),
                         8,
                         WidgetType.TextItemRating,
-                        _widgetDatatype: WidgetDataType.FeedbackStarRating1,
+                        widgetDataType: WidgetDataType.FeedbackStarRating1,
                         "8 TextItemRating 1 ",
-                        headline: "SharedStepFeedbackText2",
+                        text1: "SharedStepFeedbackText2",
                         actionType: ActionType.SetRating));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1466,9 +1466,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         new Guid("02618275-6343-4cee-87b5-184974ff4c47"),
                         9,
                         WidgetType.TextItemRating,
-                        _widgetDatatype: WidgetDataType.FeedbackStarRating2,
+                        widgetDataType: WidgetDataType.FeedbackStarRating2,
                         "9 TextItemRating 2 ",
-                        headline: "SharedStepFeedbackText3",
+                        text1: "SharedStepFeedbackText3",
                         actionType: ActionType.SetRating));
 
             models.Add(_widgetFactory.CreateWidgetModel(
@@ -1478,7 +1478,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         WidgetType.ContentDescription,
                         WidgetDataType.None,
                         "10 ContentDescription ",
-                        headline: "SharedStepFeedbackText4"));
+                        text1: "SharedStepFeedbackText4"));
 
             // Free text feedback is stored as FeedbackText. Its headline and label use the same
             // key.
@@ -1487,10 +1487,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                         new Guid("02618275-6343-4cee-87b5-184974ff4c47"),
                         11,
                         WidgetType.TextEntry,
-                        _widgetDatatype:WidgetDataType.FeedbackText,
+                        widgetDataType:WidgetDataType.FeedbackText,
                         "11 TextEntry ",
-                        headline: "SharedMyFeedback",
-                        label: "SharedMyFeedback"));
+                        text1: "SharedMyFeedback",
+                        text2: "SharedMyFeedback"));
 
 
             return models;

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using De.ZalriTix.Jalbevik.Core.Base.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.UserData.Enum;
-using De.ZalriTix.Jalbevik.Core.Widgets.Base;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4

@@ -101,9 +101,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step1Headline",
                 "Level_4 Etappe_9_Screen_1",
-                dokuVisible:         true,
-                readOnly:            false,
-                maxTriggerCount:     1));
+                hasContinueCheck:         true,
+                canContinueIfValuesMissing:            false,
+                allowedFailedChecks:     1));
 
             // 
             // ContentTitle
@@ -197,14 +197,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             return new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    guid:  Guid.Parse("094ea30b-bb9c-43d2-afee-d4bf26320d7a"),
-                    parentGuid:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
-                    headline:                  "Level4Etappe9Step2aHeadline",
-                    dokumentationsType:        "Level_4 Etappe_9_Screen_2a",
-                    dokuVisible:               false,
-                    readOnly:                  true,
-                    maxTriggerCount:           int.MaxValue,
-                    autoCompleteStepEventGuid: Guid.Parse("05d5c746-3353-4645-832c-7df781b06124")
+                    id:  Guid.Parse("094ea30b-bb9c-43d2-afee-d4bf26320d7a"),
+                    parentId:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
+                    title:                  "Level4Etappe9Step2aHeadline",
+                    rawText:        "Level_4 Etappe_9_Screen_2a",
+                    hasContinueCheck:               false,
+                    canContinueIfValuesMissing:                  true,
+                    allowedFailedChecks:           int.MaxValue,
+                    customNextStepId: Guid.Parse("05d5c746-3353-4645-832c-7df781b06124")
                 ),
 
                 // Contents:
@@ -282,9 +282,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step2bHeadline",
                 "Level_4 Etappe_9_Screen_2b",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -359,9 +359,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step3Headline",
                 "Level_4 Etappe_9_Screen_3",
-                dokuVisible:         true,
-                readOnly:            false,
-                maxTriggerCount:     0));
+                hasContinueCheck:         true,
+                canContinueIfValuesMissing:            false,
+                allowedFailedChecks:     0));
 
             // 
             //  ContentTitle
@@ -443,14 +443,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             return new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    guid:  Guid.Parse("397c61b4-621f-4c58-87e1-7801c104c859"),
-                    parentGuid:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
-                    headline:                  "Level4Etappe9Step4aHeadline",
-                    dokumentationsType:        "Level_4 Etappe_9_Screen_4a",
-                    dokuVisible:               false,
-                    readOnly:                  true,
-                    maxTriggerCount:           int.MaxValue,
-                    autoCompleteStepEventGuid: Guid.Parse("c725e50e-7468-403c-9e09-8f9a62600e01")
+                    id:  Guid.Parse("397c61b4-621f-4c58-87e1-7801c104c859"),
+                    parentId:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
+                    title:                  "Level4Etappe9Step4aHeadline",
+                    rawText:        "Level_4 Etappe_9_Screen_4a",
+                    hasContinueCheck:               false,
+                    canContinueIfValuesMissing:                  true,
+                    allowedFailedChecks:           int.MaxValue,
+                    customNextStepId: Guid.Parse("c725e50e-7468-403c-9e09-8f9a62600e01")
                 ),
 
                 // Contents:
@@ -516,14 +516,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             return new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    guid:  Guid.Parse("5133f067-5ba4-46fd-b010-57b3f7a32433"),
-                    parentGuid:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
-                    headline:                  "Level4Etappe9Step4bHeadline",
-                    dokumentationsType:        "Level_4 Etappe_9_Screen_4b",
-                    dokuVisible:               false,
-                    readOnly:                  true,
-                    maxTriggerCount:           int.MaxValue,
-                    autoCompleteStepEventGuid: Guid.Parse("c725e50e-7468-403c-9e09-8f9a62600e01")
+                    id:  Guid.Parse("5133f067-5ba4-46fd-b010-57b3f7a32433"),
+                    parentId:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
+                    title:                  "Level4Etappe9Step4bHeadline",
+                    rawText:        "Level_4 Etappe_9_Screen_4b",
+                    hasContinueCheck:               false,
+                    canContinueIfValuesMissing:                  true,
+                    allowedFailedChecks:           int.MaxValue,
+                    customNextStepId: Guid.Parse("c725e50e-7468-403c-9e09-8f9a62600e01")
                 ),
 
                 // Contents:
@@ -599,9 +599,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step4cHeadline",
                 "Level_4 Etappe_9_Screen_4c",
-                dokuVisible:         false,
-                readOnly:            true,
-                maxTriggerCount:     int.MaxValue));
+                hasContinueCheck:         false,
+                canContinueIfValuesMissing:            true,
+                allowedFailedChecks:     int.MaxValue));
 
             // 
             // ContentTitle
@@ -674,9 +674,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step5Headline",
                 "Level_4 Etappe_9_Screen_5",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -812,9 +812,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step6Headline",
                 "Level_4 Etappe_9_Screen_6",
-                dokuVisible:        false,
-                readOnly:          true,
-                maxTriggerCount:   int.MaxValue));
+                hasContinueCheck:        false,
+                canContinueIfValuesMissing:          true,
+                allowedFailedChecks:   int.MaxValue));
                 
             // 
             // ContentTitle
@@ -935,9 +935,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step7Headline",
                 "Level_4 Etappe_9_Screen_7",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
                 
             // 
             // ContentTitle
@@ -1085,9 +1085,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step8Headline",
                 "Level_4 Etappe_9_Screen_8",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1207,9 +1207,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step9Headline",
                 "Level_4 Etappe_9_Screen_9",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1298,9 +1298,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step10Headline",
                 "Level_4 Etappe_9_Screen_10",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1384,9 +1384,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step11Headline",
                 "Level_4 Etappe_9_Screen_11",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1470,9 +1470,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step12Headline",
                 "Level_4 Etappe_9_Screen_12",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1556,9 +1556,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step13Headline",
                 "Level_4 Etappe_9_Screen_13",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1647,9 +1647,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step14Headline",
                 "Level_4 Etappe_9_Screen_14",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -1778,14 +1778,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             return new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    guid:  Guid.Parse("35725293-7df7-44d1-83b4-81609f5fe2f3"),
-                    parentGuid:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
-                    headline:                  "Level4Etappe9Step15aHeadline",
-                    dokumentationsType:        "Level_4 Etappe_9_Screen_15a",
-                    dokuVisible:               false,
-                    readOnly:                  true,
-                    maxTriggerCount:           int.MaxValue,
-                    autoCompleteStepEventGuid: Guid.Parse("4ec93e06-bfc7-4ba8-92f1-cb73e87c1f29")
+                    id:  Guid.Parse("35725293-7df7-44d1-83b4-81609f5fe2f3"),
+                    parentId:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
+                    title:                  "Level4Etappe9Step15aHeadline",
+                    rawText:        "Level_4 Etappe_9_Screen_15a",
+                    hasContinueCheck:               false,
+                    canContinueIfValuesMissing:                  true,
+                    allowedFailedChecks:           int.MaxValue,
+                    customNextStepId: Guid.Parse("4ec93e06-bfc7-4ba8-92f1-cb73e87c1f29")
                 ),
 
                 // Contents:
@@ -1851,14 +1851,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
             return new List<BaseModelGuid>
             {
                 _widgetFactory.CreateStepModel(
-                    guid:  Guid.Parse("85749658-9bfd-44e4-8e08-72cabd62ddd2"),
-                    parentGuid:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
-                    headline:                  "Level4Etappe9Step15bHeadline",
-                    dokumentationsType:        "Level_4 Etappe_9_Screen_15b",
-                    dokuVisible:               false,
-                    readOnly:                  true,
-                    maxTriggerCount:           int.MaxValue,
-                    autoCompleteStepEventGuid: Guid.Parse("4ec93e06-bfc7-4ba8-92f1-cb73e87c1f29")
+                    id:  Guid.Parse("85749658-9bfd-44e4-8e08-72cabd62ddd2"),
+                    parentId:                Guid.Parse("5d313fda-3a42-4202-947b-46e7ffb39f21"),
+                    title:                  "Level4Etappe9Step15bHeadline",
+                    rawText:        "Level_4 Etappe_9_Screen_15b",
+                    hasContinueCheck:               false,
+                    canContinueIfValuesMissing:                  true,
+                    allowedFailedChecks:           int.MaxValue,
+                    customNextStepId: Guid.Parse("4ec93e06-bfc7-4ba8-92f1-cb73e87c1f29")
                 ),
 
                 // Contents:
@@ -1935,9 +1935,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step15cHeadline",
                 "Level_4 Etappe_9_Screen_15c",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle
@@ -2010,9 +2010,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                 stageModelGuid,
                 "Level4Etappe9Step16Headline",
                 "Level_4 Etappe_9_Screen_16",
-                dokuVisible: false,
-                readOnly: true,
-                maxTriggerCount: int.MaxValue));
+                hasContinueCheck: false,
+                canContinueIfValuesMissing: true,
+                allowedFailedChecks: int.MaxValue));
 
             // 
             // ContentTitle

@@ -417,7 +417,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetType.List,
                     WidgetDataType.None,
                     "8 List TextItemNumericSlider",
-                    listType: WidgetListType.AttitudesExperienceSetter
+                    widgetListType: WidgetListType.AttitudesExperienceSetter
                     ));
 
             return list;
@@ -486,7 +486,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetType.List,
                     WidgetDataType.None,
                     "8 List TextItemBordered",
-                    listType: WidgetListType.AttitudesViewer
+                    widgetListType: WidgetListType.AttitudesViewer
                     ));
 
             list.Add(
@@ -795,7 +795,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetDataType.FeedbackStarRating1,
                     "8 TextItemRating 1 ",
                     "SharedStepFeedbackText2",
-                    userDataActionType: ActionType.SetRating
+                    actionType: ActionType.SetRating
                     ));
 
             list.Add(
@@ -807,7 +807,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetDataType.FeedbackStarRating2,
                     "9 TextItemRating 2 ",
                     "SharedStepFeedbackText3",
-                    userDataActionType: ActionType.SetRating
+                    actionType: ActionType.SetRating
                     ));
 
             list.Add(
@@ -832,7 +832,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetDataType.None,
                     "10 ContentDescription",
                     "SharedAppReviewButton",
-                    userDataActionType: ActionType.RateApp
+                    actionType: ActionType.RateApp
                     ));
 
             list.Add(
@@ -857,7 +857,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                     WidgetDataType.FeedbackText,
                     "11 TextEntry ",
                     "SharedMyFeedback",
-                    textValue: "SharedMyFeedback"
+                    text2: "SharedMyFeedback"
                     ));
 
             return list;

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Model;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 

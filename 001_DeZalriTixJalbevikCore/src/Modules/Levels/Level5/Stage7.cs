@@ -91,7 +91,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
             models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5e083754-916e-4b13-b20f-69338e53f131"), Guid.Parse("ace3619f-c87f-4cad-a1fe-d7f556135927"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription", "Level5Etappe7Step2Text1", null, null, null, null,  null));
             // The list type picks which kind of entries the user fills in on this screen.
             // Placeholder and footer are resource keys, like the other texts.
-            models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f5ebf217-6b42-4c58-91ec-ba16d610d08a"), Guid.Parse("ace3619f-c87f-4cad-a1fe-d7f556135927"), 8, WidgetType.List, WidgetDataType.None, "8 List TextEntry", "Level5Etappe7Step2Placeholder", "Level5Etappe7Step2Footer", null, null, null,  null, listType: WidgetListType.ExpectUnpleasantFeelings));
+            models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f5ebf217-6b42-4c58-91ec-ba16d610d08a"), Guid.Parse("ace3619f-c87f-4cad-a1fe-d7f556135927"), 8, WidgetType.List, WidgetDataType.None, "8 List TextEntry", "Level5Etappe7Step2Placeholder", "Level5Etappe7Step2Footer", null, null, null,  null, widgetListType: WidgetListType.ExpectUnpleasantFeelings));
             models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c24714d8-d544-456c-9bf0-0130dd0c1241"), Guid.Parse("ace3619f-c87f-4cad-a1fe-d7f556135927"), 9, WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription", "Level5Etappe7Step2Text2", null, null, null, null,  null));
 
             return models;
@@ -164,7 +164,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
             models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1e4d42ca-fffe-47fb-a4c0-0f38141e0856"), Guid.Parse("71029292-625b-404f-8356-54f41f1a8ec1"), 7, WidgetType.ContentDescription, WidgetDataType.None, "7 ContentDescription ", "Level5Etappe7Step7Text1", null, null, null, null,  null));
             // The list type differs from step 2's, so the two fill-in screens hold separate kinds
             // of entries.
-            models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c9678dd9-ed9b-43d3-baad-1577954d0af1"), Guid.Parse("71029292-625b-404f-8356-54f41f1a8ec1"), 8, WidgetType.List, WidgetDataType.None, "8 List TextEntry ", "Level5Etappe7Step7Placeholder", "Level5Etappe7Step7Footer", null, null, null,  null, listType: WidgetListType.MotiveFeelingSetter));
+            models.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("c9678dd9-ed9b-43d3-baad-1577954d0af1"), Guid.Parse("71029292-625b-404f-8356-54f41f1a8ec1"), 8, WidgetType.List, WidgetDataType.None, "8 List TextEntry ", "Level5Etappe7Step7Placeholder", "Level5Etappe7Step7Footer", null, null, null,  null, widgetListType: WidgetListType.MotiveFeelingSetter));
 
             return models;
         }

@@ -37,18 +37,18 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 
                 //Liste mit Motiven anzeigen
                 _widgetFactory.CreateWidgetModel(Guid.Parse("3f0cb1b4-be2a-445b-8986-c77cdb434c18"), Guid.Parse("b82c27b9-0e2a-4c04-adc4-1e76ff774acd"), 8,
-                                                 WidgetType.List, WidgetDataType.None, "8 List TextItemBordered", null, listType: WidgetListType.MotiveSelectionViewer, isStepRow: 1),
+                                                 WidgetType.List, WidgetDataType.None, "8 List TextItemBordered", null, widgetListType: WidgetListType.MotiveSelectionViewer, Iteration: 1),
                 
                 _widgetFactory.CreateWidgetModel(Guid.Parse("1bd3b559-9059-4668-b402-dcdc5d6c233b"), Guid.Parse("b82c27b9-0e2a-4c04-adc4-1e76ff774acd"), 9,
                                                  WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription", "Level5Etappe8Step4Text2"),
                 
                 _widgetFactory.CreateWidgetModel(Guid.Parse("dc9c86aa-5776-46da-94c0-0f0766fdd38f"), Guid.Parse("b82c27b9-0e2a-4c04-adc4-1e76ff774acd"), 10,
                                                  WidgetType.TextEntry, WidgetDataType.ImportantMotive, "10 TextEntry", "Level5Etappe8Step4Placeholder1", "Level5Etappe8Step4Footer1",
-                                                 isStepRow: 1),
+                                                 Iteration: 1),
                 
                 _widgetFactory.CreateWidgetModel(Guid.Parse("05850765-047b-481c-b9d5-141b48d4609a"), Guid.Parse("b82c27b9-0e2a-4c04-adc4-1e76ff774acd"), 11,
                                                  WidgetType.List, WidgetDataType.None, "11 List TextEntry", "Level5Etappe8Step4Placeholder2", "Level5Etappe8Step4Footer2",
-                                                 listType: WidgetListType.SocialMotiveIdeas)
+                                                 widgetListType: WidgetListType.SocialMotiveIdeas)
             };
 
             // The step model stays at index 0, ahead of its widgets, because it is added first in
@@ -83,7 +83,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 
                 //Liste mit sozialen Motiven anzeigen
                 _widgetFactory.CreateWidgetModel(Guid.Parse("b57b7210-7711-461f-8958-d84a309a8df6"), Guid.Parse("88b3d784-157a-41a9-9cff-d26ba7d98eea"), 8,
-                                                 WidgetType.List, WidgetDataType.None, "8 List TextItemBordered", null, listType: WidgetListType.SocialMotiveIdeasViewer),
+                                                 WidgetType.List, WidgetDataType.None, "8 List TextItemBordered", null, widgetListType: WidgetListType.SocialMotiveIdeasViewer),
                 
                 _widgetFactory.CreateWidgetModel(Guid.Parse("1893812b-efe5-4c88-ae60-e8212d46a10c"), Guid.Parse("88b3d784-157a-41a9-9cff-d26ba7d98eea"), 9,
                                                  WidgetType.ContentDescription, WidgetDataType.None, "9 ContentDescription", "Level5Etappe8Step5Text2"),

@@ -6,7 +6,6 @@ using De.ZalriTix.Jalbevik.Core.Initialization.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Utils;
-using De.ZalriTix.Jalbevik.Core.Views.Structure;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5

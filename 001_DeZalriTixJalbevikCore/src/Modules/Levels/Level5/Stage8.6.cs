@@ -5,8 +5,6 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
     using Base.Model;
     using Initialization.Factories;
     using Structure.Interfaces;
-    using Workspaces.Session.Services;
-    using Workspaces.Settings.Services;
     using Widgets.Enums;
     using static Shared.Models.UserData;
 

@@ -83,7 +83,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
             // extension.
             listChildren.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("76e50680-50cf-4694-a06b-26e2164f7acf"),
                 Guid.Parse("bc3f8fff-f932-4743-9877-cc23999c6d1a"), 8, WidgetType.ContentImage,
-                WidgetDataType.None, "8 ContentImage ", imgName: "haltungsarbeit.png"));
+                WidgetDataType.None, "8 ContentImage ", imageOrIconSource1: "haltungsarbeit.png"));
 
             return listChildren;
         }
@@ -106,7 +106,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 WidgetDataType.None, "7 ContentDescription ", "Level5Etappe8Step20Text1"));
             listChildren.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("2716f15d-f3b6-4497-a2fe-04e199a3cad8"),
                 Guid.Parse("482229fe-b151-4bc3-b7ce-572b90970ccd"), 8, WidgetType.ContentImage,
-                WidgetDataType.None, "8 ContentImage ", imgName: "selbsthilfe.png"));
+                WidgetDataType.None, "8 ContentImage ", imageOrIconSource1: "selbsthilfe.png"));
 
             return listChildren;
         }

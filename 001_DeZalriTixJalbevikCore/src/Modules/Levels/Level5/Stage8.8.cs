@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
-using De.ZalriTix.Jalbevik.Core.Main.Model.User;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;

@@ -1,6 +1,4 @@
-using De.ZalriTix.Jalbevik.Core.Base.Enums;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Enums;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using System;

@@ -1,8 +1,5 @@
-using De.ZalriTix.Jalbevik.Core.Base.Viewmodel;
-using De.ZalriTix.Jalbevik.Core.Collections;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Shared.Helpers;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using System;
@@ -444,7 +441,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 WidgetType.ContentImage,
                 WidgetDataType.None,
                 "8 ContentImage ",
-                imageSource: "fotoalbum.png"
+                imageOrIconSource1: "fotoalbum.png"
                 ));
             #endregion
             // Returns the step model plus four widgets. This screen has no slider.

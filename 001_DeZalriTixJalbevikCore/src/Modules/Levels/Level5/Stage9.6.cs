@@ -4,11 +4,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Model;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Repositories;
-using De.ZalriTix.Jalbevik.Core.Resources.Strings;
-using De.ZalriTix.Jalbevik.Core.Services;
-using De.ZalriTix.Jalbevik.Core.Services.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Shared.Models.Tracking;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5

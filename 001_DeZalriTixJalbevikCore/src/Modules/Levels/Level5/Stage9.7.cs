@@ -65,7 +65,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
 				WidgetType.ContentImage,
 				WidgetDataType.None,
 				"8 ContentImage",
-				optionalImageUri: "meditation_wolken.png"));
+				imageOrIconSource1: "meditation_wolken.png"));
 
 			return items;
 		}
@@ -113,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
 				WidgetType.ContentImage,
 				WidgetDataType.None,
 				"8 ContentImage ",
-				optionalImageUri: "frau_wolke_minus.png"));
+				imageOrIconSource1: "frau_wolke_minus.png"));
 
 			return items;
 		}
@@ -158,7 +158,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
 				WidgetType.ContentImage,
 				WidgetDataType.None,
 				"8 ContentImage",
-				optionalImageUri: "mann_wolken.png"));
+				imageOrIconSource1: "mann_wolken.png"));
 
 			return items;
 		}
@@ -204,7 +204,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
 				WidgetType.ContentImage,
 				WidgetDataType.None,
 				"8 ContentImage",
-				optionalImageUri: "haltungsarbeit.png"));
+				imageOrIconSource1: "haltungsarbeit.png"));
 
 			// Returns a new list on every call, so callers can change it without affecting other
 			// steps.

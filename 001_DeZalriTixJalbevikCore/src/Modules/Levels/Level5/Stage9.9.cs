@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
-using De.ZalriTix.Jalbevik.Core.Helpers;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
@@ -30,7 +29,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 Guid.Parse("8d7e902f-3661-469b-a4e1-608eb6415a4a"),
                 "Level5Etappe9Step19Headline",
                 "Level_5 Etappe_9_Screen_19",
-                elementVisited: false
+                hasContinueCheck: false
             ));
 
             returnValue.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("46f03449-4968-49f8-a69e-4fd50db54035"), Guid.Parse("b28541df-e85d-4ee4-b20e-435bb01199a7"), 6,
@@ -114,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
                 Guid.Parse("8d7e902f-3661-469b-a4e1-608eb6415a4a"),
                 "Level5Etappe9Step20Headline",
                 "Level_5 Etappe_9_Screen_20",
-                elementVisited: false
+                hasContinueCheck: false
             ));
 
             returnValue.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3997df0c-8ac3-4128-8111-8bac7e76eb8d"), Guid.Parse("f37f7957-10b9-4adf-97eb-79b8f5694656"), 6,

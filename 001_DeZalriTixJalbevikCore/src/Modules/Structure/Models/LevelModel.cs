@@ -5,7 +5,6 @@ using System.Reactive.Disposables;
 using System.Runtime.Serialization;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
 using ReactiveUI.Fody.Helpers;
-using static De.ZalriTix.Jalbevik.Core.Helpers.JsonConstants;
 using SQLiteNetExtensions.Attributes;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Models

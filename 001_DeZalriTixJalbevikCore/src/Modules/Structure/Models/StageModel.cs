@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using De.ZalriTix.Jalbevik.Core.Base.Model;
-using De.ZalriTix.Jalbevik.Core.Enum;
-using De.ZalriTix.Jalbevik.Core.Enum.Manager;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using ReactiveUI.Fody.Helpers;
 using SQLiteNetExtensions.Attributes;
-using static De.ZalriTix.Jalbevik.Core.Helpers.JsonConstants;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Models
 {

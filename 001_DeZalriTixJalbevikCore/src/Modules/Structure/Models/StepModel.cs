@@ -9,7 +9,6 @@ using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using Newtonsoft.Json;
 using SQLiteNetExtensions.Attributes;
-using static De.ZalriTix.Jalbevik.Core.Helpers.JsonConstants;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Models
 {

@@ -6,7 +6,6 @@ using ReactiveUI.Fody.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using static De.ZalriTix.Jalbevik.Core.Helpers.JsonConstants;
 using SQLiteNetExtensions.Attributes;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Dtos;
 

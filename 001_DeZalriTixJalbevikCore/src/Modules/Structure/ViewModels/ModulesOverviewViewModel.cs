@@ -10,7 +10,6 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Common.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Extensions.ObservableExtensions;
 using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
@@ -22,9 +21,7 @@ using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
-using De.ZalriTix.Jalbevik.Core.Modules.Common.Models;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels.ItemViewModels;
-using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.Items;
 using De.ZalriTix.Jalbevik.Core.Shared.Wrapper.Interfaces;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels

@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Utils.Converters;
-using De.ZalriTix.Jalbevik.Core.Utils.Services;
 
 using ReactiveUI;
 

@@ -1,14 +1,10 @@
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
-using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Exceptions;
 using De.ZalriTix.Jalbevik.Core.Navigation.Configurations;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Steps.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Utils;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Utils;
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Splat;

@@ -1,14 +1,11 @@
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Modules.Structure.Enums;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Exceptions;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Util;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Utils;
-using De.ZalriTix.Jalbevik.Core.Widgets.Extensions;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Splat;

@@ -1,9 +1,7 @@
-using De.ZalriTix.Jalbevik.Core.Base.Interface;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.IntroductionRelaxation.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
-using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Exceptions;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Sound.ViewModels;
 using ReactiveUI;

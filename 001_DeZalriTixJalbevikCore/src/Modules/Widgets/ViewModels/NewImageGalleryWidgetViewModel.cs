@@ -1,6 +1,5 @@
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyImages.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Services;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels.ItemViewModels;
@@ -8,7 +7,6 @@ using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Services;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Utils;
-using De.ZalriTix.Jalbevik.Core.Widgets.ViewModels;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Splat;

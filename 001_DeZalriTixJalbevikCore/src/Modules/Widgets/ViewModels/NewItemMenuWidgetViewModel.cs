@@ -2,7 +2,6 @@ using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
-using De.ZalriTix.Jalbevik.Core.Steps.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;

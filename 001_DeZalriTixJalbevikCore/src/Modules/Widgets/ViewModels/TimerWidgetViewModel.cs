@@ -4,7 +4,6 @@ using Splat;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Dtos;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Sound.ViewModels.Base;
-using De.ZalriTix.Jalbevik.Core.Sound.Views.Mindfulness;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
 {

@@ -1,6 +1,5 @@
 using System.Reactive;
 using System.Threading.Tasks;
-using De.ZalriTix.Jalbevik.Core.Base.Models.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;

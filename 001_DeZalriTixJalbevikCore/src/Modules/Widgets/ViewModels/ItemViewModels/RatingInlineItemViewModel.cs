@@ -3,7 +3,6 @@ using System.Windows.Input;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 
-using De.ZalriTix.Jalbevik.Core.Shared.Extensions;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.ItemViewModels
 {
