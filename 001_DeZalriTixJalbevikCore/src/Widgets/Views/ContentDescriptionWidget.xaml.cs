@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
 {
-    [XamlFilePath("Widgets/Views/ContentDescriptionWidget.xaml")]
     public partial class ContentDescriptionWidget: BaseWidgetView
     {
         public ContentDescriptionWidget()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
 {
-    [XamlFilePath("Widgets/Views/ContentImageTextItemWidget.xaml")]
     public partial class ContentImageTextItemWidget: BaseWidgetView
     {
         public ContentImageTextItemWidget()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
 {
-    [XamlFilePath("Widgets/Views/ContentImageWidget.xaml")]
     public partial class ContentImageWidget: BaseWidgetView
     {
         public ContentImageWidget()

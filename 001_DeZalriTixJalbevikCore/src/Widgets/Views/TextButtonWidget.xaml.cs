@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
 {
-    [XamlFilePath("Widgets/Views/TextButtonWidget.xaml")]
     public partial class TextButtonWidget : BaseWidgetView
     {
         public TextButtonWidget()

@@ -158,7 +158,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
             var levelModelsFromLevel = new List<BaseModelGuid>();
             foreach (var widgetType in widgetTypes)
             {
-                foreach (var widget in widgetType)
+                // Stages are taken in name order (Stage1 … Stage9); the order of the types in the
+                // assembly follows the source files and is no stage order.
+                foreach (var widget in widgetType.OrderBy(name => name))
                 {
                     // Each type is rebuilt by name from its level key, so it needs a public
                     // parameterless constructor and must implement ILoadableStage, or the cast

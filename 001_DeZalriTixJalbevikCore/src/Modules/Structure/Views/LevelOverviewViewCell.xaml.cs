@@ -8,7 +8,6 @@ using XF = Xamarin.Forms;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Views
 {
-    [XamlFilePath("Modules/Structure/Views/LevelOverviewViewCell.xaml")]
     public partial class LevelOverviewViewCell : XF.ViewCell
     {
         public LevelOverviewViewCell()

@@ -12,7 +12,6 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.Views
 {
     [PageNavigation(NavigationType.Tabbed, true)]
     [global::De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes.PageTab(global::De.ZalriTix.Jalbevik.Core.Navigation.Enums.TabType.MyJalbevikTab)]
-    [global::Xamarin.Forms.Xaml.XamlFilePath("Modules/Widgets/Views/MediaPlayerView.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class MediaPlayerView : BasePage<MediaPlayerViewModel>
     {
