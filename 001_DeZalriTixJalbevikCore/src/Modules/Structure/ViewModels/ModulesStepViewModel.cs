@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
+using ViewModelNavigationParameters = De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.FollowUpEmail.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Initialization.Factories;

@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
+using ViewModelNavigationParameters = De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Models;
 using De.ZalriTix.Jalbevik.Core.Utils;
 using De.ZalriTix.Jalbevik.Core.Extensions;

@@ -2,7 +2,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Pages;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using Octane.Xamarin.Forms.VideoPlayer.Events;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Extensions;

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using Acr.UserDialogs;
 using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
+using ViewModelNavigationParameters = De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyGoals;
