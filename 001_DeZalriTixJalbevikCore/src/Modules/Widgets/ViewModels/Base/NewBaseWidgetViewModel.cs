@@ -333,7 +333,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     if (WidgetModel.Type == WidgetType.CheckboxTextItem)
                     {
                         var goals = await _widgetDataService.GetGoalsFromType(GoalType.Acceptance);
-                        Bool1 = goals.Any(x => x.Text == Text1);
+                        Bool1 = goals.Any(x => x.Text == _localization.GetText("Level4Etappe1Subtitle") + " " + Text1);
                     }
                     break;
                 case WidgetDataType.ChosenJalbevikImage:
@@ -1150,7 +1150,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                         else
                         {
-                            await _widgetDataService.RemoveGoalsType(Text1);
+                            await _widgetDataService.RemoveGoalsType(goalText);
                         }
                     }
                     break;
