@@ -2,7 +2,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Pages;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using Octane.Xamarin.Forms.VideoPlayer.Events;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Extensions;
@@ -12,7 +11,6 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.Views
 {
     [PageNavigation(NavigationType.Tabbed, true)]
     [global::De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes.PageTab(global::De.ZalriTix.Jalbevik.Core.Navigation.Enums.TabType.MyJalbevikTab)]
-    [global::Xamarin.Forms.Xaml.XamlFilePath("Modules/Widgets/Views/MediaPlayerView.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilation(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class MediaPlayerView : BasePage<MediaPlayerViewModel>
     {
