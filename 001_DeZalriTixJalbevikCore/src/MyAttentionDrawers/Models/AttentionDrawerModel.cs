@@ -1,5 +1,4 @@
 using De.ZalriTix.Jalbevik.Core.Base.Models;
-using De.ZalriTix.Jalbevik.Core.Statistics.Shared;
 
 namespace De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Models
 {

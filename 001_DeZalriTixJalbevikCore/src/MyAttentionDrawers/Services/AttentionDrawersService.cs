@@ -1,12 +1,8 @@
 using De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Models;
 using De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces;
-using De.ZalriTix.Jalbevik.Core.MyHelp.Models;
 using De.ZalriTix.Jalbevik.Core.MyHelp.Services;
-using De.ZalriTix.Jalbevik.Core.MyRecognitionsToTheBrain.Interfaces;
-using De.ZalriTix.Jalbevik.Core.MyRecognitionsToTheBrain.Models;
 using De.ZalriTix.Jalbevik.Core.Persistence.Daos;
-using De.ZalriTix.Jalbevik.Core.UserProgress.SystemModels;
 using De.ZalriTix.Jalbevik.Core.Utils;
 using Splat;
 

@@ -4,8 +4,6 @@ using De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.Models;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels.ItemViewModels;
-using De.ZalriTix.Jalbevik.Core.MyRecognitionsToTheBrain.ViewModels;
-using De.ZalriTix.Jalbevik.Core.MyRecognitionsToTheBrain.ViewModels.ItemViewModels;
 using ReactiveUI;
 using Splat;
 

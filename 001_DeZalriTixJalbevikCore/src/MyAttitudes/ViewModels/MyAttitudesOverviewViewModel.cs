@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using De.ZalriTix.Jalbevik.Core.Helpers;
 using De.ZalriTix.Jalbevik.Core.MyAttitudes.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels.ItemViewModels;

@@ -7,7 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Reactive.Disposables;
 using System.Collections.Generic;
-using De.ZalriTix.Jalbevik.Core.Base.CollectionViews;
 using De.ZalriTix.Jalbevik.Core.Effects;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyGoals.Styles;
@@ -26,7 +25,6 @@ using VisualElement = Xamarin.Forms.VisualElement;
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [PageNavigation(NavigationType.Modal, true)]
     public partial class MyGoalsDetailsPage : BasePage<MyGoalsDetailsViewModel>
     {
         /// <summary>
@@ -322,6 +320,16 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
                 return value;
 
             throw new KeyNotFoundException($"StaticResource not found for key {key}");
+        }
+
+        /// <summary>
+        /// Makes the rows of the useful behaviours list, one cell per item view model.
+        /// </summary>
+        private sealed class ItemTemplateLoader
+        {
+            internal MyGoalsDetailsPage root;
+
+            internal object LoadDataTemplate() => new MyGoalsDetailsUsefulBehaviorViewCell();
         }
     }
 }

@@ -2,8 +2,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Pages;
 using De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
-using De.ZalriTix.Jalbevik.Core.PersonalAdvisor.ViewModels;
-using De.ZalriTix.Jalbevik.Localization.Resx;
 
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Pages
 {

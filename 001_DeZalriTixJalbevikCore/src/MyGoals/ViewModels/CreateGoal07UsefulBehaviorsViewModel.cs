@@ -8,11 +8,6 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
     using Base.ViewModels;
     using De.ZalriTix.Jalbevik.Core.MyGoals.Interfaces;
     using De.ZalriTix.Jalbevik.Core.MyGoals.Models;
-    using Error;
-    using Helpers;
-    using Helpers.Commands.Configuration;
-    using Plugins.Popup.Extensions;
-    using Popups.ViewModels;
     using ReactiveUI;
     using ReactiveUI.Fody.Helpers;
     using Acr.UserDialogs;

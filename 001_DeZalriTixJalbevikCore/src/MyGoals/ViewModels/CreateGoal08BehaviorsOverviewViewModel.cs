@@ -7,15 +7,8 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
     using System.Windows.Input;
     using Acr.UserDialogs;
     using Base.ViewModels;
-    using De.ZalriTix.Jalbevik.Core.Tracker.Commands;
-    using Error;
-    using Helpers;
-    using Helpers.Commands.Configuration;
     using Models;
-    using Plugins.Popup.Extensions;
-    using Popups.ViewModels;
     using ReactiveUI;
-    using Tracker.Interfaces;
 
     /// <summary>
     /// Wizard step 8: read-only overview of the behaviours entered in step 7.

@@ -5,8 +5,6 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
     using Base.ViewModels;
     using De.ZalriTix.Jalbevik.Core.MyGoals.Interfaces;
     using De.ZalriTix.Jalbevik.Core.MyGoals.Models;
-    using Helpers;
-    using Helpers.Commands.Configuration;
     using ReactiveUI;
     using Splat;
 

@@ -30,7 +30,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
             NewGoal = navigationParam.NewGoalModel ?? throw new ArgumentNullException(nameof(navigationParam));
         }
 
-        public class NavigationParameters : ViewModelNavigationParameters.BaseViewModelNavigationParameters
+        public class NavigationParameters : Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public MyGoalModel NewGoalModel { get; }
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using De.ZalriTix.Jalbevik.Core.Base.Services;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyAttitudes.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyGoals.Interfaces;

@@ -339,7 +339,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Pages
             return new Point(posX, posY);
         }
 
-        private async void OnItemSelectionViewSizeChanged(object sender, EventArgs e)
+        private async void OnItemSelectionViewSizeChanged(object sender, System.EventArgs e)
         {
             // The selection frame is first added at 0.01 opacity because its real size is unknown
             // until layout; after a short delay it is re-added centred on its zone using the

@@ -9,7 +9,7 @@ using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Models;
-using De.ZalriTix.Jalbevik.Resources.Localization;
+using De.ZalriTix.Jalbevik.Core.Resources.Localization;
 using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
@@ -50,14 +50,14 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
             if (includeFromJalbevikGalleryOption)
             {
                 cfg.Options.Add(new ActionSheetOption(
-                                    _textProvider.GetText(nameof(AppResources.SharedImageLocationJalbevik)),
+                                    _textProvider.GetText(nameof(AppLocalization.SharedImageLocationJalbevik)),
                                     OnChooseImageFromJalbevikGallery));
             }
             cfg.Options.Add(new ActionSheetOption(
-                                _textProvider.GetText(nameof(AppResources.SharedImageLocationCam)),
+                                _textProvider.GetText(nameof(AppLocalization.SharedImageLocationCam)),
                                 OnChooseImageFromCamera));
             cfg.Options.Add(new ActionSheetOption(
-                                _textProvider.GetText(nameof(AppResources.SharedDialogLocationGallery)),
+                                _textProvider.GetText(nameof(AppLocalization.SharedDialogLocationGallery)),
                                 OnChooseImageFromPhoneGalleryDownloads));
 
             _dialogs.ActionSheet(cfg);

@@ -14,10 +14,7 @@ using De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MySuccesses.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyWishes.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Services.Storage;
 using De.ZalriTix.Jalbevik.Core.Styles;
-using De.ZalriTix.Jalbevik.Core.ViewModels;
-using De.ZalriTix.Jalbevik.Core.ViewModels.ItemViewModels;
 using ReactiveUI;
 
 namespace De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels

@@ -1,7 +1,6 @@
 using System;
 using De.ZalriTix.Jalbevik.Core.MyHelp.Enums;
 using De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Utils.ValueProvider;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -43,7 +42,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Views
             _tapListener = tapListener;
         }
 
-        private void TapGestureRecognizer_OnTapped(object sender, EventArgs args)
+        private void TapGestureRecognizer_OnTapped(object sender, System.EventArgs args)
         {
             // Taps before any listener is registered are dropped.
             _tapListener?.BodyItemTapped(this);

@@ -6,7 +6,6 @@ using De.ZalriTix.Jalbevik.Core.MyImages.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
-using De.ZalriTix.Jalbevik.Core.Shared.Helper;
 
 namespace De.ZalriTix.Jalbevik.Core.MyImages.Pages
 {

@@ -20,7 +20,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyMotives.ViewModels
             base.Init(navigationParam);
             // Runs after base.Init, because IsEditMode is only set from the navigation parameters
             // there.
-            Title = IsEditMode ? textProvider.GetText("MyHelpMyMotivesEdit") : textProvider.GetText("MyHelpMyMotivesCreate");
+            Title = IsEditMode ? TextProvider.GetText("MyHelpMyMotivesEdit") : TextProvider.GetText("MyHelpMyMotivesCreate");
         }
     }
 }

@@ -55,9 +55,9 @@ namespace De.ZalriTix.Jalbevik.Core.MyMotives.ViewModels
                 viewModel,
                 TextProvider.GetText("MyHelpMyMotivesDeleteDialog"),
                 TextProvider.GetText("MyHelpMyMotivesWasDeletedDialog"),
-                yesText: "JA",
-                noText: "ABBRECHEN",
-                undoText: "RÜCKGÄNGIG");
+                okText: "JA",
+                cancelText: "ABBRECHEN",
+                toastUndoText: "RÜCKGÄNGIG");
         }
     }
 }

@@ -3,8 +3,6 @@ using De.ZalriTix.Jalbevik.Core.Base.Pages;
 using De.ZalriTix.Jalbevik.Core.MyMovementHabits.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
-using De.ZalriTix.Jalbevik.Core.Constants;
-using De.ZalriTix.Jalbevik.Core.Resx;
 
 namespace De.ZalriTix.Jalbevik.Core.MyMovementHabits.Pages
 {

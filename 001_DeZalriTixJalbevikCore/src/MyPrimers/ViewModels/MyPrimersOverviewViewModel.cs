@@ -6,7 +6,6 @@ using De.ZalriTix.Jalbevik.Core.MyGoals.Models;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.MyPrimers.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Text.Services;
 using ReactiveUI;
 using Splat;
 
@@ -68,9 +67,9 @@ namespace De.ZalriTix.Jalbevik.Core.MyPrimers.ViewModels
             DisplayDeleteConfirmationDialogAndDelete(itemViewModel,
                 TextProvider.GetText("MyHelpMyPrimerDeliteQuestion"),
                 TextProvider.GetText("MyHelpMyPrimerWasDelited"),
-                confirmText: "JA",
+                okText: "JA",
                 cancelText: "ABBRECHEN",
-                undoText: "RÜCKGÄNGIG");
+                toastUndoText: "RÜCKGÄNGIG");
         }
     }
 }

@@ -2,7 +2,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.MyProgress.Views {
-    [XamlFilePath( "MyProgress/Views/FeelingContentView.xaml" )]
 	public partial class FeelingContentView : ContentView {
 		public FeelingContentView() {
             // Builds the grid from the XAML; its bindings use the inherited BindingContext.

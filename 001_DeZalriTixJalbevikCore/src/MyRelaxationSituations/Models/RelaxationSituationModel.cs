@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using De.Zalritix.Jalbevik.UserProgress.Client.Models.AppTasks;
 using De.ZalriTix.Jalbevik.Core.Base.Models;
-using De.ZalriTix.Jalbevik.Core.MyCourses.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyHelp.Enums;
 using SQLite;
 

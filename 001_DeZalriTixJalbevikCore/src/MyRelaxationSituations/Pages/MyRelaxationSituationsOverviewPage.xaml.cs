@@ -4,7 +4,7 @@ using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 
 namespace De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.Pages
 {
-    [PageNavigation(Navigation.Enums.NavigationType.Tabbed, true), PageTab(Navigation.Enums.TabType.MyJalbevikTab)]
+    [PageNavigation(Core.Navigation.Enums.NavigationType.Tabbed, true), PageTab(Core.Navigation.Enums.TabType.MyJalbevikTab)]
     public partial class MyRelaxationSituationsOverviewPage : BasePage<MyRelaxationSituationsOverviewViewModel>
     {
         public MyRelaxationSituationsOverviewPage()

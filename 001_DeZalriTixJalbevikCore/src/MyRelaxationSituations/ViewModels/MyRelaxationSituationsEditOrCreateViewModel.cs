@@ -1,8 +1,6 @@
-using De.ZalriTix.Jalbevik.Core.MyControlling.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.Models;
-using De.ZalriTix.Jalbevik.Core.MyRelaxationTechniques.Models;
 using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.MyRelaxationSituations.ViewModels

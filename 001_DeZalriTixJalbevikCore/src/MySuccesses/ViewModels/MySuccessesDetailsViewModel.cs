@@ -1,6 +1,5 @@
 using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MySuccesses.Models;
-using De.ZalriTix.Jalbevik.Core.Shared.ViewModels.Navigation;
 using ReactiveUI;
 using System;
 using System.Reactive.Linq;

@@ -2,7 +2,6 @@ using System;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using ReactiveUI.Fody.Helpers;
-using SkiaSharp;
 using Splat;
 using Xamarin.Forms;
 
