@@ -13,7 +13,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces
         /// <summary>
         /// When the flag is true, the app's own gallery is offered as a source as well.
         /// </summary>
-        Task ChooseImage(bool includeFromJalbevikGalleryOption);
+        Task ChooseImage(bool includeFromJalbevikGalleryOption = false);
 
         event EventHandler<ImageChosenEventArgs> ImageChosen;
 

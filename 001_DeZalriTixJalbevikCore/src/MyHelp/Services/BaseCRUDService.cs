@@ -130,7 +130,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
         
         public virtual Task<IList<TModelType>> LoadAllWithChildrenAsync()
         {
-            return Task.Run(() =>
+            return Task.Run<IList<TModelType>>(() =>
             {
                 return ModelDao.LoadAllWithChildren(false);
             });
@@ -138,7 +138,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
 
         public virtual Task<IList<TModelType>> LoadAllAsync()
         {
-            return Task.Run(() =>
+            return Task.Run<IList<TModelType>>(() =>
             {
                 return ModelDao.LoadAll();
             });
@@ -171,7 +171,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
         
         public virtual Task<IList<TModelType>> LoadWhereAsync(Expression<Func<TModelType, bool>> condition)
         {
-            return Task.Run(() =>
+            return Task.Run<IList<TModelType>>(() =>
             {
                 return ModelDao.LoadWhere(condition);
             });

@@ -7,6 +7,7 @@ using De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using Splat;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
