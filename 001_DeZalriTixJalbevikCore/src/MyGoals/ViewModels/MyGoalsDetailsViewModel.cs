@@ -53,6 +53,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
             this.EditPrimerCommand = ReactiveCommand.CreateFromTask(OnEditPrimerClicked);
             this.EditStrengthsCommand = ReactiveCommand.CreateFromTask(OnEditStrengthsClicked);
             this.OpenDatePickerCommand = ReactiveCommand.Create(OnOpenDatePicker);
+            this.ItemSelectedCommand = ReactiveCommand.Create<MyGoalDetailsBehaviorItemViewModel>(OnItemSelected);
             this.StrengthsViewModel = new MyGoalsDetailsHelpViewModel { Command = EditStrengthsCommand };
             this.AttitudesViewModel = new MyGoalsDetailsHelpViewModel { Command = EditAttitudesCommand };
             this.PrimerViewModel = new MyGoalsDetailsHelpViewModel { Command = EditPrimerCommand };
@@ -239,9 +240,9 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
         private void UpdateBehaviorsAndDateTimeIfNecessary()
         {
             // The date is taken back from DateText, so it is stored only when that text parses
-            // with the localised placeholder format. The texts "-" and "choose" leave
+            // with the format the date picker writes it in. The texts "-" and "choose" leave
             // MemoryDateInBinary unchanged.
-            if (DateTime.TryParseExact(this.DateText, TextProvider.GetText("SharedDatePickerPlaceholder"), null,
+            if (DateTime.TryParseExact(this.DateText, "dd.MMMM.yyyy", null,
                         System.Globalization.DateTimeStyles.None, out var memoryDateTime))
             {
                 this.Model.MemoryDateInBinary = memoryDateTime.ToBinary();
