@@ -342,7 +342,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels
             await NavigationService.PushAsync<MyAccountOverviewViewModel>();
         }
 
-        public class NavigationParameters : ViewModelNavigationParameters.BaseViewModelNavigationParameters
+        public class NavigationParameters : Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public bool IsPresentingInTabs { get; }
 

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Introduction.Views
 {
-    [XamlFilePath("Introduction/Views/IntroductionExerciseOverviewProgressViewCell.xaml")]
     public partial class IntroductionExerciseOverviewProgressViewCell : ViewCell
     {
         public IntroductionExerciseOverviewProgressViewCell()

@@ -8,7 +8,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionCMD.Pages
 {
     [PageNavigation(NavigationType.Root, true)]
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class IntroductionCMD3Page : Base.BaseIntroductionTemplatedPage<ViewModels.IntroductionCMD3ViewModel>
+    public partial class IntroductionCMD3Page : Introduction.Pages.Base.BaseIntroductionTemplatedPage<ViewModels.IntroductionCMD3ViewModel>
     {
         public IntroductionCMD3Page()
         {

@@ -7,7 +7,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.IntroductionExerciseProgram.Pages
 {
-    [Navigation.CustomAttributes.PageNavigation(Navigation.Enums.NavigationType.Root)]
+    [Navigation.CustomAttributes.PageNavigation(Core.Navigation.Enums.NavigationType.Root)]
     public partial class IntroductionExerciseProgramPage : BaseIntroductionTemplatedPage<IntroductionExerciseProgramViewModel>
     {
         public IntroductionExerciseProgramPage()

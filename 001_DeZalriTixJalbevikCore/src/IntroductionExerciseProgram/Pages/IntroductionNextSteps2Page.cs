@@ -8,7 +8,7 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.IntroductionExerciseProgram.Pages
 {
-    [Navigation.CustomAttributes.PageNavigation(Navigation.Enums.NavigationType.Root, true)]
+    [Navigation.CustomAttributes.PageNavigation(Core.Navigation.Enums.NavigationType.Root, true)]
     public partial class IntroductionNextSteps2Page : BaseIntroductionTemplatedPage<IntroductionNextSteps2ViewModel>
     {
         public IntroductionNextSteps2Page()

@@ -1,6 +1,5 @@
 using De.ZalriTix.Jalbevik.Core.Introduction.Pages.Base;
 using De.ZalriTix.Jalbevik.Core.IntroductionHyperacusis.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Logging;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using Xamarin.Forms;

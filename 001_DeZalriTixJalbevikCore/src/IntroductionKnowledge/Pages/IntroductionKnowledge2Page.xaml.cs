@@ -1,11 +1,8 @@
 using System.Reactive.Linq;
 using De.ZalriTix.Jalbevik.Core.Introduction.Pages.Base;
-using De.ZalriTix.Jalbevik.Core.IntroductionAnxietyDisorder.ViewModels;
 using De.ZalriTix.Jalbevik.Core.IntroductionKnowledge.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Modules.Navigation.Services.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
-using De.ZalriTix.Jalbevik.Core.Navigation.Router;
 using ReactiveUI;
 using Splat;
 using Xamarin.Forms;

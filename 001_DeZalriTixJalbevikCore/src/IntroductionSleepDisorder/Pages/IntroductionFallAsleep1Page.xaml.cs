@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
 using System.Runtime.CompilerServices;
 using De.ZalriTix.Jalbevik.Core.Introduction.Interfaces;
-using De.ZalriTix.Jalbevik.Core.IntroductionSleepDisorder.Resources;
 using De.ZalriTix.Jalbevik.Core.Introduction.Pages.Base;
 using De.ZalriTix.Jalbevik.Core.IntroductionSleepDisorder.ViewModels;
 

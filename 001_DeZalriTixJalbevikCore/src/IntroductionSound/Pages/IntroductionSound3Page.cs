@@ -3,7 +3,7 @@ using De.ZalriTix.Jalbevik.Core.IntroductionSound.ViewModels;
 
 namespace De.ZalriTix.Jalbevik.Core.IntroductionSound.Pages
 {
-    [Navigation.CustomAttributes.PageNavigation(Navigation.Enums.NavigationType.Root, true)]
+    [Navigation.CustomAttributes.PageNavigation(Core.Navigation.Enums.NavigationType.Root, true)]
     public partial class IntroductionSound3Page : BaseIntroductionTemplatedPage<IntroductionSound3ViewModel>
     {
         public IntroductionSound3Page()

@@ -6,8 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Knowledge.Pages
 {
-    [Navigation.CustomAttributes.PageNavigation(Navigation.Enums.NavigationType.Tabbed, true)]
-    [Navigation.CustomAttributes.PageTab(Navigation.Enums.TabType.KnowledgeTab)]
+    [Navigation.CustomAttributes.PageNavigation(Core.Navigation.Enums.NavigationType.Tabbed, true)]
+    [Navigation.CustomAttributes.PageTab(Core.Navigation.Enums.TabType.KnowledgeTab)]
     public partial class ListAllArticlesPage : BasePage<ListAllArticlesViewModel>
     {
         public ListAllArticlesPage()

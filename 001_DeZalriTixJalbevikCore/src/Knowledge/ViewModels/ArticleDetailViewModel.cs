@@ -96,10 +96,12 @@ namespace De.ZalriTix.Jalbevik.Core.Knowledge.ViewModels
 
         private async Task OnShareButtonClicked()
         {
+            Article.ShareArticleCommand.Execute(null);
         }
 
         private async Task OnAskNavigationButtonClicked()
         {
+            await NavigationService.PushAsync<AskQuestionViewModel>();
         }
 
 
@@ -115,7 +117,7 @@ namespace De.ZalriTix.Jalbevik.Core.Knowledge.ViewModels
         /// <summary>
         /// Model is typed as the base item, but Init accepts only an ArticleItemViewModel.
         /// </summary>
-        public class NavigationParameters : ViewModelNavigationParameters.BaseViewModelNavigationParameters
+        public class NavigationParameters : Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public BaseItemViewModel Model { get; }
 

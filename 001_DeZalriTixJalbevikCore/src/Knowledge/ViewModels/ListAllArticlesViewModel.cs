@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
-using De.ZalriTix.Jalbevik.Core.Exercise.Services.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Exercise.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Knowledge.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Knowledge.Model;
 using De.ZalriTix.Jalbevik.Core.Knowledge.ViewModels.ItemViewModels;

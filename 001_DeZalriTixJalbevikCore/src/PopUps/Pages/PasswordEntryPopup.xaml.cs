@@ -7,7 +7,6 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.Pages
     using Xamarin.Forms.Xaml;
     using Rg.Plugins.Popup.Pages;
 
-    [XamlFilePath("PopUps/Pages/PasswordEntryPopup.xaml")]
     public partial class PasswordEntryPopup : PopupPage
     {
         public PasswordEntryPopup()

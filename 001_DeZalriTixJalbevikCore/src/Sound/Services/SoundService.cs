@@ -8,7 +8,6 @@ using De.ZalriTix.Jalbevik.Core.MyHelp.Services;
 using De.ZalriTix.Jalbevik.Core.Persistence.Daos;
 using De.ZalriTix.Jalbevik.Core.Sound.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Sound.Model;
-using De.ZalriTix.Jalbevik.Core.SyncableSettings.Interfaces;
 using De.ZalriTix.Jalbevik.Core.UserProgress.Models;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.Services

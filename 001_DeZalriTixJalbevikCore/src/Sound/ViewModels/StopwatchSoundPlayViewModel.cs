@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using De.ZalriTix.Jalbevik.Core.Sound.Services;
 using De.ZalriTix.Jalbevik.Core.Sound.ViewModels.Base;
 

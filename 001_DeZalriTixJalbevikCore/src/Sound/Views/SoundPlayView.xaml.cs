@@ -3,7 +3,6 @@ using System.Reactive.Disposables;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Sound.ViewModels.Base;
-using De.ZalriTix.Jalbevik.Core.Sound.ViewModels.Pack;
 using ReactiveUI;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

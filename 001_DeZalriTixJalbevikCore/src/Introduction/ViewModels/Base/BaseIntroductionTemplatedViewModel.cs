@@ -224,7 +224,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.Base
         /// Carries only the tab flag, set once in the constructor.
         /// </summary>
         public class NavigationParameters :
-            ViewModelNavigationParameters.BaseViewModelNavigationParameters
+            Core.Base.ViewModels.ViewModelNavigationParameters.BaseViewModelNavigationParameters
         {
             public bool IsPresentingInTabs { get; }
 

@@ -30,8 +30,7 @@ namespace De.ZalriTix.Jalbevik.Core.Knowledge.ViewModels.ItemViewModels
 				RemoveFromWatchlistCommand.Execute(this);
 			}));
 
-			// This option has no action, so choosing it only closes the sheet.
-			config.Options.Add(new ActionSheetOption(TextProvider.GetText("ListAllArticles_Share")));
+			config.Options.Add(new ActionSheetOption(TextProvider.GetText("ListAllArticles_Share"), () => ShareArticleCommand.Execute(null)));
 
 			Dialogs.ActionSheet(config);
 		}

@@ -1,4 +1,3 @@
-using De.ZalriTix.Jalbevik.Core.Relaxation.Models.Base;
 using De.ZalriTix.Jalbevik.Core.Relaxation.ViewModels.ItemViewModels.Base;
 
 namespace De.ZalriTix.Jalbevik.Core.Relaxation.ViewModels.ItemViewModels

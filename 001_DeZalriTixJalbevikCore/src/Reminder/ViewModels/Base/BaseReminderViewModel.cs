@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using System.Windows.Input;
+using De.Zalritix.Jalbevik.Payment.Client.Services;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Reminder.Enums;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
@@ -101,7 +102,8 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.ViewModels.Base
             // Uses notificationType as set by the subclass; if none was set, the enum default is
             // used.
             await _notificationService.DeleteAll(notificationType, false);
-            await _notificationService.CheckReminderStatesAndOpenIfNeeded();
+            var license = await Locator.Current.GetService<IPaymentService>().GetLicense();
+            await _notificationService.CheckReminderStatesAndOpenIfNeeded(license);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.ViewModels.ItemViewModels
     /// <summary>
     /// An item with up to five texts, a CheckBox and two slider values.
     /// </summary>
-    public class TextItemSliderPositiveNegativeViewModel : Base.ViewModels.BaseViewModel
+    public class TextItemSliderPositiveNegativeViewModel : Core.Base.ViewModels.BaseViewModel
     {
         /// <summary>
         /// Both slider texts are kept in step by subscriptions made here, so they follow every

@@ -7,7 +7,7 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.ViewModels.ItemViewModels
     /// <summary>
     /// Class to set wellbeing ratings with smile symbols.
     /// </summary>
-    public class WellbeingSmileRatingViewModel : Base.ViewModels.BaseViewModel
+    public class WellbeingSmileRatingViewModel : Core.Base.ViewModels.BaseViewModel
     {
         /// <summary>
         /// Set rating by pushing smile buttons.

@@ -1,0 +1,12 @@
+using De.ZalriTix.Jalbevik.Core.MyHelp.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Reminder.Models;
+
+namespace De.ZalriTix.Jalbevik.Core.Reminder.Interfaces
+{
+    /// <summary>
+    /// Store for the answers of the jaw and neck (CMD) check-in.
+    /// </summary>
+    public interface ICMDCRUDService : ICRUDService<ReminderCMDModel>
+    {
+    }
+}
