@@ -49,6 +49,8 @@ namespace De.ZalriTix.Jalbevik.Core.Styles
 
         public static string QuestionMarkRedImagePath;
 
+        public static string IconSoundImagePath;
+
         public static string MyJalbevikKnowledgeCardImagePath;
 
         public static string MyImagesImagePath;
@@ -148,6 +150,8 @@ namespace De.ZalriTix.Jalbevik.Core.Styles
             MyProgressIconImagePath = (string)this["MyProgressIconImagePath"];
 
             QuestionMarkRedImagePath = (string)this["QuestionMarkRedImagePath"];
+
+            IconSoundImagePath = (string)this["IconSoundImagePath"];
 
             // This field reads a key whose name differs from the field's:
             // "KnowledgeCardImagePath". Renaming that key in the XAML breaks this line with

@@ -89,7 +89,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels
             bool isJalbevikPlus = hasFinishedJalbevikGo;
 
 
-            var productType = Constants.Products.TherapyMonthlyRegular; // Monthly Jalbevik
+            var productType = InAppBilling.Constants.Products.TherapyMonthlyRegular; // Monthly Jalbevik
 
             // update mainView if Jalbevik go
             if (isJalbevikPlus)
@@ -97,7 +97,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels
                 this.Title = TextProvider.GetText("PurchaseProductsJalbevikPlusTitle");
                 this.DescriptionFirstLineText = TextProvider.GetText("PurchaseProductsJalbevikPlusFirstText");
 
-                productType = Constants.Products.TherapyMonthlyPlus; // Monthly Jalbevik plus
+                productType = InAppBilling.Constants.Products.TherapyMonthlyPlus; // Monthly Jalbevik plus
             }
 
             this._products = await this._billingService.GetProducts(isJalbevikPlus).ConfigureAwait(true);
@@ -112,7 +112,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels
             var jalbevikProduct = this._products.FirstOrDefault(x => x.ProductId == productType);
             // This text forms part of text keys, for example
             // "PurchaseProductsTherapyMonthlyPlusDescription".
-            var jalbevikProductTypeText = productType == Constants.Products.TherapyMonthlyRegular ? "TherapyMonthlyRegular" : "TherapyMonthlyPlus";
+            var jalbevikProductTypeText = productType == InAppBilling.Constants.Products.TherapyMonthlyRegular ? "TherapyMonthlyRegular" : "TherapyMonthlyPlus";
 
             // if empty try to find base item
             if (jalbevikProduct is null)
@@ -120,7 +120,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.ViewModels
                 // When the plus product is missing from the store list, the regular monthly
                 // product is used, but the description key still follows productType, so the plus
                 // description can appear beside the regular product's id and price.
-                jalbevikProduct = this._products.FirstOrDefault(x => x.ProductId == Constants.Products.TherapyMonthlyRegular);
+                jalbevikProduct = this._products.FirstOrDefault(x => x.ProductId == InAppBilling.Constants.Products.TherapyMonthlyRegular);
             }
 
             // if empty return, prices are not available

@@ -117,8 +117,8 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
             }
             catch (Exception e)
             {
-                ExceptionHandler.HandleException(exception: e,
-                                                 friendlyMessage: TextProvider.GetText("LoginUnknownErrorText"),
+                ExceptionHandler.HandleException(e: e,
+                                                 message: TextProvider.GetText("LoginUnknownErrorText"),
                                                  title: TextProvider.GetText("LoginUnknownErrorTitle"));
             }
 

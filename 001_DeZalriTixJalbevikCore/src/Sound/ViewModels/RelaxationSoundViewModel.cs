@@ -5,6 +5,7 @@ using De.ZalriTix.Jalbevik.Core.Sound.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Sound.Model;
 using ReactiveUI;
 using System.Threading.Tasks;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
 {

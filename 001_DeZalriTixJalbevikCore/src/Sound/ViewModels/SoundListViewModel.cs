@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
 {

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Essentials;
 using ReactiveCommand = ReactiveUI.ReactiveCommand;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
 {

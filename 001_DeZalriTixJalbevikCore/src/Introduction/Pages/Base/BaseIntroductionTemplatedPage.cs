@@ -17,7 +17,7 @@ namespace De.ZalriTix.Jalbevik.Core.Introduction.Pages.Base
 
             ControlTemplate = new ControlTemplate(typeof(ExerciseControlTemplateView));
             // Takes effect only when this page is hosted in a NavigationPage.
-            NavigationPage.SetHasNavigationBar(this, false);
+            Xamarin.Forms.NavigationPage.SetHasNavigationBar(this, false);
         }
     }
 }

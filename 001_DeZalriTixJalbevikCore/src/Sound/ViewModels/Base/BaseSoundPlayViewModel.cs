@@ -10,6 +10,7 @@ using Rg.Plugins.Popup.Services;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels.Base
 {
