@@ -16,9 +16,10 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.Interfaces
         Task Delete(ReminderNotification parameter);
         Task DeleteAll(IList<ReminderNotification> parameters);
         /// <summary>
-        /// future defaults to true; the flag limits which notifications of that type are deleted.
+        /// notSetOffYet defaults to true: only the notifications of that type still to come are
+        /// deleted; false deletes those already past.
         /// </summary>
-        Task DeleteAll(NotificationType type, bool future = true);
+        Task DeleteAll(NotificationType type, bool notSetOffYet = true);
         Task ClearAllLocalNotifications();
         Task SetAllLocalNotifications();
         Task OnReminderOpened(ReminderNotification reminder);
