@@ -95,7 +95,7 @@ namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
                 soundItemViewModel.IsDownloading = true;
                 await Task.Delay(3000);
                 soundItemViewModel.IsDownloading = false;
-                soundItemViewModel.Sound.IsDownloaded = true;
+                await _soundService.ToggleDownload(soundItemViewModel.Sound);
             }
         }
 
