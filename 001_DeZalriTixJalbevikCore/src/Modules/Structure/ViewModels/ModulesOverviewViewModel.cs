@@ -432,7 +432,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels
         {
             await _navigationService.PushAsync<IntroductionExerciseOverviewViewModel>(
                                 new PushConfiguration(NavigationType.Tabbed, TabType.MyJalbevikTab),
-                                new IntroductionExerciseOverviewViewModel.NavigationParameters(shouldShowAppTutorialOnFinish: true));
+                                new IntroductionExerciseOverviewViewModel.NavigationParameters(isPresentingInTabs: true));
         }
 
         private async Task OnStartPressed(ModulesOverviewItemViewModel itemViewModel)
