@@ -11,9 +11,10 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Collections
         public bool HasHeader { get; }
 
         /// <summary>
-        /// The flag is fixed at construction and cannot change afterwards.
+        /// The flag is fixed at construction and cannot change afterwards; lists carry a header
+        /// unless told otherwise.
         /// </summary>
-        public OptionalHeaderList(bool HasHeader)
+        public OptionalHeaderList(bool HasHeader = true)
         {
             this.HasHeader = HasHeader;
         }
