@@ -42,7 +42,7 @@ namespace De.ZalriTix.Jalbevik.Core.PreReleaseAppLock
                                                                 "Die 2 monatige Testlaufzeit ist abgelaufen.\n" +
                                                                 "Sollte es sich hierbei um einen Fehler handeln, kontaktieren Sie bitte" +
                                                                 " Ihren Ansprechpartner.",
-                                                            accept: "Ok");
+                                                            cancel: "Ok");
         }
 
         private async Task<bool> IsLocked()

@@ -16,6 +16,7 @@ using De.ZalriTix.Jalbevik.Core.Shared.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Styles;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
 {

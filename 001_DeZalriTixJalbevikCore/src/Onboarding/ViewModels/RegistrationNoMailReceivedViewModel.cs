@@ -9,6 +9,7 @@ using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels.ItemViewModels;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
 {

@@ -14,6 +14,7 @@ using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using Splat;
 using De.ZalriTix.Jalbevik.Core.Base.Constants;
+using SwaggerException = De.Zalritix.Jalbevik.Identity.SwaggerClient.SwaggerException;
 
 namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
 

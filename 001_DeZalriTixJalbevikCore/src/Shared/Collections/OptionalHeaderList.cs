@@ -13,7 +13,7 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Collections
         /// <summary>
         /// The flag is fixed at construction and cannot change afterwards.
         /// </summary>
-        public OptionalHeaderList(bool HasHeader)
+        public OptionalHeaderList(bool HasHeader = true)
         {
             this.HasHeader = HasHeader;
         }

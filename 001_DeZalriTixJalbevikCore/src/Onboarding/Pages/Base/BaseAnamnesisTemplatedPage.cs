@@ -20,7 +20,7 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.Pages.Base
 
             ControlTemplate = new ControlTemplate(typeof(OnboardingControlTemplateView));
             // Takes effect only when this page is hosted in a NavigationPage.
-            NavigationPage.SetHasNavigationBar(this, false);
+            Xamarin.Forms.NavigationPage.SetHasNavigationBar(this, false);
         }
     }
 }
