@@ -7,7 +7,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
     using Initialization.Factories;
 
-    using Widgets.Enums;
+    using Core.Widgets.Enums;
 
     using static Shared.Models.UserData;
 

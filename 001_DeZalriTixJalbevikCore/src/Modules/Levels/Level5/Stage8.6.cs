@@ -5,7 +5,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
     using Base.Model;
     using Initialization.Factories;
     using Structure.Interfaces;
-    using Widgets.Enums;
+    using Core.Widgets.Enums;
     using static Shared.Models.UserData;
 
     public partial class Stage8 : ILoadableStage

@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
 {

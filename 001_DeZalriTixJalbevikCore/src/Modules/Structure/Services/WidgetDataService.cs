@@ -38,6 +38,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Splat;
 using static De.ZalriTix.Jalbevik.Core.Shared.Models.UserData;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services

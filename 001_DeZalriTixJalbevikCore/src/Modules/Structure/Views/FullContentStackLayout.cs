@@ -15,7 +15,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Views
     {
         public static readonly BindableProperty ItemsSourceProperty =
             BindableProperty.Create("ItemsSource", typeof(IEnumerable), typeof(FullContentStackLayout),
-                defaultBinding: BindingMode.OneWay, propertyChanged: OnItemsSourceChanged);
+                defaultBindingMode: BindingMode.OneWay, propertyChanged: OnItemsSourceChanged);
 
         public IEnumerable ItemsSource
         {
@@ -25,7 +25,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Views
 
         public static readonly BindableProperty ItemTemplateProperty =
             BindableProperty.Create("ItemTemplate", typeof(DataTemplate), typeof(FullContentStackLayout),
-                defaultBinding: BindingMode.OneWay, propertyChanged: OnItemTemplateChanged);
+                defaultBindingMode: BindingMode.OneWay, propertyChanged: OnItemTemplateChanged);
 
         public DataTemplate ItemTemplate
         {

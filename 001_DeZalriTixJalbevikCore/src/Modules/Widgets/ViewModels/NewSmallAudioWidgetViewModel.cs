@@ -7,6 +7,7 @@ using ReactiveUI.Fody.Helpers;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
 {

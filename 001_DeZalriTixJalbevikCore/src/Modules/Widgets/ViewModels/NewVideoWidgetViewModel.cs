@@ -6,6 +6,7 @@ using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using System.Windows.Input;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
 {

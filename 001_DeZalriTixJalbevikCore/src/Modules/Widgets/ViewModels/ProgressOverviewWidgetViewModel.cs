@@ -10,6 +10,7 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
 {

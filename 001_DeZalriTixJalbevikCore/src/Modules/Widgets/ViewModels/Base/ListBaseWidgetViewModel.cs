@@ -113,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
         {
             if (listItemViewModel != null && listItemViewModel.AffectDynamicListResizing)
             {
-                if (string.IsNullOrWhiteSpace(listItemViewModel.Value))
+                if (string.IsNullOrWhiteSpace(listItemViewModel.Value?.ToString()))
                 {
                     // An emptied trailing entry stays, so there is always a row to type into.
                     if (!Equals(listItemViewModel, WidgetListItems[WidgetListItems.Count - 1]))
@@ -973,12 +973,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     // Candidates are loaded as text and entry pairs. Each candidate yields a label
                     // row followed by an entry row.
-                    var motiveCandidates = await _widgetDataService.GetMotiveCandidates(3);
+                    var motiveCandidates = await _widgetDataService.GetMotiveCandidates(3, WidgetModel.Iteration);
 
                     // The alert is shown but the step still builds an empty list.
                     if (motiveCandidates.Count == 0)
                     {
-                            await ShowMissingInputAlert(5, 2, 3, 4);
+                            await ShowMissingInputAlert(5, 2, new[] { 3, 4 });
                     }
 
                     foreach (var motiveCandidate in motiveCandidates)
