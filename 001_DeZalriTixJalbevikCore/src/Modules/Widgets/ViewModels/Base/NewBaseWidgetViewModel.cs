@@ -971,15 +971,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
             var item = await _bodySchemaItemsService.GetStrengthItem(Id);
             if (WidgetModel.Type == WidgetType.TextItemBorderedCheckmark)
             {
-                Bool1 = item.BodySchemaStrengthPosition != StrengthModel.BodySchemaStrength.Unselected;
+                Bool1 = item.BodySchemaStrengthPosition != BodySchemaPosition.None;
             }
 
             if (WidgetModel.Type == WidgetType.ImageButton)
             {
-                Bool1 = item.BodySchemaStrengthIconPosition != StrengthModel.BodySchemaStrength.Unselected;
+                Bool1 = item.BodySchemaStrengthIconPosition != BodySchemaPosition.None;
             }
 
-            if (item.BodySchemaStrengthIconPosition == StrengthModel.BodySchemaStrength.Unselected)
+            if (item.BodySchemaStrengthIconPosition == BodySchemaPosition.None)
             {
                 // While the icon is not placed on the body scheme, the selected variant of the
                 // icon name is turned into the plain one, for example "star_selected.png" to
