@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
-using De.ZalriTix.Jalbevik.Core.Base.Services;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyAttitudes.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyGoals.Interfaces;
@@ -54,6 +53,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
             this.EditPrimerCommand = ReactiveCommand.CreateFromTask(OnEditPrimerClicked);
             this.EditStrengthsCommand = ReactiveCommand.CreateFromTask(OnEditStrengthsClicked);
             this.OpenDatePickerCommand = ReactiveCommand.Create(OnOpenDatePicker);
+            this.ItemSelectedCommand = ReactiveCommand.Create<MyGoalDetailsBehaviorItemViewModel>(OnItemSelected);
             this.StrengthsViewModel = new MyGoalsDetailsHelpViewModel { Command = EditStrengthsCommand };
             this.AttitudesViewModel = new MyGoalsDetailsHelpViewModel { Command = EditAttitudesCommand };
             this.PrimerViewModel = new MyGoalsDetailsHelpViewModel { Command = EditPrimerCommand };
@@ -240,9 +240,9 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
         private void UpdateBehaviorsAndDateTimeIfNecessary()
         {
             // The date is taken back from DateText, so it is stored only when that text parses
-            // with the localised placeholder format. The texts "-" and "choose" leave
+            // with the format the date picker writes it in. The texts "-" and "choose" leave
             // MemoryDateInBinary unchanged.
-            if (DateTime.TryParseExact(this.DateText, TextProvider.GetText("SharedDatePickerPlaceholder"), null,
+            if (DateTime.TryParseExact(this.DateText, "dd.MMMM.yyyy", null,
                         System.Globalization.DateTimeStyles.None, out var memoryDateTime))
             {
                 this.Model.MemoryDateInBinary = memoryDateTime.ToBinary();

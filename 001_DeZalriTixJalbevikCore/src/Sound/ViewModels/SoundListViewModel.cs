@@ -8,6 +8,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Splat;
 
 namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
 {
@@ -94,7 +95,7 @@ namespace De.ZalriTix.Jalbevik.Core.Sound.ViewModels
                 soundItemViewModel.IsDownloading = true;
                 await Task.Delay(3000);
                 soundItemViewModel.IsDownloading = false;
-                soundItemViewModel.Sound.IsDownloaded = true;
+                await _soundService.ToggleDownload(soundItemViewModel.Sound);
             }
         }
 

@@ -5,9 +5,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level5
     using Base.Model;
     using Initialization.Factories;
     using Structure.Interfaces;
-    using Workspaces.Session.Services;
-    using Workspaces.Settings.Services;
-    using Widgets.Enums;
+    using Core.Widgets.Enums;
     using static Shared.Models.UserData;
 
     public partial class Stage8 : ILoadableStage

@@ -8,18 +8,10 @@ using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Threading.Tasks;
 using De.Zalritix.Jalbevik.UserProgress.Client;
-using De.ZalriTix.Jalbevik.Core.DataAccessObjetct;
-using De.ZalriTix.Jalbevik.Core.DataAccessObjetct.Extensions;
 using De.ZalriTix.Jalbevik.Core.Extensions;
-using De.ZalriTix.Jalbevik.Core.Interfaces.Services;
-using De.ZalriTix.Jalbevik.Core.Interfaces.Services.ContentProvider;
-using De.ZalriTix.Jalbevik.Core.Modules.Settings.Extensions;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Dtos;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
-using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Diagrams;
-using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Services;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.ItemViewModels;
-using De.ZalriTix.Jalbevik.Core.Services;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using De.ZalriTix.Jalbevik.Core.WidgetData.Enum;
 using ReactiveUI;
@@ -121,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
         {
             if (listItemViewModel != null && listItemViewModel.AffectDynamicListResizing)
             {
-                if (string.IsNullOrWhiteSpace(listItemViewModel.Value))
+                if (string.IsNullOrWhiteSpace(listItemViewModel.Value?.ToString()))
                 {
                     // An emptied trailing entry stays, so there is always a row to type into.
                     if (!Equals(listItemViewModel, WidgetListItems[WidgetListItems.Count - 1]))
@@ -981,12 +973,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                 {
                     // Candidates are loaded as text and entry pairs. Each candidate yields a label
                     // row followed by an entry row.
-                    var motiveCandidates = await _widgetDataService.GetMotiveCandidates(3);
+                    var motiveCandidates = await _widgetDataService.GetMotiveCandidates(3, WidgetModel.Iteration);
 
                     // The alert is shown but the step still builds an empty list.
                     if (motiveCandidates.Count == 0)
                     {
-                            await ShowMissingInputAlert(5, 2, 3, 4);
+                            await ShowMissingInputAlert(5, 2, new[] { 3, 4 });
                     }
 
                     foreach (var motiveCandidate in motiveCandidates)

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using Acr.UserDialogs;
 using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
+using ViewModelNavigationParameters = De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyGoals;
@@ -333,7 +333,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     if (WidgetModel.Type == WidgetType.CheckboxTextItem)
                     {
                         var goals = await _widgetDataService.GetGoalsFromType(GoalType.Acceptance);
-                        Bool1 = goals.Any(x => x.Text == Text1);
+                        Bool1 = goals.Any(x => x.Text == _localization.GetText("Level4Etappe1Subtitle") + " " + Text1);
                     }
                     break;
                 case WidgetDataType.ChosenJalbevikImage:
@@ -949,7 +949,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
             var item = await _bodySchemaItemsService.GetFeelingItem(Id);
             if (WidgetModel.Type == WidgetType.TextItemBorderedCheckmark)
             {
-                Bool1 = item.BodySchemaTextPosition != BodySchemaTextPosition.Unselected;
+                Bool1 = item.BodySchemaTextPosition != BodySchemaPosition.None;
             }
         }
         
@@ -971,15 +971,15 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
             var item = await _bodySchemaItemsService.GetStrengthItem(Id);
             if (WidgetModel.Type == WidgetType.TextItemBorderedCheckmark)
             {
-                Bool1 = item.BodySchemaStrengthPosition != StrengthModel.BodySchemaStrength.Unselected;
+                Bool1 = item.BodySchemaStrengthPosition != BodySchemaPosition.None;
             }
 
             if (WidgetModel.Type == WidgetType.ImageButton)
             {
-                Bool1 = item.BodySchemaStrengthIconPosition != StrengthModel.BodySchemaStrength.Unselected;
+                Bool1 = item.BodySchemaStrengthIconPosition != BodySchemaPosition.None;
             }
 
-            if (item.BodySchemaStrengthIconPosition == StrengthModel.BodySchemaStrength.Unselected)
+            if (item.BodySchemaStrengthIconPosition == BodySchemaPosition.None)
             {
                 // While the icon is not placed on the body scheme, the selected variant of the
                 // icon name is turned into the plain one, for example "star_selected.png" to
@@ -1150,7 +1150,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                         }
                         else
                         {
-                            await _widgetDataService.RemoveGoalsType(Text1);
+                            await _widgetDataService.RemoveGoalsType(goalText);
                         }
                     }
                     break;
