@@ -48,6 +48,14 @@ namespace De.ZalriTix.Jalbevik.Droid
             resolver.RegisterLazySingleton(() => new ResourcesAccessService(), typeof(IResourcesAccessService));
 
             resolver.RegisterLazySingleton(() => new NativeResourcePathConverter(), typeof(INativeResourcePathConverter));
+
+            resolver.RegisterLazySingleton(() => new AnimationService(), typeof(IAnimationService));
+
+            resolver.RegisterLazySingleton(() => new WallpaperService(), typeof(IWallpaperService));
+
+            resolver.RegisterLazySingleton(() => new StorageService(), typeof(IStorageService));
+
+            resolver.RegisterLazySingleton(() => new AppSettingsService(), typeof(IAppSettingsService));
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the device: activities, the application context, alarms and notifications.
+// Stands in for the device: activities, the application context, alarms, notifications and the wallpaper.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -281,5 +281,18 @@ namespace Android.App
 
             Console.WriteLine($"[Device] Notification removed: {notification.Title}");
         }
+    }
+
+    /// <summary>
+    /// The device's wallpaper: the picture set is printed on the console.
+    /// </summary>
+    public class WallpaperManager : Java.Lang.Object
+    {
+        private static readonly WallpaperManager Instance = new WallpaperManager();
+
+        public static WallpaperManager GetInstance(Context context) => Instance;
+
+        public void SetBitmap(Android.Graphics.Bitmap bitmap) =>
+            Console.WriteLine($"[Device] Wallpaper: {bitmap.Source}");
     }
 }

@@ -32,6 +32,13 @@ namespace Android.Content
 
         public string PackageName => InstalledPackage.Name;
 
+        public ContentResolver ContentResolver { get; } = new ContentResolver();
+
+        /// <summary>
+        /// The system opens what the intent asks for, outside the app: printed on the console.
+        /// </summary>
+        public void StartActivity(Intent intent) => Console.WriteLine($"[Device] Start: {intent.Action} {intent.Data}");
+
         /// <summary>
         /// The system services are one per device, whichever context asks.
         /// </summary>
@@ -99,6 +106,13 @@ namespace Android.Content
         }
     }
 
+    /// <summary>
+    /// The app's access to the device's content, such as its settings.
+    /// </summary>
+    public class ContentResolver : Java.Lang.Object
+    {
+    }
+
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         public abstract void OnReceive(Context context, Intent intent);
@@ -117,6 +131,16 @@ namespace Android.Content
         {
             Component = type;
         }
+
+        public Intent(string action, Android.Net.Uri uri)
+        {
+            Action = action;
+            Data = uri;
+        }
+
+        public string Action { get; }
+
+        public Android.Net.Uri Data { get; }
 
         /// <summary>
         /// The activity or receiver class the intent is meant for.
@@ -184,6 +208,28 @@ namespace Android.Content.Res
                 .SelectMany(x => x.GetFields(BindingFlags.Public | BindingFlags.Static))
                 .FirstOrDefault(x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase));
             return field == null ? 0 : (int)field.GetRawConstantValue();
+        }
+
+        /// <summary>
+        /// The full name of a resource, "package:type/name"; throws NotFoundException for an id the
+        /// app does not have.
+        /// </summary>
+        public string GetResourceName(int resid)
+        {
+            var field = _app.GetTypes()
+                .Where(x => x.Name == "Resource")
+                .SelectMany(x => x.GetNestedTypes())
+                .SelectMany(x => x.GetFields(BindingFlags.Public | BindingFlags.Static))
+                .FirstOrDefault(x => x.IsLiteral && x.FieldType == typeof(int) && (int)x.GetRawConstantValue() == resid)
+                ?? throw new NotFoundException("Resource ID #0x" + resid.ToString("x"));
+            return $"{InstalledPackage.Name}:{field.DeclaringType.Name.ToLowerInvariant()}/{field.Name}";
+        }
+
+        public class NotFoundException : Java.Lang.Exception
+        {
+            public NotFoundException(string message) : base(message)
+            {
+            }
         }
     }
 }

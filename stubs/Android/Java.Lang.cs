@@ -49,6 +49,16 @@ namespace Java.Lang
 
 namespace Java.IO
 {
+    public class File : Java.Lang.Object
+    {
+        public File(string path)
+        {
+            AbsolutePath = System.IO.Path.GetFullPath(path);
+        }
+
+        public string AbsolutePath { get; }
+    }
+
     public class IOException : Java.Lang.Exception
     {
         public IOException(string message) : base(message)

@@ -1,13 +1,17 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using De.ZalriTix.Jalbevik.Core.InfoPopup.Pages;
 using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.Pages;
-using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
-using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Onboarding.Pages;
+using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
+using De.Zalritix.Jalbevik.Identity.Client.Clients;
+using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using Jalbevik.Host;
-using Splat;
 using Xunit;
 
 namespace Jalbevik.Tests
@@ -17,24 +21,31 @@ namespace Jalbevik.Tests
     /// </summary>
     public class HostTests
     {
+        /// <summary>
+        /// The app started in this process keeps its data in a folder of this test run; the app's
+        /// services live as long as the process, so it is set once, before any start.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void UseNewDataFolder() =>
+            Environment.SetEnvironmentVariable("JALBEVIK_DATA", Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}"));
+
         public HostTests()
         {
             _ = TestServer.Url;
         }
 
         /// <summary>
-        /// Runs the start command in a process of its own, with a data folder of its own, so that
-        /// nothing of this process's earlier starts is there.
+        /// Runs the start command in a process of its own, on the given data folder, until the
+        /// page is shown; returns the pages printed.
         /// </summary>
-        [Fact]
-        public async Task AFirstStartShowsOnboardingAfterInitialization()
+        private static async Task<string> RunUntil(string dataFolder, string page)
         {
             var start = new ProcessStartInfo("dotnet", typeof(AppHost).Assembly.Location)
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true
             };
-            start.Environment["JALBEVIK_DATA"] = Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}");
+            start.Environment["JALBEVIK_DATA"] = dataFolder;
             using (var host = Process.Start(start))
             {
                 try
@@ -42,7 +53,7 @@ namespace Jalbevik.Tests
                     var pages = string.Empty;
                     var line = string.Empty;
                     var timeout = Task.Delay(TimeSpan.FromSeconds(90));
-                    while (!line.StartsWith("[Page] OnboardingPage"))
+                    while (!line.StartsWith("[Page] " + page))
                     {
                         var read = host.StandardOutput.ReadLineAsync();
                         Assert.True(await Task.WhenAny(read, timeout) == read && read.Result != null, "The start stopped at: " + pages);
@@ -50,9 +61,9 @@ namespace Jalbevik.Tests
                         pages += line.StartsWith("[Page] ") ? line + Environment.NewLine : string.Empty;
                     }
 
-                    Assert.StartsWith("[Page] InitializationPage", pages);
                     host.StandardInput.WriteLine("quit");
                     Assert.True(host.WaitForExit(30000));
+                    return pages;
                 }
                 finally
                 {
@@ -65,25 +76,45 @@ namespace Jalbevik.Tests
         }
 
         [Fact]
-        public void AStartAfterALoginShowsTheLoginPage()
+        public async Task AFirstStartShowsOnboardingAfterInitialization()
         {
+            var pages = await RunUntil(Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}"), nameof(OnboardingPage));
+
+            Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
+        }
+
+        /// <summary>
+        /// A user logs in on the onboarding's way to the login page; the next run asks for the
+        /// login again, as the session ends with the app's process.
+        /// </summary>
+        [Fact]
+        public async Task ARunAfterALoginShowsTheLoginPage()
+        {
+            var email = $"user{Guid.NewGuid():N}@example.org";
+            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
+
             using (var host = AppHost.Start())
             {
-                Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
-
-                // As the account's log-out leaves the phone: the session ended, and the settings
-                // keeping that someone has logged in here.
-                host.OnMainThread(async () =>
+                Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
+                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
+                host.OnMainThread(() =>
                 {
-                    await Locator.Current.GetService<ILoginService>().Logout();
-                    await Locator.Current.GetService<ISettingsService>().UpdateLoggedInBefore();
+                    var login = (LoginViewModel)host.CurrentPage.BindingContext;
+                    login.Username = email;
+                    login.Password = "Secret123!";
+                    login.LoginCommand.Execute(null);
                 });
+
+                // After the first login the app tells what is new.
+                Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
             }
 
-            using (var host = AppHost.Start())
-            {
-                Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage, TimeSpan.FromSeconds(90)));
-            }
+            var pages = await RunUntil(Environment.GetEnvironmentVariable("JALBEVIK_DATA"), nameof(LoginPage));
+
+            Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
         }
     }
 }
