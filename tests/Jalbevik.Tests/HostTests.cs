@@ -1,0 +1,120 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using De.ZalriTix.Jalbevik.Core.InfoPopup.Pages;
+using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
+using De.ZalriTix.Jalbevik.Core.Login.Pages;
+using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Onboarding.Pages;
+using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
+using De.Zalritix.Jalbevik.Identity.Client.Clients;
+using De.Zalritix.Jalbevik.Identity.SwaggerClient;
+using Jalbevik.Host;
+using Xunit;
+
+namespace Jalbevik.Tests
+{
+    /// <summary>
+    /// The start: the host launches 002's MainActivity, which loads the app.
+    /// </summary>
+    public class HostTests
+    {
+        /// <summary>
+        /// The app started in this process keeps its data in a folder of this test run; the app's
+        /// services live as long as the process, so it is set once, before any start.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void UseNewDataFolder() =>
+            Environment.SetEnvironmentVariable("JALBEVIK_DATA", Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}"));
+
+        public HostTests()
+        {
+            _ = TestServer.Url;
+        }
+
+        /// <summary>
+        /// Runs the start command in a process of its own, on the given data folder, until the
+        /// page is shown; returns the pages printed.
+        /// </summary>
+        private static async Task<string> RunUntil(string dataFolder, string page)
+        {
+            var start = new ProcessStartInfo("dotnet", typeof(AppHost).Assembly.Location)
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            start.Environment["JALBEVIK_DATA"] = dataFolder;
+            using (var host = Process.Start(start))
+            {
+                try
+                {
+                    var pages = string.Empty;
+                    var line = string.Empty;
+                    var timeout = Task.Delay(TimeSpan.FromSeconds(90));
+                    while (!line.StartsWith("[Page] " + page))
+                    {
+                        var read = host.StandardOutput.ReadLineAsync();
+                        Assert.True(await Task.WhenAny(read, timeout) == read && read.Result != null, "The start stopped at: " + pages);
+                        line = read.Result;
+                        pages += line.StartsWith("[Page] ") ? line + Environment.NewLine : string.Empty;
+                    }
+
+                    host.StandardInput.WriteLine("quit");
+                    Assert.True(host.WaitForExit(30000));
+                    return pages;
+                }
+                finally
+                {
+                    if (!host.HasExited)
+                    {
+                        host.Kill();
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public async Task AFirstStartShowsOnboardingAfterInitialization()
+        {
+            var pages = await RunUntil(Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}"), nameof(OnboardingPage));
+
+            Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
+        }
+
+        /// <summary>
+        /// A user logs in on the onboarding's way to the login page; the next run asks for the
+        /// login again, as the session ends with the app's process.
+        /// </summary>
+        [Fact]
+        public async Task ARunAfterALoginShowsTheLoginPage()
+        {
+            var email = $"user{Guid.NewGuid():N}@example.org";
+            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
+
+            using (var host = AppHost.Start())
+            {
+                Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
+                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
+                host.OnMainThread(() =>
+                {
+                    var login = (LoginViewModel)host.CurrentPage.BindingContext;
+                    login.Username = email;
+                    login.Password = "Secret123!";
+                    login.LoginCommand.Execute(null);
+                });
+
+                // After the first login the app tells what is new.
+                Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
+            }
+
+            var pages = await RunUntil(Environment.GetEnvironmentVariable("JALBEVIK_DATA"), nameof(LoginPage));
+
+            Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
+        }
+    }
+}
