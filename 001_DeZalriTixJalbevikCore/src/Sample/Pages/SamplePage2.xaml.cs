@@ -1,9 +1,12 @@
 using De.ZalriTix.Jalbevik.Core.Base.Pages;
+using De.ZalriTix.Jalbevik.Core.Navigation.CustomAttributes;
+using De.ZalriTix.Jalbevik.Core.Navigation.Enums;
 using De.ZalriTix.Jalbevik.Core.Sample.ViewModels;
 using Xamarin.Forms.Xaml;
 
 namespace De.ZalriTix.Jalbevik.Core.Sample.Pages
 {
+    [PageNavigation(NavigationType.Tabbed, true)]
     public partial class SamplePage2 : BasePage<Sample2ViewModel>
     {
         public SamplePage2()
