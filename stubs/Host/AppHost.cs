@@ -176,6 +176,7 @@ namespace Jalbevik.Host
             try
             {
                 Sleep();
+                WaitUntilIdle();
             }
             finally
             {
@@ -187,6 +188,19 @@ namespace Jalbevik.Host
         }
 
         public void Dispose() => Stop();
+
+        /// <summary>
+        /// The app's services outlive a run in this process, so what the main thread still has to
+        /// do (an animation, the rest of a navigation) is let finish, for at most five seconds.
+        /// </summary>
+        private void WaitUntilIdle()
+        {
+            var end = DateTime.UtcNow + TimeSpan.FromSeconds(5);
+            while (!_loop.IsCurrent && (!_loop.IsIdle || MainLoopTicker.IsTicking) && DateTime.UtcNow < end)
+            {
+                Thread.Sleep(20);
+            }
+        }
 
         /// <summary>
         /// Runs until the app is closed, taking lines typed on the console: the answer to the dialog

@@ -129,8 +129,14 @@ namespace Jalbevik.Host
     {
         private Timer _timer;
 
+        /// <summary>
+        /// True while an animation runs.
+        /// </summary>
+        public static bool IsTicking { get; private set; }
+
         protected override void EnableTimer()
         {
+            IsTicking = true;
             _timer = new Timer(_ => Device.BeginInvokeOnMainThread(() => SendSignals()), null, 16, 16);
         }
 
@@ -138,6 +144,7 @@ namespace Jalbevik.Host
         {
             _timer?.Dispose();
             _timer = null;
+            IsTicking = false;
         }
     }
 

@@ -15,6 +15,7 @@ namespace Jalbevik.Host
             new BlockingCollection<(SendOrPostCallback, object)>();
         private readonly Thread _thread;
         private readonly Action<Exception> _onUnhandledException;
+        private int _pending;
 
         public MainLoop(Action<Exception> onUnhandledException)
         {
@@ -31,16 +32,23 @@ namespace Jalbevik.Host
         public bool IsCurrent => Thread.CurrentThread == _thread;
 
         /// <summary>
+        /// Nothing runs or waits to run.
+        /// </summary>
+        public bool IsIdle => Volatile.Read(ref _pending) == 0;
+
+        /// <summary>
         /// What is posted after the loop has stopped is dropped, as on a closed app.
         /// </summary>
         public override void Post(SendOrPostCallback d, object state)
         {
             try
             {
+                Interlocked.Increment(ref _pending);
                 _queue.Add((d, state));
             }
             catch (InvalidOperationException)
             {
+                Interlocked.Decrement(ref _pending);
             }
         }
 
@@ -53,6 +61,7 @@ namespace Jalbevik.Host
             }
 
             var done = new TaskCompletionSource<bool>();
+            Interlocked.Increment(ref _pending);
             _queue.Add((_ =>
             {
                 try
@@ -92,6 +101,10 @@ namespace Jalbevik.Host
                 catch (Exception ex)
                 {
                     _onUnhandledException(ex);
+                }
+                finally
+                {
+                    Interlocked.Decrement(ref _pending);
                 }
             }
         }
