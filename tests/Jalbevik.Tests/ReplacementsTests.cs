@@ -23,6 +23,11 @@ namespace Jalbevik.Tests
     /// </summary>
     public class ReplacementsTests
     {
+        public ReplacementsTests()
+        {
+            _ = TestServer.Url;
+        }
+
         [Fact]
         public void ReactivePropertyOfWovenCoreClassNotifiesOncePerChange()
         {
