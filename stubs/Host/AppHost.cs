@@ -24,7 +24,14 @@ namespace Jalbevik.Host
     public sealed class AppHost : IDisposable
     {
         private static readonly ConsoleRecorder Recorder = ConsoleRecorder.Install();
-        private readonly MainLoop _loop;
+
+        /// <summary>
+        /// The main thread of the app's process: it runs on from one start to the next, as a phone's
+        /// does while the process lives, so that work an earlier start left goes on.
+        /// </summary>
+        private static readonly MainLoop Loop = new MainLoop(ex => _current?.OnUnhandledException(ex));
+
+        private static AppHost _current;
         private readonly Dialogs _dialogs;
         private readonly ManualResetEventSlim _stopped = new ManualResetEventSlim();
         private readonly List<Exception> _crashes = new List<Exception>();
@@ -32,7 +39,6 @@ namespace Jalbevik.Host
 
         private AppHost()
         {
-            _loop = new MainLoop(OnUnhandledException);
             _dialogs = new Dialogs();
         }
 
@@ -71,32 +77,32 @@ namespace Jalbevik.Host
         public static AppHost Start(Type launcherActivity = null)
         {
             Recorder.Clear();
-            var host = new AppHost();
+            var host = _current = new AppHost();
             host.OnMainThread(() =>
             {
-                Device.PlatformServices = new HeadlessPlatformServices(host._loop, () => host.Stop());
+                Device.PlatformServices = new HeadlessPlatformServices(Loop, () => host.Stop());
                 Device.Info = new HeadlessDeviceInfo();
                 DependencyService.Register<ISystemResourcesProvider, SystemResources>();
-                RxApp.MainThreadScheduler = new SynchronizationContextScheduler(host._loop);
+                RxApp.MainThreadScheduler = new SynchronizationContextScheduler(Loop);
 
                 var activity = (Activity)Activator.CreateInstance(launcherActivity ?? FindLauncher());
                 activity.PerformCreate(null);
 
                 host.App = Application.Current;
-                host._screen = new Screen(host.App, action => host._loop.Post(_ => action(), null));
-                host._loop.Ran += host.OnRan;
+                host._screen = new Screen(host.App, action => Loop.Post(_ => action(), null));
+                Loop.Ran += host.OnRan;
                 host.App.SendStart();
                 host._screen.Refresh();
             });
             return host;
         }
 
-        public void OnMainThread(Action action) => _loop.Send(_ => action(), null);
+        public void OnMainThread(Action action) => Loop.Send(_ => action(), null);
 
         public T OnMainThread<T>(Func<T> func)
         {
             var result = default(T);
-            _loop.Send(_ => result = func(), null);
+            Loop.Send(_ => result = func(), null);
             return result;
         }
 
@@ -164,7 +170,7 @@ namespace Jalbevik.Host
         public void Resume() => OnMainThread(() => App.SendResume());
 
         /// <summary>
-        /// Closes the app: it goes to sleep, and the main thread ends.
+        /// Closes the app: it goes to sleep, and the screen no longer shows it.
         /// </summary>
         public void Stop()
         {
@@ -180,9 +186,9 @@ namespace Jalbevik.Host
             finally
             {
                 _stopped.Set();
+                Loop.Ran -= OnRan;
                 _screen?.Detach();
                 _dialogs.Detach();
-                _loop.Stop();
             }
         }
 

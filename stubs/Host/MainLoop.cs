@@ -30,19 +30,7 @@ namespace Jalbevik.Host
 
         public bool IsCurrent => Thread.CurrentThread == _thread;
 
-        /// <summary>
-        /// What is posted after the loop has stopped is dropped, as on a closed app.
-        /// </summary>
-        public override void Post(SendOrPostCallback d, object state)
-        {
-            try
-            {
-                _queue.Add((d, state));
-            }
-            catch (InvalidOperationException)
-            {
-            }
-        }
+        public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
 
         public override void Send(SendOrPostCallback d, object state)
         {
@@ -69,15 +57,6 @@ namespace Jalbevik.Host
         }
 
         public override SynchronizationContext CreateCopy() => this;
-
-        public void Stop()
-        {
-            _queue.CompleteAdding();
-            if (!IsCurrent)
-            {
-                _thread.Join();
-            }
-        }
 
         private void Run()
         {

@@ -1,6 +1,13 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
+using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
+using De.ZalriTix.Jalbevik.Core.MyImages.Models;
+using De.ZalriTix.Jalbevik.Core.MyImages.Pages;
+using De.ZalriTix.Jalbevik.Core.MyImages.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Navigation.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Reminder.Enums;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
@@ -90,10 +97,12 @@ namespace Jalbevik.Tests
         }
 
         [Fact]
-        public void AReminderBecomesANotificationAtItsTime()
+        public async Task AReminderBecomesANotificationAtItsTime()
         {
             using (var host = AppHost.Start())
             {
+                // Reminders are a logged-in user's: their setting is kept with the user's settings.
+                await TestUser.LogIn(host);
                 var reminder = new ReminderNotification
                 {
                     NotificationType = NotificationType.RelaxationReminder,
@@ -110,6 +119,34 @@ namespace Jalbevik.Tests
 
                 Assert.DoesNotContain(notification, host.Output);
                 Assert.True(host.WaitUntil(() => host.Output.Contains(notification), TimeSpan.FromSeconds(10)));
+            }
+        }
+
+        [Fact]
+        public void APictureOfMyImagesBecomesTheWallpaper()
+        {
+            using (var host = AppHost.Start())
+            {
+                var picture = Path.Combine(Path.GetTempPath(), $"jalbevik-{Guid.NewGuid():N}.jpg");
+                File.WriteAllBytes(picture, new byte[0]);
+                Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+
+                // The main area, and in it the picture's page.
+                host.OnMainThread(async () =>
+                {
+                    var navigationService = Locator.Current.GetService<INavigationService>();
+                    await navigationService.PushAsync<TabbedMainViewModel>();
+                    await navigationService.PushAsync<MyImagesDetailsViewModel>(
+                        new MyImagesDetailsViewModel.NavigationParameters(new MyGalleryImageModel { Source = picture }));
+                });
+                Assert.True(host.WaitUntil(() => host.CurrentPage is MyImagesDetailsPage));
+
+                host.OnMainThread(() => ((MyImagesDetailsViewModel)host.CurrentPage.BindingContext).SetAsWallpaperCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.PendingDialog != null));
+                // Its first button says yes.
+                host.Answer(host.PendingDialog.Buttons[0]);
+
+                Assert.True(host.WaitUntil(() => host.Output.Contains("[Device] Wallpaper: " + picture)));
             }
         }
     }

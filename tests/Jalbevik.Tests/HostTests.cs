@@ -84,37 +84,57 @@ namespace Jalbevik.Tests
         }
 
         /// <summary>
-        /// A user logs in on the onboarding's way to the login page; the next run asks for the
-        /// login again, as the session ends with the app's process.
+        /// Once a user has logged in here, the next run asks for the login again, as the session
+        /// ends with the app's process.
         /// </summary>
         [Fact]
         public async Task ARunAfterALoginShowsTheLoginPage()
         {
-            var email = $"user{Guid.NewGuid():N}@example.org";
-            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
-
             using (var host = AppHost.Start())
             {
-                Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
-                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
-                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
-                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
-                Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
-                host.OnMainThread(() =>
-                {
-                    var login = (LoginViewModel)host.CurrentPage.BindingContext;
-                    login.Username = email;
-                    login.Password = "Secret123!";
-                    login.LoginCommand.Execute(null);
-                });
-
-                // After the first login the app tells what is new.
-                Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
+                await TestUser.LogIn(host);
             }
 
             var pages = await RunUntil(Environment.GetEnvironmentVariable("JALBEVIK_DATA"), nameof(LoginPage));
 
             Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
+        }
+    }
+
+    /// <summary>
+    /// The user of the app started in this process, logged in on the onboarding's way to the login
+    /// page. The app keeps its session as long as the process, so this happens once.
+    /// </summary>
+    internal static class TestUser
+    {
+        private static bool _loggedIn;
+
+        internal static async Task LogIn(AppHost host)
+        {
+            if (_loggedIn)
+            {
+                return;
+            }
+
+            var email = $"user{Guid.NewGuid():N}@example.org";
+            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
+
+            Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
+            host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
+            Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+            host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+            Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
+            host.OnMainThread(() =>
+            {
+                var login = (LoginViewModel)host.CurrentPage.BindingContext;
+                login.Username = email;
+                login.Password = "Secret123!";
+                login.LoginCommand.Execute(null);
+            });
+
+            // After the first login the app tells what is new.
+            Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
+            _loggedIn = true;
         }
     }
 }
