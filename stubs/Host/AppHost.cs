@@ -182,6 +182,7 @@ namespace Jalbevik.Host
             try
             {
                 Sleep();
+                WaitUntilIdle();
             }
             finally
             {
@@ -193,6 +194,20 @@ namespace Jalbevik.Host
         }
 
         public void Dispose() => Stop();
+
+        /// <summary>
+        /// The app's services outlive a run in this process, so what the main thread still has to
+        /// do (an animation, the rest of a navigation) is let finish, for at most five seconds,
+        /// before the next start.
+        /// </summary>
+        private void WaitUntilIdle()
+        {
+            var end = DateTime.UtcNow + TimeSpan.FromSeconds(5);
+            while (!Loop.IsCurrent && (!Loop.IsIdle || MainLoopTicker.IsTicking) && DateTime.UtcNow < end)
+            {
+                Thread.Sleep(20);
+            }
+        }
 
         /// <summary>
         /// Runs until the app is closed, taking lines typed on the console: the answer to the dialog

@@ -15,6 +15,7 @@ namespace Jalbevik.Host
             new BlockingCollection<(SendOrPostCallback, object)>();
         private readonly Thread _thread;
         private readonly Action<Exception> _onUnhandledException;
+        private int _pending;
 
         public MainLoop(Action<Exception> onUnhandledException)
         {
@@ -30,7 +31,16 @@ namespace Jalbevik.Host
 
         public bool IsCurrent => Thread.CurrentThread == _thread;
 
-        public override void Post(SendOrPostCallback d, object state) => _queue.Add((d, state));
+        /// <summary>
+        /// Nothing runs or waits to run.
+        /// </summary>
+        public bool IsIdle => Volatile.Read(ref _pending) == 0;
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            Interlocked.Increment(ref _pending);
+            _queue.Add((d, state));
+        }
 
         public override void Send(SendOrPostCallback d, object state)
         {
@@ -41,6 +51,7 @@ namespace Jalbevik.Host
             }
 
             var done = new TaskCompletionSource<bool>();
+            Interlocked.Increment(ref _pending);
             _queue.Add((_ =>
             {
                 try
@@ -71,6 +82,10 @@ namespace Jalbevik.Host
                 catch (Exception ex)
                 {
                     _onUnhandledException(ex);
+                }
+                finally
+                {
+                    Interlocked.Decrement(ref _pending);
                 }
             }
         }

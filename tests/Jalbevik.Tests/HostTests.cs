@@ -3,15 +3,16 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using De.ZalriTix.Jalbevik.Core.InfoPopup.Pages;
 using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Pages;
 using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.Zalritix.Jalbevik.Identity.Client.Clients;
 using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using Jalbevik.Host;
+using Splat;
 using Xunit;
 
 namespace Jalbevik.Tests
@@ -102,16 +103,19 @@ namespace Jalbevik.Tests
     }
 
     /// <summary>
-    /// The user of the app started in this process, logged in on the onboarding's way to the login
-    /// page. The app keeps its session as long as the process, so this happens once.
+    /// A user of the app started in this process. The app keeps its session as long as the
+    /// process, so a user logged in on an earlier start is still in.
     /// </summary>
     internal static class TestUser
     {
-        private static bool _loggedIn;
-
+        /// <summary>
+        /// Logs a new user in on the start's way to the login page: from the onboarding through
+        /// the registration page, or straight there once someone has logged in here before.
+        /// </summary>
         internal static async Task LogIn(AppHost host)
         {
-            if (_loggedIn)
+            Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+            if (host.OnMainThread(() => Locator.Current.GetService<ILoginService>().UserSessionValid))
             {
                 return;
             }
@@ -119,10 +123,13 @@ namespace Jalbevik.Tests
             var email = $"user{Guid.NewGuid():N}@example.org";
             await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
 
-            Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
-            host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
-            Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
-            host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+            if (host.CurrentPage is OnboardingPage)
+            {
+                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+            }
+
             Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
             host.OnMainThread(() =>
             {
@@ -132,9 +139,7 @@ namespace Jalbevik.Tests
                 login.LoginCommand.Execute(null);
             });
 
-            // After the first login the app tells what is new.
-            Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
-            _loggedIn = true;
+            Assert.True(host.WaitUntil(() => !(host.CurrentPage is LoginPage)));
         }
     }
 }
