@@ -36,20 +36,10 @@ namespace Jalbevik.Host
         /// </summary>
         public bool IsIdle => Volatile.Read(ref _pending) == 0;
 
-        /// <summary>
-        /// What is posted after the loop has stopped is dropped, as on a closed app.
-        /// </summary>
         public override void Post(SendOrPostCallback d, object state)
         {
-            try
-            {
-                Interlocked.Increment(ref _pending);
-                _queue.Add((d, state));
-            }
-            catch (InvalidOperationException)
-            {
-                Interlocked.Decrement(ref _pending);
-            }
+            Interlocked.Increment(ref _pending);
+            _queue.Add((d, state));
         }
 
         public override void Send(SendOrPostCallback d, object state)
@@ -78,15 +68,6 @@ namespace Jalbevik.Host
         }
 
         public override SynchronizationContext CreateCopy() => this;
-
-        public void Stop()
-        {
-            _queue.CompleteAdding();
-            if (!IsCurrent)
-            {
-                _thread.Join();
-            }
-        }
 
         private void Run()
         {

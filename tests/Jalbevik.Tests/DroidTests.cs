@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Reminder.Enums;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
@@ -90,10 +91,12 @@ namespace Jalbevik.Tests
         }
 
         [Fact]
-        public void AReminderBecomesANotificationAtItsTime()
+        public async Task AReminderBecomesANotificationAtItsTime()
         {
             using (var host = AppHost.Start())
             {
+                // Reminders are a logged-in user's: their setting is kept with the user's settings.
+                await TestUser.LogIn(host);
                 var reminder = new ReminderNotification
                 {
                     NotificationType = NotificationType.RelaxationReminder,

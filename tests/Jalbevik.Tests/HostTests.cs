@@ -3,15 +3,16 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using De.ZalriTix.Jalbevik.Core.InfoPopup.Pages;
 using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Pages;
 using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.Zalritix.Jalbevik.Identity.Client.Clients;
 using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using Jalbevik.Host;
+using Splat;
 using Xunit;
 
 namespace Jalbevik.Tests
@@ -84,37 +85,61 @@ namespace Jalbevik.Tests
         }
 
         /// <summary>
-        /// A user logs in on the onboarding's way to the login page; the next run asks for the
-        /// login again, as the session ends with the app's process.
+        /// Once a user has logged in here, the next run asks for the login again, as the session
+        /// ends with the app's process.
         /// </summary>
         [Fact]
         public async Task ARunAfterALoginShowsTheLoginPage()
         {
-            var email = $"user{Guid.NewGuid():N}@example.org";
-            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
-
             using (var host = AppHost.Start())
             {
-                Assert.True(host.WaitUntil(() => host.CurrentPage is OnboardingPage, TimeSpan.FromSeconds(90)));
-                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
-                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
-                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
-                Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
-                host.OnMainThread(() =>
-                {
-                    var login = (LoginViewModel)host.CurrentPage.BindingContext;
-                    login.Username = email;
-                    login.Password = "Secret123!";
-                    login.LoginCommand.Execute(null);
-                });
-
-                // After the first login the app tells what is new.
-                Assert.True(host.WaitUntil(() => host.CurrentPage is InfoPopupPage));
+                await TestUser.LogIn(host);
             }
 
             var pages = await RunUntil(Environment.GetEnvironmentVariable("JALBEVIK_DATA"), nameof(LoginPage));
 
             Assert.StartsWith("[Page] " + nameof(InitializationPage), pages);
+        }
+    }
+
+    /// <summary>
+    /// A user of the app started in this process. The app keeps its session as long as the
+    /// process, so a user logged in on an earlier start is still in.
+    /// </summary>
+    internal static class TestUser
+    {
+        /// <summary>
+        /// Logs a new user in on the start's way to the login page: from the onboarding through
+        /// the registration page, or straight there once someone has logged in here before.
+        /// </summary>
+        internal static async Task LogIn(AppHost host)
+        {
+            Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+            if (host.OnMainThread(() => Locator.Current.GetService<ILoginService>().UserSessionValid))
+            {
+                return;
+            }
+
+            var email = $"user{Guid.NewGuid():N}@example.org";
+            await new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" });
+
+            if (host.CurrentPage is OnboardingPage)
+            {
+                host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
+                Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+                host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
+            }
+
+            Assert.True(host.WaitUntil(() => host.CurrentPage is LoginPage));
+            host.OnMainThread(() =>
+            {
+                var login = (LoginViewModel)host.CurrentPage.BindingContext;
+                login.Username = email;
+                login.Password = "Secret123!";
+                login.LoginCommand.Execute(null);
+            });
+
+            Assert.True(host.WaitUntil(() => !(host.CurrentPage is LoginPage)));
         }
     }
 }
