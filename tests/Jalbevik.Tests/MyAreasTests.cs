@@ -353,12 +353,14 @@ namespace Jalbevik.Tests
         [Fact]
         public void MyProgressShowsTheCheckInsAndTheModuleProgress()
         {
+            // A day of its own, apart from the check-ins other tests give today.
+            var day = DateTime.Today.AddDays(-1);
             using (var host = StartOnMyJalbevik())
             {
                 host.OnMainThread(async () =>
                 {
-                    await Locator.Current.GetService<IWellbeingCRUDService>().InsertAsync(new ReminderWellbeingModel { Date = DateTime.Today, Wellbeing = 4 });
-                    await Locator.Current.GetService<IWellbeing2CRUDService>().InsertAsync(new ReminderWellbeing2Model { Date = DateTime.Today, PositivFeelings = 70, NegativFeelings = 20 });
+                    await Locator.Current.GetService<IWellbeingCRUDService>().InsertAsync(new ReminderWellbeingModel { Date = day, Wellbeing = 4 });
+                    await Locator.Current.GetService<IWellbeing2CRUDService>().InsertAsync(new ReminderWellbeing2Model { Date = day, PositivFeelings = 70, NegativFeelings = 20 });
                     await Locator.Current.GetService<IWellbeingCRUDService>().InsertAsync(new ReminderWellbeingModel { Date = DateTime.Today.AddMonths(-4), Wellbeing = 2 });
                 });
 
@@ -367,11 +369,11 @@ namespace Jalbevik.Tests
                 var progress = Shown<MyProgressOverviewViewModel>(host);
 
                 // Only the check-ins of the last three months show.
-                Assert.True(host.WaitUntil(() => progress.WellbeingItems.Any(x => x.Date == DateTime.Today) && progress.FeelingsItems.Any(x => x.Date == DateTime.Today)));
+                Assert.True(host.WaitUntil(() => progress.WellbeingItems.Any(x => x.Date == day) && progress.FeelingsItems.Any(x => x.Date == day)));
                 Assert.DoesNotContain(host.OnMainThread(() => progress.WellbeingItems.ToList()), x => x.Date < DateTime.Today.AddMonths(-3));
-                var today = host.OnMainThread(() => progress.WellbeingItems.First(x => x.Date == DateTime.Today));
+                var today = host.OnMainThread(() => progress.WellbeingItems.First(x => x.Date == day));
                 Assert.Equal(1, today.ImageRow);
-                var feelings = host.OnMainThread(() => progress.FeelingsItems.First(x => x.Date == DateTime.Today));
+                var feelings = host.OnMainThread(() => progress.FeelingsItems.First(x => x.Date == day));
                 Assert.Equal(0.7, feelings.PositiveFeeling, 6);
                 Assert.Equal(0.2, feelings.NegativeFeeling, 6);
 
