@@ -1,7 +1,11 @@
 using Android.App;
+using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 using De.ZalriTix.Jalbevik.Core;
+using De.ZalriTix.Jalbevik.Core.Reminder.Enums;
 using De.ZalriTix.Jalbevik.Core.Reminder.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Reminder.Models;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Sound.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Utils.PlatformResources;
@@ -17,8 +21,9 @@ namespace De.ZalriTix.Jalbevik.Droid
 {
     /// <summary>
     /// Starts the app: registers the Android services the core resolves, then loads the core App.
+    /// A tapped reminder notification comes back to it (single top) and opens the reminder's screen.
     /// </summary>
-    [Activity(Label = "Jalbevik", MainLauncher = true)]
+    [Activity(Label = "Jalbevik", MainLauncher = true, LaunchMode = LaunchMode.SingleTop)]
     public class MainActivity : FormsAppCompatActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)
@@ -31,6 +36,25 @@ namespace De.ZalriTix.Jalbevik.Droid
             RegisterPlatformServices();
 
             LoadApplication(new App());
+            OpenReminder(Intent);
+        }
+
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            OpenReminder(intent);
+        }
+
+        /// <summary>
+        /// The intent of a reminder notification carries the reminder's NotificationType as "id".
+        /// </summary>
+        private async void OpenReminder(Intent intent)
+        {
+            if (intent.HasExtra("id"))
+            {
+                var type = (NotificationType)intent.GetIntExtra("id", 0);
+                await Locator.Current.GetService<IReminderNotificationService>().OnReminderOpened(new ReminderNotification { NotificationType = type });
+            }
         }
 
         private void RegisterPlatformServices()

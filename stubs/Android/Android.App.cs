@@ -1,8 +1,10 @@
 // Stands in for the device: activities, the application context, alarms, notifications and the wallpaper.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Threading;
 using Android.Content;
+using Android.Content.PM;
 using Android.Content.Res;
 using Android.OS;
 using Android.Views;
@@ -20,10 +22,20 @@ namespace Android.App
         /// The activity the launcher starts.
         /// </summary>
         public bool MainLauncher { get; set; }
+
+        /// <summary>
+        /// SingleTop: an intent for the activity on top goes to its OnNewIntent instead of a new one.
+        /// </summary>
+        public LaunchMode LaunchMode { get; set; }
     }
 
     public class Activity : Context
     {
+        /// <summary>
+        /// The activity the user sees: the one created last.
+        /// </summary>
+        private static Activity _top;
+
         private Window _window;
 
         public Window Window => _window ?? (_window = new Window());
@@ -31,12 +43,41 @@ namespace Android.App
         public Resources Resources => new Resources(GetType().Assembly);
 
         /// <summary>
-        /// The system's call that starts the activity.
+        /// The intent the activity was started with.
         /// </summary>
-        public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
+        public Intent Intent { get; set; }
+
+        /// <summary>
+        /// The system's call that starts the activity with the intent.
+        /// </summary>
+        public void PerformCreate(Intent intent, Bundle savedInstanceState)
+        {
+            _top = this;
+            Intent = intent;
+            OnCreate(savedInstanceState);
+        }
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
+        }
+
+        protected virtual void OnNewIntent(Intent intent)
+        {
+        }
+
+        /// <summary>
+        /// The system starts the activity the intent names, or hands the intent to it when it is a
+        /// single-top activity already on top.
+        /// </summary>
+        internal static void Start(Intent intent)
+        {
+            if (_top?.GetType() == intent.Component && intent.Component.GetCustomAttribute<ActivityAttribute>()?.LaunchMode == LaunchMode.SingleTop)
+            {
+                _top.OnNewIntent(intent);
+                return;
+            }
+
+            ((Activity)Activator.CreateInstance(intent.Component)).PerformCreate(intent, null);
         }
 
         /// <summary>
@@ -89,7 +130,8 @@ namespace Android.App
             new PendingIntent(true, context, requestCode, intent);
 
         /// <summary>
-        /// Delivers a broadcast to a new instance of its receiver class, on the main thread.
+        /// Delivers a broadcast to a new instance of its receiver class, or starts the activity, on
+        /// the main thread.
         /// </summary>
         internal void Send()
         {
@@ -97,6 +139,10 @@ namespace Android.App
             {
                 var receiver = (BroadcastReceiver)Activator.CreateInstance(Intent.Component);
                 Device.BeginInvokeOnMainThread(() => receiver.OnReceive(Context, Intent));
+            }
+            else
+            {
+                Device.BeginInvokeOnMainThread(() => Activity.Start(Intent));
             }
         }
 
@@ -209,6 +255,10 @@ namespace Android.App
 
         internal string Text { get; private set; }
 
+        internal PendingIntent ContentIntent { get; private set; }
+
+        internal bool AutoCancel { get; private set; }
+
         public class Builder
         {
             private readonly Notification _notification = new Notification();
@@ -217,7 +267,11 @@ namespace Android.App
             {
             }
 
-            public Builder SetContentIntent(PendingIntent intent) => this;
+            public Builder SetContentIntent(PendingIntent intent)
+            {
+                _notification.ContentIntent = intent;
+                return this;
+            }
 
             public Builder SetSmallIcon(int icon) => this;
 
@@ -237,7 +291,11 @@ namespace Android.App
 
             public Builder SetWhen(long when) => this;
 
-            public Builder SetAutoCancel(bool autoCancel) => this;
+            public Builder SetAutoCancel(bool autoCancel)
+            {
+                _notification.AutoCancel = autoCancel;
+                return this;
+            }
 
             public Builder SetChannelId(string channelId) => this;
 
@@ -246,11 +304,11 @@ namespace Android.App
     }
 
     /// <summary>
-    /// The notification shade: each notification shown is printed on the console.
+    /// The notification shade: each notification shown is printed on the console, the latest on top.
     /// </summary>
     public class NotificationManager : Java.Lang.Object
     {
-        private readonly Dictionary<int, Notification> _shown = new Dictionary<int, Notification>();
+        private readonly List<KeyValuePair<int, Notification>> _shown = new List<KeyValuePair<int, Notification>>();
 
         public void CreateNotificationChannel(NotificationChannel channel)
         {
@@ -260,26 +318,56 @@ namespace Android.App
         {
             lock (_shown)
             {
-                _shown[id] = notification;
+                _shown.RemoveAll(x => x.Key == id);
+                _shown.Insert(0, new KeyValuePair<int, Notification>(id, notification));
             }
 
             Console.WriteLine($"[Device] Notification: {notification.Title}: {notification.Text}");
         }
 
-        internal void Cancel(int id)
+        /// <summary>
+        /// The user taps the n-th notification in the shade, counted from the top (1): its content
+        /// intent is sent, and it leaves the shade when it cancels itself. Returns false when fewer
+        /// are shown.
+        /// </summary>
+        public bool Open(int number)
         {
-            Notification notification;
+            KeyValuePair<int, Notification> shown;
             lock (_shown)
             {
-                if (!_shown.TryGetValue(id, out notification))
+                if (number < 1 || number > _shown.Count)
+                {
+                    return false;
+                }
+
+                shown = _shown[number - 1];
+            }
+
+            Console.WriteLine($"[Device] Notification opened: {shown.Value.Title}");
+            if (shown.Value.AutoCancel)
+            {
+                Cancel(shown.Key);
+            }
+
+            shown.Value.ContentIntent?.Send();
+            return true;
+        }
+
+        internal void Cancel(int id)
+        {
+            KeyValuePair<int, Notification> shown;
+            lock (_shown)
+            {
+                shown = _shown.Find(x => x.Key == id);
+                if (shown.Value == null)
                 {
                     return;
                 }
 
-                _shown.Remove(id);
+                _shown.Remove(shown);
             }
 
-            Console.WriteLine($"[Device] Notification removed: {notification.Title}");
+            Console.WriteLine($"[Device] Notification removed: {shown.Value.Title}");
         }
     }
 

@@ -159,6 +159,8 @@ namespace Android.Content
             return this;
         }
 
+        public bool HasExtra(string name) => _extras.ContainsKey(name);
+
         public string GetStringExtra(string name) => _extras.TryGetValue(name, out var value) ? value as string : null;
 
         public int GetIntExtra(string name, int defaultValue) =>
@@ -177,6 +179,12 @@ namespace Android.Content.PM
     {
         Denied = -1,
         Granted = 0
+    }
+
+    public enum LaunchMode
+    {
+        Multiple = 0,
+        SingleTop = 1
     }
 }
 

@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using ReactiveUI;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -85,8 +86,8 @@ namespace Jalbevik.Host
                 DependencyService.Register<ISystemResourcesProvider, SystemResources>();
                 RxApp.MainThreadScheduler = new SynchronizationContextScheduler(Loop);
 
-                var activity = (Activity)Activator.CreateInstance(launcherActivity ?? FindLauncher());
-                activity.PerformCreate(null);
+                var launcher = launcherActivity ?? FindLauncher();
+                ((Activity)Activator.CreateInstance(launcher)).PerformCreate(new Intent(Android.App.Application.Context, launcher), null);
 
                 host.App = Application.Current;
                 host._screen = new Screen(host.App, action => Loop.Post(_ => action(), null));
@@ -146,6 +147,13 @@ namespace Jalbevik.Host
         /// there is none.
         /// </summary>
         public bool Tap(string text) => OnMainThread(() => _screen.CurrentPage != null && Screen.Tap(_screen.CurrentPage, text));
+
+        /// <summary>
+        /// Taps the n-th notification in the shade, counted from the top (the latest); returns false
+        /// when fewer are shown.
+        /// </summary>
+        public bool OpenNotification(int number = 1) =>
+            OnMainThread(() => ((NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService)).Open(number));
 
         /// <summary>
         /// The back button: the page may handle it, else the top page is popped.
@@ -211,11 +219,11 @@ namespace Jalbevik.Host
 
         /// <summary>
         /// Runs until the app is closed, taking lines typed on the console: the answer to the dialog
-        /// shown, else a text to tap, or back, page, sleep, resume, quit.
+        /// shown, else a text to tap, or back, page, notification [n], sleep, resume, quit.
         /// </summary>
         public void Run()
         {
-            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: back, page, sleep, resume, quit.");
+            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: back, page, notification [n], sleep, resume, quit.");
             new Thread(ReadConsole) { IsBackground = true }.Start();
             _stopped.Wait();
         }
@@ -269,7 +277,14 @@ namespace Jalbevik.Host
                 case "":
                     break;
                 default:
-                    if (!Tap(line))
+                    if (line.StartsWith("notification") && int.TryParse(line == "notification" ? "1" : line.Substring("notification ".Length), out var number))
+                    {
+                        if (!OpenNotification(number))
+                        {
+                            Console.WriteLine($"[Host] No notification {number} is shown.");
+                        }
+                    }
+                    else if (!Tap(line))
                     {
                         Console.WriteLine($"[Host] Nothing to tap shows \"{line}\".");
                     }

@@ -326,11 +326,11 @@ namespace Jalbevik.Tests
                 var weeks = Enumerable.Range(0, 4).Select(week => time.AddDays(7 * week)).ToList();
                 Assert.True(Eventually(() => weeks.All(date => host.OnMainThread(() => Get<IReminderCRUDService>().LoadWhereAsync(x => x.NotificationType == NotificationType.RelaxationReminder)).Any(x => x.NotificationDate == date))));
 
-                // The notification arrives on time; opening it shows the relaxation tab.
+                // The notification arrives on time; tapping it shows the relaxation tab.
                 Assert.True(host.WaitUntil(() => host.Output.Any(x => x.StartsWith("[Device] Notification: " + Text("ReminderNotificationRelaxationTitel"))), TimeSpan.FromSeconds(90)));
                 host.OnMainThread(() => Get<INavigationService>().TabbedPresenter.PresentTab(TabType.SoundTab));
                 Shown<SoundListViewModel>(host);
-                host.OnMainThread(() => Get<IReminderNotificationService>().OnReminderOpened(new ReminderNotification { NotificationType = NotificationType.RelaxationReminder }));
+                Assert.True(host.OpenNotification());
                 Shown<RelaxationOverviewViewModel>(host);
                 Assert.Empty(host.Crashes);
             }

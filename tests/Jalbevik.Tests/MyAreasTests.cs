@@ -279,7 +279,9 @@ namespace Jalbevik.Tests
             using (var host = StartOnMyJalbevik())
             {
                 var tag = Guid.NewGuid().ToString("N");
-                var photo = Path.Combine(Path.GetTempPath(), $"jalbevik-{tag}.jpg");
+                // The picked photo comes, as on a phone, in a folder of its own in the app's cache:
+                // a new user's login deletes the folders of the pictures kept.
+                var photo = Path.Combine(Directory.CreateDirectory(Path.Combine(FileSystem.CacheDirectory, tag)).FullName, "photo.jpg");
                 File.WriteAllBytes(photo, new byte[0]);
 
                 // A success: a text and a photo from the phone's gallery.
