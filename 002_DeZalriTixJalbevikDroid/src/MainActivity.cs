@@ -48,6 +48,8 @@ namespace De.ZalriTix.Jalbevik.Droid
             resolver.RegisterLazySingleton(() => new ResourcesAccessService(), typeof(IResourcesAccessService));
 
             resolver.RegisterLazySingleton(() => new NativeResourcePathConverter(), typeof(INativeResourcePathConverter));
+
+            resolver.RegisterLazySingleton(() => new AnimationService(), typeof(IAnimationService));
         }
     }
 }

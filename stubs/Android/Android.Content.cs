@@ -32,6 +32,8 @@ namespace Android.Content
 
         public string PackageName => InstalledPackage.Name;
 
+        public ContentResolver ContentResolver { get; } = new ContentResolver();
+
         /// <summary>
         /// The system services are one per device, whichever context asks.
         /// </summary>
@@ -76,6 +78,13 @@ namespace Android.Content
                 Console.WriteLine($"[Device] Permission: {permission} {(granted ? "granted" : "denied (not in the manifest)")}");
             }
         }
+    }
+
+    /// <summary>
+    /// Gives access to the device's content, such as its system settings.
+    /// </summary>
+    public class ContentResolver : Java.Lang.Object
+    {
     }
 
     /// <summary>
