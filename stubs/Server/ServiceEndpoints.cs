@@ -35,6 +35,12 @@ namespace Jalbevik.Server
             "Webfilm_gekuerzt_App_H264_fuer_Video_Podcasting.m4v",
         };
 
+        /// <summary>
+        /// The app's own gallery: the pictures its texts (my_images_img_..._textN) describe.
+        /// </summary>
+        private static readonly string[] Images = "angel asia bar bird boat bread cats chapeltree children coffee dog dolphins feetundersheets field fire fishing flipflops fruits graffiti headphones hearts hiking horse lakehouse leaves mountainview neo olivetree orange ornament paintedsun pinkflowers rose searoses sheep sloth snow snowcabin soccer strength swimmingpool swing tree tulips tuscany vwbus waterfall"
+            .Split(' ').Select(x => $"my_images_img_{x}.jpg").ToArray();
+
         public static void Map(IEndpointRouteBuilder app, ServerState state)
         {
             #region User settings
@@ -214,8 +220,8 @@ namespace Jalbevik.Server
         }
 
         /// <summary>
-        /// A zip of Resources/Sounds (short silent WAV data under the app's names) and
-        /// Resources/Videos (empty files), laid out as the app's resource directories.
+        /// A zip of Resources/Sounds (short silent WAV data under the app's names), Resources/Videos
+        /// and Resources/Images (empty files), laid out as the app's resource directories.
         /// </summary>
         private static byte[] BuildAppDataArchive()
         {
@@ -224,7 +230,8 @@ namespace Jalbevik.Server
                 using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
                 {
                     var silence = SilentWav();
-                    foreach (var (name, content) in Sounds.Select(x => ($"Resources/Sounds/{x}", silence)).Concat(Videos.Select(x => ($"Resources/Videos/{x}", new byte[0]))))
+                    foreach (var (name, content) in Sounds.Select(x => ($"Resources/Sounds/{x}", silence)).Concat(Videos.Select(x => ($"Resources/Videos/{x}", new byte[0])))
+                                                              .Concat(Images.Select(x => ($"Resources/Images/{x}", new byte[0]))))
                     {
                         var entry = zip.CreateEntry(name);
                         entry.LastWriteTime = new DateTimeOffset(2022, 7, 1, 0, 0, 0, TimeSpan.Zero);
