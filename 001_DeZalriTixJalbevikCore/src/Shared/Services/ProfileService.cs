@@ -25,6 +25,8 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
         private readonly ILoginService _loginService;
         private readonly IIdentityClient _identityClient;
 
+        private UserProfile _userProfile;
+
         #endregion
 
         #region CTOR
@@ -33,6 +35,7 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
         {
             _loginService = Locator.Current.GetService<ILoginService>();
             _identityClient = Locator.Current.GetService<IIdentityClient>();
+            _loginService.OnLogout += (sender, args) => _userProfile = null;
         }
 
         #endregion
@@ -40,25 +43,19 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
         #region IProfileService
 
         /// <summary>
-        /// Built from the claims on every read; throws while nobody is logged in.
+        /// Read from the claims while logged in. A failed password check ends the session but keeps
+        /// the profile until the logout; before any login it throws.
         /// </summary>
         public UserProfile UserProfile
         {
             get
             {
-                var claims = _loginService.UserClaims;
-                var gender = claims.GetValue<string>(JwtRegisteredClaimNames.Gender);
-
-                return new UserProfile
+                if (_loginService.UserIsLoggedin || _userProfile == null)
                 {
-                    Id = claims.GetNullableValue<Guid>(JwtRegisteredClaimNames.Sub),
-                    Email = claims.GetValue<string>(JwtRegisteredClaimNames.Email),
-                    EmailVerified = claims.GetNullableValue<bool>(EmailVerifiedClaimType),
-                    Firstname = claims.GetValue<string>(JwtRegisteredClaimNames.GivenName),
-                    Lastname = claims.GetValue<string>(JwtRegisteredClaimNames.FamilyName),
-                    Gender = Enum.TryParse(gender, true, out Gender parsedGender) ? parsedGender : default,
-                    Birthday = claims.GetNullableValue<DateTimeOffset>(JwtRegisteredClaimNames.Birthdate),
-                };
+                    _userProfile = CreateUserProfile();
+                }
+
+                return _userProfile;
             }
         }
 
@@ -106,6 +103,27 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
         public async Task ResendConfirmationEmail()
         {
             await _identityClient.ResendConfirmationEmail(await _loginService.GetAuthHeader());
+        }
+
+        #endregion
+
+        #region private
+
+        private UserProfile CreateUserProfile()
+        {
+            var claims = _loginService.UserClaims;
+            var gender = claims.GetValue<string>(JwtRegisteredClaimNames.Gender);
+
+            return new UserProfile
+            {
+                Id = claims.GetNullableValue<Guid>(JwtRegisteredClaimNames.Sub),
+                Email = claims.GetValue<string>(JwtRegisteredClaimNames.Email),
+                EmailVerified = claims.GetNullableValue<bool>(EmailVerifiedClaimType),
+                Firstname = claims.GetValue<string>(JwtRegisteredClaimNames.GivenName),
+                Lastname = claims.GetValue<string>(JwtRegisteredClaimNames.FamilyName),
+                Gender = Enum.TryParse(gender, true, out Gender parsedGender) ? parsedGender : default,
+                Birthday = claims.GetNullableValue<DateTimeOffset>(JwtRegisteredClaimNames.Birthdate),
+            };
         }
 
         #endregion
