@@ -164,6 +164,16 @@ namespace Jalbevik.Host
 
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            // A new main page takes the whole screen: as on a phone, the modal pages shown over the
+            // old one go with it.
+            if (sender == _app && e.PropertyName == nameof(Application.MainPage))
+            {
+                while (_app.NavigationProxy.ModalStack.Count > 0)
+                {
+                    _app.NavigationProxy.PopModalAsync(false);
+                }
+            }
+
             if (e.PropertyName == nameof(Application.MainPage) || e.PropertyName == nameof(NavigationPage.CurrentPage))
             {
                 PostRefresh();
