@@ -85,8 +85,9 @@ namespace Jalbevik.Server
                 return Results.Ok(latestOnly ? progress.TakeLast(1) : progress);
             }));
 
+            // The bulk download holds each area's latest record, the one a fresh login restores.
             app.MapGet("/userprogress/api/v1/UserProgress", (HttpRequest request) => state.WithUser(request, user =>
-                Results.Ok(state.Progress.Where(x => x.UserId == user.Id).OrderBy(x => x.Date).ToList())));
+                Results.Ok(state.Progress.Where(x => x.UserId == user.Id).GroupBy(x => x.Key).Select(x => x.OrderBy(y => y.Date).Last()).ToList())));
 
             app.MapPost("/userprogress/api/v1/UserProgress", (ProgressEntry body, HttpRequest request) => state.WithUser(request, user =>
             {
