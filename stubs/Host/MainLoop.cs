@@ -15,6 +15,7 @@ namespace Jalbevik.Host
             new BlockingCollection<(SendOrPostCallback, object)>();
         private readonly Thread _thread;
         private readonly Action<Exception> _onUnhandledException;
+        private int _pending;
 
         public MainLoop(Action<Exception> onUnhandledException)
         {
@@ -31,17 +32,14 @@ namespace Jalbevik.Host
         public bool IsCurrent => Thread.CurrentThread == _thread;
 
         /// <summary>
-        /// What is posted after the loop has stopped is dropped, as on a closed app.
+        /// Nothing runs or waits to run.
         /// </summary>
+        public bool IsIdle => Volatile.Read(ref _pending) == 0;
+
         public override void Post(SendOrPostCallback d, object state)
         {
-            try
-            {
-                _queue.Add((d, state));
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            Interlocked.Increment(ref _pending);
+            _queue.Add((d, state));
         }
 
         public override void Send(SendOrPostCallback d, object state)
@@ -53,6 +51,7 @@ namespace Jalbevik.Host
             }
 
             var done = new TaskCompletionSource<bool>();
+            Interlocked.Increment(ref _pending);
             _queue.Add((_ =>
             {
                 try
@@ -70,15 +69,6 @@ namespace Jalbevik.Host
 
         public override SynchronizationContext CreateCopy() => this;
 
-        public void Stop()
-        {
-            _queue.CompleteAdding();
-            if (!IsCurrent)
-            {
-                _thread.Join();
-            }
-        }
-
         private void Run()
         {
             SetSynchronizationContext(this);
@@ -92,6 +82,10 @@ namespace Jalbevik.Host
                 catch (Exception ex)
                 {
                     _onUnhandledException(ex);
+                }
+                finally
+                {
+                    Interlocked.Decrement(ref _pending);
                 }
             }
         }
