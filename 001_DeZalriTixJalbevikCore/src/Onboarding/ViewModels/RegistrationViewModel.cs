@@ -225,7 +225,7 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
             IsRepeatPasswordValid = CheckPasswordBehavior.CheckIfPasswordCriteria(MyAccountRepeatNewPasswd);
 
             // Trim added to make fault tolerant against copy paste errors #34579
-            Username = Username.Trim();
+            Username = Username?.Trim();
             EmailExistsResponse responseType;
 
             try
