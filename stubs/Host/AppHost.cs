@@ -178,7 +178,7 @@ namespace Jalbevik.Host
         public void Resume() => OnMainThread(() => App.SendResume());
 
         /// <summary>
-        /// Closes the app: it goes to sleep, and the screen no longer shows it.
+        /// Closes the app: it goes to sleep, its popups close, and the screen no longer shows it.
         /// </summary>
         public void Stop()
         {
@@ -191,6 +191,8 @@ namespace Jalbevik.Host
             {
                 Sleep();
                 WaitUntilIdle();
+                // The closed app's popups go with it: the next start shows none of them.
+                OnMainThread(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false));
             }
             finally
             {
