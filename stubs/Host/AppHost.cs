@@ -191,12 +191,12 @@ namespace Jalbevik.Host
             {
                 Sleep();
                 WaitUntilIdle();
-                // The closed app's popups go with it: the next start shows none of them.
-                OnMainThread(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false));
             }
             finally
             {
                 _stopped.Set();
+                // The closed app's popups go with it: the next start shows none of them.
+                OnMainThread(() => Rg.Plugins.Popup.Services.PopupNavigation.Clear());
                 Loop.Ran -= OnRan;
                 _screen?.Detach();
                 _dialogs.Detach();

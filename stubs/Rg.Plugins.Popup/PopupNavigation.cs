@@ -2,9 +2,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
+
+[assembly: InternalsVisibleTo("Host")]
 
 namespace Rg.Plugins.Popup.Services
 {
@@ -19,6 +22,11 @@ namespace Rg.Plugins.Popup.Services
         public static Task PopAsync(bool animate = true) => Instance.PopAsync(animate);
 
         public static Task PopAllAsync(bool animate = true) => Instance.PopAllAsync(animate);
+
+        /// <summary>
+        /// The app's process ends: its popups are gone, and none of them is told.
+        /// </summary>
+        internal static void Clear() => Stack.Clear();
     }
 
     /// <summary>
@@ -79,6 +87,14 @@ namespace Rg.Plugins.Popup.Services
             }
 
             return Task.CompletedTask;
+        }
+
+        internal void Clear()
+        {
+            lock (_pages)
+            {
+                _pages.Clear();
+            }
         }
 
         internal void Remove(PopupPage page)

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Essentials' MediaPicker (a phone package): picks the photo a test placed, printed on the console.
 using System.Threading.Tasks;
+using Xamarin.Forms;
 
 namespace Xamarin.Essentials
 {
@@ -12,13 +13,16 @@ namespace Xamarin.Essentials
         public static string NextPickedPhotoPathForTests { get; set; }
 
         /// <summary>
-        /// Gives null when the user picks nothing.
+        /// Gives null when the user picks nothing. The gallery, like the camera, is another app:
+        /// this one goes to the background while it shows, and comes back.
         /// </summary>
         public static Task<FileResult> PickPhotoAsync()
         {
             var path = NextPickedPhotoPathForTests;
             NextPickedPhotoPathForTests = null;
+            Application.Current?.SendSleep();
             DeviceConsole.Print("MediaPicker", path == null ? "no photo picked" : $"photo {path}");
+            Application.Current?.SendResume();
             return Task.FromResult(path == null ? null : new FileResult(path));
         }
 
@@ -29,7 +33,9 @@ namespace Xamarin.Essentials
         {
             var path = NextPickedPhotoPathForTests;
             NextPickedPhotoPathForTests = null;
+            Application.Current?.SendSleep();
             DeviceConsole.Print("MediaPicker", path == null ? "no photo taken" : $"photo taken {path}");
+            Application.Current?.SendResume();
             return Task.FromResult(path == null ? null : new FileResult(path));
         }
     }
