@@ -53,17 +53,12 @@ namespace Jalbevik.Tests
         public ExerciseProgramTests()
         {
             _ = TestServer.Url;
+            // An earlier test's session would lead the start on through pages of its own.
+            Get<ILoginService>()?.Logout().Wait();
             _host = AppHost.Start();
             // The app's own start loads the app data and seeds the program; the modules screens
             // are then opened directly on a fresh program.
             Wait(() => !(_host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90));
-            // A session an earlier test left leads the start on through its pages; they are let
-            // come before the program is opened on top.
-            for (var shown = -1; shown != _host.Output.Count; Thread.Sleep(1000))
-            {
-                shown = _host.Output.Count;
-            }
-
             _host.OnMainThread(async () =>
             {
                 await Get<IPersistenceService>().ResetDatabase();

@@ -84,6 +84,8 @@ namespace Jalbevik.Tests
         /// </summary>
         private static AppHost StartSignedIn()
         {
+            // An earlier test's session would lead the start on through pages of its own.
+            Get<ILoginService>()?.Logout().Wait();
             var host = AppHost.Start();
             Assert.True(host.WaitUntil(() => host.CurrentPage != null && !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
 

@@ -10,6 +10,7 @@ using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Enums;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels;
 using Jalbevik.Host;
+using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using Splat;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -30,6 +31,8 @@ namespace Jalbevik.Tests
 
         private static AppHost StartPastInitialization()
         {
+            // An earlier test's session would lead the start on through pages of its own.
+            Locator.Current.GetService<ILoginService>()?.Logout().Wait();
             var host = AppHost.Start();
             Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
             return host;
