@@ -13,28 +13,25 @@ namespace Xamarin.Essentials
         public static string NextPickedPhotoPathForTests { get; set; }
 
         /// <summary>
-        /// Gives null when the user picks nothing. The gallery, like the camera, is another app:
-        /// this one goes to the background while it shows, and comes back.
+        /// Gives null when the user picks nothing.
         /// </summary>
-        public static Task<FileResult> PickPhotoAsync()
-        {
-            var path = NextPickedPhotoPathForTests;
-            NextPickedPhotoPathForTests = null;
-            Application.Current?.SendSleep();
-            DeviceConsole.Print("MediaPicker", path == null ? "no photo picked" : $"photo {path}");
-            Application.Current?.SendResume();
-            return Task.FromResult(path == null ? null : new FileResult(path));
-        }
+        public static Task<FileResult> PickPhotoAsync() => Open("no photo picked", "photo");
 
         /// <summary>
         /// The camera gives the photo a test placed in NextPickedPhotoPathForTests, or null.
         /// </summary>
-        public static Task<FileResult> CapturePhotoAsync()
+        public static Task<FileResult> CapturePhotoAsync() => Open("no photo taken", "photo taken");
+
+        /// <summary>
+        /// The gallery, like the camera, is another app: this one goes to the background while it
+        /// shows, and comes back with the photo a test placed, or none.
+        /// </summary>
+        private static Task<FileResult> Open(string nothing, string photo)
         {
             var path = NextPickedPhotoPathForTests;
             NextPickedPhotoPathForTests = null;
             Application.Current?.SendSleep();
-            DeviceConsole.Print("MediaPicker", path == null ? "no photo taken" : $"photo taken {path}");
+            DeviceConsole.Print("MediaPicker", path == null ? nothing : $"{photo} {path}");
             Application.Current?.SendResume();
             return Task.FromResult(path == null ? null : new FileResult(path));
         }
