@@ -53,9 +53,7 @@ namespace Jalbevik.Tests
         public ExerciseProgramTests()
         {
             _ = TestServer.Url;
-            // An earlier test's session would lead the start on through pages of its own.
-            Get<ILoginService>()?.Logout().Wait();
-            _host = AppHost.Start();
+            _host = TestUser.StartLoggedOut();
             // The app's own start loads the app data and seeds the program; the modules screens
             // are then opened directly on a fresh program.
             Wait(() => !(_host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90));

@@ -84,9 +84,7 @@ namespace Jalbevik.Tests
         /// </summary>
         private static AppHost StartSignedIn()
         {
-            // An earlier test's session would lead the start on through pages of its own.
-            Get<ILoginService>()?.Logout().Wait();
-            var host = AppHost.Start();
+            var host = TestUser.StartLoggedOut();
             Assert.True(host.WaitUntil(() => host.CurrentPage != null && !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
 
             var email = $"user{Guid.NewGuid():N}@example.org";

@@ -10,7 +10,6 @@ using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Enums;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels;
 using Jalbevik.Host;
-using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using Splat;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -31,9 +30,7 @@ namespace Jalbevik.Tests
 
         private static AppHost StartPastInitialization()
         {
-            // An earlier test's session would lead the start on through pages of its own.
-            Locator.Current.GetService<ILoginService>()?.Logout().Wait();
-            var host = AppHost.Start();
+            var host = TestUser.StartLoggedOut();
             Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
             return host;
         }

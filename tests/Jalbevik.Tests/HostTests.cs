@@ -109,6 +109,16 @@ namespace Jalbevik.Tests
     internal static class TestUser
     {
         /// <summary>
+        /// Starts the app with nobody logged in: an earlier test's session would lead the start on
+        /// through pages of its own.
+        /// </summary>
+        internal static AppHost StartLoggedOut()
+        {
+            Locator.Current.GetService<ILoginService>()?.Logout().Wait();
+            return AppHost.Start();
+        }
+
+        /// <summary>
         /// Logs a new user in on the start's way to the login page: from the onboarding through
         /// the registration page, or straight there once someone has logged in here before.
         /// </summary>

@@ -61,9 +61,7 @@ namespace Jalbevik.Tests
         {
             var email = $"user{Guid.NewGuid():N}@example.org";
             new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" }).GetAwaiter().GetResult();
-            // An earlier test's session would lead the start on through pages of its own.
-            Locator.Current.GetService<ILoginService>()?.Logout().Wait();
-            var host = AppHost.Start();
+            var host = TestUser.StartLoggedOut();
             Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
             Assert.True(host.OnMainThread(() => Locator.Current.GetService<ILoginService>().Login(email, "Secret123!")));
             host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<TabbedMainViewModel>());

@@ -62,9 +62,7 @@ namespace Jalbevik.Tests
         public StartAndAccountTests()
         {
             _ = TestServer.Url;
-            // Each test starts logged out: an earlier test's session would lead the start on.
-            Service<ILoginService>()?.Logout().Wait();
-            _host = AppHost.Start();
+            _host = TestUser.StartLoggedOut();
             Assert.True(_host.WaitUntil(() => !(_host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(120)), string.Join("\n", _host.Output));
         }
 
