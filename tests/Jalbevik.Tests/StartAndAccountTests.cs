@@ -31,6 +31,7 @@ using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.PopUps.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Shared.Views;
 using De.ZalriTix.Jalbevik.Core.UserProgress.Models;
 using De.Zalritix.Jalbevik.Identity.Client.Models;
 using De.Zalritix.Jalbevik.Payment.Client.Services;
@@ -242,6 +243,17 @@ namespace Jalbevik.Tests
             return login;
         }
 
+        /// <summary>
+        /// Taps the link that shows the text in a label of the page, as a finger on it would.
+        /// </summary>
+        private void TapLink(string text) => _host.OnMainThread(() =>
+        {
+            var label = Descendants(_host.CurrentPage).OfType<MultiHighlightLabel>().Single(x => x.FormattedText?.Spans.Any(s => s.Text == text) == true);
+            label.FormattedText.Spans.Single(x => x.Text == text).GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(label);
+        });
+
+        private static IEnumerable<Element> Descendants(Element element) => element.LogicalChildren.SelectMany(Descendants).Prepend(element);
+
         private T Popup<T>() where T : class
         {
             Until(() => PopupNavigation.Instance.PopupStack.LastOrDefault()?.BindingContext is T, typeof(T).Name);
@@ -276,6 +288,20 @@ namespace Jalbevik.Tests
 
             ViewModel<RegistrationViewModel>();
             Until(() => Service<ISettingsService>().HasOnboardingFinished());
+        }
+
+        [Fact]
+        public void TheRegistrationLinksOpenTheTermsAndThePrivacyPolicy()
+        {
+            Push<RegistrationViewModel>();
+            foreach (var (link, heading) in new[] { ("MyAccountTermsOfConditionsTitel", "Allgemeine Geschäftsbedingungen"), ("RegisterPrivacyPolicy", "Datenschutzerklärung") })
+            {
+                ViewModel<RegistrationViewModel>();
+                TapLink(Text(link));
+                var document = ViewModel<TextInWebviewViewModel>();
+                Assert.Contains(heading, ((HtmlWebViewSource)document.WebSource).Html);
+                Execute(document.CloseCommand);
+            }
         }
 
         [Fact]
@@ -449,7 +475,7 @@ namespace Jalbevik.Tests
                 Service<ISettingsService>().SetFingerprintActiv(false);
             }
 
-            Execute(settings.HighlightSubscribe.First().ActionCommand);
+            TapLink(Text("NewsletterSignInText"));
             Answer(Text("NewsletterSignInConfirmText"), Text("NewsletterSignInText"));
             // The app ignores a page's leaving within 250 ms of its showing; a user stays longer.
             Thread.Sleep(300);
