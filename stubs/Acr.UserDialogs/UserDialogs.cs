@@ -1,4 +1,4 @@
-// Stand-in for Acr.UserDialogs' UserDialogs (a phone package): dialogs go out as Xamarin.Forms' page alert, action sheet and prompt signals.
+// Stand-in for Acr.UserDialogs' UserDialogs (a phone package): dialogs go out as Xamarin.Forms' page alert, action sheet and prompt signals; a toast's action is tapped through the device.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -12,6 +12,12 @@ namespace Acr.UserDialogs
     public static class UserDialogs
     {
         public static IUserDialogs Instance { get; } = new PageSignalDialogs();
+
+        /// <summary>
+        /// The device's tap on the action of the toast shown, by its text: the action runs and the
+        /// toast goes. Returns false when no toast shown has that action. Runs on the main thread.
+        /// </summary>
+        public static bool TapToastAction(string text) => ((PageSignalDialogs)Instance).TapToastAction(text);
     }
 
     /// <summary>
@@ -22,6 +28,11 @@ namespace Acr.UserDialogs
     /// </summary>
     internal class PageSignalDialogs : IUserDialogs
     {
+        /// <summary>
+        /// The toast with an action that shows, until its duration is over; null when none does.
+        /// </summary>
+        private ToastConfig _shownToast;
+
         public void Alert(AlertConfig config)
         {
             _ = AlertAsync(config);
@@ -90,6 +101,35 @@ namespace Acr.UserDialogs
         public void Toast(ToastConfig config)
         {
             Console.WriteLine($"[Device] Toast: {config.Message} [{config.Action?.Text}]");
+            if (config.Action == null)
+            {
+                return;
+            }
+
+            _shownToast = config;
+            Device.StartTimer(config.Duration, () =>
+            {
+                if (_shownToast == config)
+                {
+                    _shownToast = null;
+                }
+
+                return false;
+            });
+        }
+
+        public bool TapToastAction(string text)
+        {
+            var toast = _shownToast;
+            if (toast == null || toast.Action.Text != text)
+            {
+                return false;
+            }
+
+            _shownToast = null;
+            Console.WriteLine($"[Device] Toast tapped: {text}");
+            toast.Action.Action?.Invoke();
+            return true;
         }
 
         private static Page TopPage

@@ -143,6 +143,22 @@ namespace Jalbevik.Host
         public void Answer(string reply) => OnMainThread(() => _dialogs.Answer(reply));
 
         /// <summary>
+        /// Whether the gallery or the camera is open, asking which photo to pick.
+        /// </summary>
+        public bool PhotoAsked => OnMainThread(() => Xamarin.Essentials.MediaPicker.IsOpen);
+
+        /// <summary>
+        /// Picks the photo in the open gallery or camera as a user's choice: a picture file's path,
+        /// or empty for none.
+        /// </summary>
+        public void PickPhoto(string path) => OnMainThread(() => Xamarin.Essentials.MediaPicker.Choose(path));
+
+        /// <summary>
+        /// Taps the action of the toast shown by its text; returns false when no toast shown has it.
+        /// </summary>
+        public bool TapToast(string text) => OnMainThread(() => Acr.UserDialogs.UserDialogs.TapToastAction(text));
+
+        /// <summary>
         /// Taps the button or tappable view showing the text on the current page; returns false when
         /// there is none.
         /// </summary>
@@ -156,10 +172,16 @@ namespace Jalbevik.Host
             OnMainThread(() => ((NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService)).Open(number));
 
         /// <summary>
-        /// The back button: the page may handle it, else the top page is popped.
+        /// The back button: it closes an action sheet unanswered; else the page may handle it, else
+        /// the top page is popped.
         /// </summary>
         public void Back() => OnMainThread(() =>
         {
+            if (_dialogs.Back())
+            {
+                return;
+            }
+
             var modal = App.NavigationProxy.ModalStack.LastOrDefault();
             if (!(modal ?? App.MainPage).SendBackButtonPressed() && modal != null)
             {
@@ -253,9 +275,20 @@ namespace Jalbevik.Host
 
         private void Command(string line)
         {
-            if (PendingDialog != null)
+            if (PendingDialog != null && !(line == "back" && PendingDialog.Kind == "ActionSheet"))
             {
                 Answer(line);
+                return;
+            }
+
+            if (PhotoAsked)
+            {
+                PickPhoto(line);
+                return;
+            }
+
+            if (TapToast(line))
+            {
                 return;
             }
 

@@ -69,7 +69,8 @@ namespace Jalbevik.Host
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName, (page, args) => Show(new Dialog(
                 "ActionSheet", args.Title, null, args.Buttons.Concat(new[] { args.Destruction, args.Cancel }), reply =>
                 {
-                    if (!args.Buttons.Contains(reply) && reply != args.Destruction && reply != args.Cancel)
+                    // No reply (the back button) closes it unanswered, as Android's does.
+                    if (reply != null && !args.Buttons.Contains(reply) && reply != args.Destruction && reply != args.Cancel)
                     {
                         return false;
                     }
@@ -115,11 +116,26 @@ namespace Jalbevik.Host
                 _pending.Dequeue();
             }
 
-            Console.WriteLine($"[Dialog] Answered: {reply}");
+            Console.WriteLine(reply == null ? "[Dialog] Closed unanswered" : $"[Dialog] Answered: {reply}");
             if (Pending != null)
             {
                 Console.WriteLine(Pending);
             }
+        }
+
+        /// <summary>
+        /// The back button: closes the pending action sheet unanswered; returns false when no
+        /// action sheet is pending. Runs on the main thread.
+        /// </summary>
+        public bool Back()
+        {
+            if (Pending?.Kind != "ActionSheet")
+            {
+                return false;
+            }
+
+            Answer(null);
+            return true;
         }
 
         public void Detach()

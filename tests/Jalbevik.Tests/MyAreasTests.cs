@@ -24,6 +24,7 @@ using De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MySuccesses.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MySuccesses.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyWishes.Interfaces;
+using De.ZalriTix.Jalbevik.Core.MyWishes.Models;
 using De.ZalriTix.Jalbevik.Core.MyWishes.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces.Pages;
@@ -245,6 +246,37 @@ namespace Jalbevik.Tests
         }
 
         [Fact]
+        public void AWishDeletedComesBackWithTheToastsUndo()
+        {
+            using (var host = StartOnMyJalbevik())
+            {
+                var text = "A wish " + Guid.NewGuid().ToString("N");
+                host.OnMainThread(() => Locator.Current.GetService<IWishesService>().InsertAsync(new WishModel { Text = text }));
+                host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<MyWishesOverviewViewModel>());
+                var overview = Shown<MyWishesOverviewViewModel>(host);
+                Assert.True(host.WaitUntil(() => overview.Items.Any(x => x.Model.Text == text)));
+                var item = host.OnMainThread(() => overview.Items.First(x => x.Model.Text == text));
+
+                // The options have no cancel button: back leaves them.
+                Tap(host, item.IconPressedCommand, item);
+                Assert.True(host.WaitUntil(() => host.PendingDialog != null));
+                host.Back();
+                Assert.Null(host.PendingDialog);
+                Assert.Same(overview, Shown<MyWishesOverviewViewModel>(host));
+
+                Tap(host, item.IconPressedCommand, item);
+                Answer(host, overview.DeleteOptionText);
+                Answer(host, "JA");
+                Assert.True(host.WaitUntil(() => !overview.Items.Contains(item)));
+                Assert.True(host.TapToast("RÜCKGÄNGIG"));
+                Assert.True(host.WaitUntil(() => overview.Items.Any(x => x.Model.Text == text)));
+                // The toast's time is over and the wish is still kept.
+                Thread.Sleep(3500);
+                Assert.True(Eventually(host, async () => (await Locator.Current.GetService<IWishesService>().LoadAllAsync()).Any(x => x.Text == text)));
+            }
+        }
+
+        [Fact]
         public void AStrengthGetsAnIconFromThePickerAndShowsOnTheBodySchema()
         {
             using (var host = StartOnMyJalbevik())
@@ -284,18 +316,23 @@ namespace Jalbevik.Tests
                 var photo = Path.Combine(Directory.CreateDirectory(Path.Combine(FileSystem.CacheDirectory, tag)).FullName, "photo.jpg");
                 File.WriteAllBytes(photo, new byte[0]);
 
-                // A success: a text and a photo from the phone's gallery.
+                // A success: a text and a photo from the phone's gallery, which asks the user for it
+                // and gives the app a copy in the cache.
                 host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<MySuccessesOverviewViewModel>());
                 Tap(host, Shown<MySuccessesOverviewViewModel>(host).CreateCommand);
                 var success = Shown<MySuccessesEditOrCreateViewModel>(host);
-                MediaPicker.NextPickedPhotoPathForTests = photo;
                 Tap(host, success.ChangeImageCommand);
                 Answer(host, Text("SharedDialogLocationGallery"));
-                Assert.True(host.WaitUntil(() => success.Model.Source == photo));
+                Assert.True(host.WaitUntil(() => host.PhotoAsked));
+                var mine = Path.Combine(Path.GetTempPath(), $"photo_{tag}.jpg");
+                File.WriteAllText(mine, tag);
+                host.PickPhoto(mine);
+                Assert.True(host.WaitUntil(() => success.Model.Source?.StartsWith(FileSystem.CacheDirectory) == true));
+                Assert.Equal(tag, File.ReadAllText(success.Model.Source));
                 host.OnMainThread(() => success.Model.Text = "Ran 5 km " + tag);
                 Tap(host, success.SaveCommand);
                 Shown<MySuccessesOverviewViewModel>(host);
-                Assert.True(Eventually(host, async () => (await Locator.Current.GetService<ISuccessesService>().LoadAllAsync()).Any(x => x.Text == "Ran 5 km " + tag && x.Source == photo)));
+                Assert.True(Eventually(host, async () => (await Locator.Current.GetService<ISuccessesService>().LoadAllAsync()).Any(x => x.Text == "Ran 5 km " + tag && x.Source == success.Model.Source)));
 
                 // A helper: name, e-mail, phone and a photo.
                 host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<MyHelpersOverviewViewModel>());
