@@ -15,8 +15,10 @@ using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Pages;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels.ItemViewModels;
+using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.ItemViewModels;
+using De.ZalriTix.Jalbevik.Core.Modules.Widgets.Views;
 using De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyMotives.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels;
@@ -300,6 +302,19 @@ namespace Jalbevik.Tests
             Shows<MyStrengthsOverviewViewModel>(x => x.Items.Select(i => i.Model.Text), "Geduld");
             Shows<MyGoalsOverviewViewModel>(x => x.GoalItems.Select(i => i.GoalModel.Title), "Abends ohne Handy lesen");
             Shows<MyMotivesOverviewViewModel>(x => x.Items.Select(i => i.Model.Text), "Freiheit");
+        }
+
+        [Fact]
+        public void A_video_step_lets_the_user_on_once_the_video_has_played()
+        {
+            ResumeAt(Level1Stage1, "Level1Etappe1Step7Headline");
+            _host.OnMainThread(() => Widget<NewVideoWidgetViewModel>(WidgetType.Video).OnPlayPressedCommand.Execute(null));
+            Wait(() => _host.CurrentPage is MediaPlayerView);
+            // At the video's end the player closes by itself.
+            Wait(() => Step?.StepModel.Title == "Level1Etappe1Step7Headline");
+            Thread.Sleep(300);
+            Continue();
+            Assert.Equal("Level1Etappe1Step8Headline", Step.StepModel.Title);
         }
 
         [Fact]
