@@ -31,7 +31,9 @@ using De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Persistence.Interfaces;
 using De.ZalriTix.Jalbevik.Core.PopUps.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
+using De.ZalriTix.Jalbevik.Core.Shared.Views;
 using De.ZalriTix.Jalbevik.Core.UserProgress.Models;
+using De.Zalritix.Jalbevik.Identity.Client.Clients;
 using De.Zalritix.Jalbevik.Identity.Client.Models;
 using De.Zalritix.Jalbevik.Payment.Client.Services;
 using De.Zalritix.Jalbevik.Payment.SwaggerClient;
@@ -320,6 +322,48 @@ namespace Jalbevik.Tests
             new HttpClient().GetAsync(ConfirmationLink(email)).Result.EnsureSuccessStatusCode();
             Execute(ViewModel<RegistrationConfirmationViewModel>().AlreadyConfirmedAccountCommand);
             ViewModel<GenderAndAgeViewModel>();
+        }
+
+        /// <summary>
+        /// Typed and tapped on the registration page: register sends nothing while the terms and
+        /// the consent are unticked, and registers once they are ticked.
+        /// </summary>
+        [Fact]
+        public void TheRegisterButtonSendsOnlyACompleteForm()
+        {
+            _host.OnMainThread(() => Service<ILoginService>().Logout());
+            Push<RegistrationViewModel>();
+            ViewModel<RegistrationViewModel>();
+            var page = _host.CurrentPage;
+            var email = NewEmail();
+            var register = _host.OnMainThread(() => page.Descendants().OfType<FloatingButton>().Single());
+            _host.OnMainThread(() =>
+            {
+                var inputs = page.Descendants().OfType<InputView>().ToList();
+                inputs[0].Text = email;
+                inputs[1].Text = inputs[2].Text = Password;
+                ((IButtonController)register).SendClicked();
+            });
+            Assert.False(_host.WaitUntil(() => _host.PendingDialog != null || _host.CurrentPage != page, TimeSpan.FromSeconds(2)));
+            Assert.True(new IdentityClient().CheckEmailIsAvailable(email).Result.IsAvailible);
+
+            _host.OnMainThread(() =>
+            {
+                foreach (var box in page.Descendants().OfType<Image>().Where(x => x.GestureRecognizers.Any()).Take(2))
+                {
+                    ((TapGestureRecognizer)box.GestureRecognizers[0]).SendTapped(box);
+                }
+
+                ((IButtonController)register).SendClicked();
+            });
+            Until(() => _host.PendingDialog != null || _host.CurrentPage != page);
+            if (_host.PendingDialog != null)
+            {
+                Answer(Text("RegisterDeleteDataTitle"), Text("RegisterDeleteDataConfirm"));
+            }
+
+            ViewModel<RegistrationConfirmationViewModel>();
+            Assert.NotEmpty(ConfirmationLink(email));
         }
 
         [Fact]

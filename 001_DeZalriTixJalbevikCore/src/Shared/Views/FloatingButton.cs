@@ -5,14 +5,15 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Views
 {
     /// <summary>
     /// Button shown raised while IsRaised is true and flat otherwise, in the shared button styles.
+    /// A tap sends its command only while it is raised; it is raised unless bound otherwise.
     /// </summary>
-    public class FloatingButton : Button
+    public class FloatingButton : Button, IButtonController
     {
-        public static readonly BindableProperty IsRaisedProperty = BindableProperty.Create(nameof(IsRaised), typeof(bool), typeof(FloatingButton), false, propertyChanged: OnIsRaisedChanged);
+        public static readonly BindableProperty IsRaisedProperty = BindableProperty.Create(nameof(IsRaised), typeof(bool), typeof(FloatingButton), true, propertyChanged: OnIsRaisedChanged);
 
         public FloatingButton()
         {
-            Style = SharedStyles.FlatButton;
+            Style = SharedStyles.RaisedButton;
         }
 
         public bool IsRaised
@@ -24,6 +25,14 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Views
         static void OnIsRaisedChanged(BindableObject bindable, object oldValue, object newValue)
         {
             ((FloatingButton)bindable).Style = (bool)newValue ? SharedStyles.RaisedButton : SharedStyles.FlatButton;
+        }
+
+        void IButtonController.SendClicked()
+        {
+            if (IsRaised)
+            {
+                SendClicked();
+            }
         }
     }
 }
