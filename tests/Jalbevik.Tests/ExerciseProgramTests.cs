@@ -18,6 +18,7 @@ using De.ZalriTix.Jalbevik.Core.Modules.Structure.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels;
+using De.ZalriTix.Jalbevik.Core.MyGoals.Views;
 using De.ZalriTix.Jalbevik.Core.MyMotives.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels;
 using De.ZalriTix.Jalbevik.Core.MyWishes.ViewModels;
@@ -28,6 +29,7 @@ using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Widgets.Enums;
 using Jalbevik.Host;
 using Splat;
+using Xamarin.Forms;
 using Xunit;
 
 namespace Jalbevik.Tests
@@ -224,18 +226,26 @@ namespace Jalbevik.Tests
             _host.OnMainThread(() => ((TextEntryListItemViewModel)ideas.WidgetListItems[0]).EntryCompletedCommand.Execute(null));
             Continue();
 
-            // Rated as mostly positive, the idea leads to step 16, not to its alternative.
+            // Rated as mostly negative, the idea leads to the alternative of step 16; rated again as
+            // mostly positive, to step 16 itself.
             ContinueUntil("Level1Etappe2Step14Headline");
-            var rating = (SliderPositiveNegativeListItemViewModel)_host.OnMainThread(() => Widget<ListBaseWidgetViewModel>(WidgetType.List).WidgetListItems[0]);
-            Assert.Equal("Ein Weg am See", rating.Header);
-            _host.OnMainThread(() =>
+            void Rate(int positive, int negative, string next)
             {
-                rating.PositiveSliderValue = 80;
-                rating.NegativeSliderValue = 20;
-            });
-            Continue();
-            Continue();
-            Assert.Equal("Level1Etappe2Step16Headline", Step.StepModel.Title);
+                var rating = (SliderPositiveNegativeListItemViewModel)_host.OnMainThread(() => Widget<ListBaseWidgetViewModel>(WidgetType.List).WidgetListItems[0]);
+                Assert.Equal("Ein Weg am See", rating.Header);
+                _host.OnMainThread(() =>
+                {
+                    rating.PositiveSliderValue = positive;
+                    rating.NegativeSliderValue = negative;
+                });
+                Continue();
+                Continue();
+                Assert.Equal(next, Step.StepModel.Title);
+            }
+
+            Rate(10, 90, "Level1Etappe2Step16Headline2");
+            ResumeAt(Level1Stage2, "Level1Etappe2Step14Headline");
+            Rate(80, 20, "Level1Etappe2Step16Headline");
             Continue();
             Assert.Equal("Level1Etappe2Step17Headline", Step.StepModel.Title);
 
@@ -275,6 +285,22 @@ namespace Jalbevik.Tests
             Assert.InRange(unlock.TotalDays, 6.9, 7.1);
             Assert.Equal("4", _host.OnMainThread(() => Get<IWidgetDataService>().GetFeedbackValue(WidgetDataType.FeedbackStarRating1)));
             Assert.True(SpinWait.SpinUntil(() => Get<IEmailService>().LoadAllAsync().Result.Any(x => x.Level == 0 && x.Stage == 1 && x.IsSendToServer), TimeSpan.FromSeconds(30)));
+        }
+
+        /// <summary>
+        /// The slider hands its move to the widget's action in the form the action takes.
+        /// </summary>
+        [Fact]
+        public void Moving_a_slider_runs_its_widget_action()
+        {
+            ResumeAt(Level1Stage1, "Level1Etappe1Step6Headline");
+            var widget = Widget<NewBaseWidgetViewModel>(WidgetType.TextItemNumericSlider);
+
+            _host.OnMainThread(() => _host.CurrentPage.Descendants().OfType<SliderView>().First(x => x.BindingContext == widget)
+                .Descendants().OfType<Slider>().Single().Value = 30);
+
+            Assert.Equal(30, widget.NumberValue1);
+            Assert.True(widget.IsInputComplete);
         }
 
         [Fact]

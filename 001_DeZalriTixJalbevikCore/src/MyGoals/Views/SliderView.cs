@@ -1,7 +1,9 @@
 using System;
+using System.Reactive;
 using System.Windows.Input;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints;
 using De.ZalriTix.Jalbevik.Core.Shared.Views;
+using ReactiveUI;
 using Xamarin.Forms;
 
 namespace De.ZalriTix.Jalbevik.Core.MyGoals.Views
@@ -102,7 +104,8 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.Views
         }
 
         /// <summary>
-        /// Runs with the new value after each move of the slider.
+        /// Runs after each move of the slider, with the new value as text, or with nothing when the
+        /// command takes no parameter.
         /// </summary>
         public ICommand ValueChangedCommand
         {
@@ -164,9 +167,10 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.Views
             var value = (int)(Math.Round(e.NewValue / step) * step);
 
             Value = value;
-            if (ValueChangedCommand?.CanExecute(value) == true)
+            var parameter = ValueChangedCommand is IReactiveCommand<Unit, Unit> ? null : value.ToString();
+            if (ValueChangedCommand?.CanExecute(parameter) == true)
             {
-                ValueChangedCommand.Execute(value);
+                ValueChangedCommand.Execute(parameter);
             }
         }
 

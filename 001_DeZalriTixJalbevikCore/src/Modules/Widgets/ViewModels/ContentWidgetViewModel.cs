@@ -7,6 +7,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
     {
         public override void Start()
         {
+            base.Start();
             Text1 = _localization.GetText(WidgetModel.Text1);
         }
 
