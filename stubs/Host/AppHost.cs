@@ -7,11 +7,13 @@ using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using ReactiveUI;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Application = Xamarin.Forms.Application;
@@ -143,10 +145,10 @@ namespace Jalbevik.Host
         public void Answer(string reply) => OnMainThread(() => _dialogs.Answer(reply));
 
         /// <summary>
-        /// Taps the button or tappable view showing the text on the current page; returns false when
-        /// there is none.
+        /// Taps the button or tappable view showing the text on the current page, or on the top
+        /// popup while one is shown; returns false when there is none that takes input.
         /// </summary>
-        public bool Tap(string text) => OnMainThread(() => _screen.CurrentPage != null && Screen.Tap(_screen.CurrentPage, text));
+        public bool Tap(string text) => OnMainThread(() => _screen.Tap(text));
 
         /// <summary>
         /// Taps the n-th notification in the shade, counted from the top (the latest); returns false
@@ -156,10 +158,22 @@ namespace Jalbevik.Host
             OnMainThread(() => ((NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService)).Open(number));
 
         /// <summary>
-        /// The back button: the page may handle it, else the top page is popped.
+        /// The back button: the top popup or the page may handle it, else the popup is closed or
+        /// the top page is popped.
         /// </summary>
         public void Back() => OnMainThread(() =>
         {
+            var popup = PopupNavigation.Instance.PopupStack.LastOrDefault();
+            if (popup != null)
+            {
+                if (!popup.SendBackButtonPressed())
+                {
+                    PopupNavigation.Instance.PopAsync();
+                }
+
+                return;
+            }
+
             var modal = App.NavigationProxy.ModalStack.LastOrDefault();
             if (!(modal ?? App.MainPage).SendBackButtonPressed() && modal != null)
             {
@@ -221,11 +235,12 @@ namespace Jalbevik.Host
 
         /// <summary>
         /// Runs until the app is closed, taking lines typed on the console: the answer to the dialog
-        /// shown, else a text to tap, or back, page, notification [n], sleep, resume, quit.
+        /// shown, else a text to tap, or views, #n [text], back, page, notification [n], sleep,
+        /// resume, quit.
         /// </summary>
         public void Run()
         {
-            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: back, page, notification [n], sleep, resume, quit.");
+            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: views, #n, #n <text>, #n long, back, page, notification [n], sleep, resume, quit.");
             new Thread(ReadConsole) { IsBackground = true }.Start();
             _stopped.Wait();
         }
@@ -251,7 +266,10 @@ namespace Jalbevik.Host
             }
         }
 
-        private void Command(string line)
+        /// <summary>
+        /// Takes a line typed on the console, as <see cref="Run"/> does.
+        /// </summary>
+        public void Command(string line)
         {
             if (PendingDialog != null)
             {
@@ -266,6 +284,9 @@ namespace Jalbevik.Host
                     break;
                 case "page":
                     OnMainThread(() => Screen.Print(_screen.CurrentPage));
+                    break;
+                case "views":
+                    OnMainThread(() => _screen.PrintViews());
                     break;
                 case "sleep":
                     Sleep();
@@ -285,6 +306,10 @@ namespace Jalbevik.Host
                         {
                             Console.WriteLine($"[Host] No notification {number} is shown.");
                         }
+                    }
+                    else if (Regex.Match(line, @"^#(\d+)(?: (.+))?$") is var view && view.Success)
+                    {
+                        OnMainThread(() => _screen.Act(int.Parse(view.Groups[1].Value), view.Groups[2].Success ? view.Groups[2].Value : null));
                     }
                     else if (!Tap(line))
                     {

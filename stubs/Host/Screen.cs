@@ -1,6 +1,6 @@
 // Stands in for the device: the screen. It shows the app's main page or top modal page down to the
-// current page of each container, sends Appearing and Disappearing as pages come and go, prints each
-// page shown, and takes taps.
+// current page of each container, sends Appearing and Disappearing as pages come and go, and prints
+// each page shown.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -96,36 +96,7 @@ namespace Jalbevik.Host
                 texts = texts.Substring(0, 400) + "…";
             }
 
-            var name = string.IsNullOrEmpty(page.Title) ? page.GetType().Name : $"{page.GetType().Name} \"{page.Title}\"";
-            Console.WriteLine($"{heading} {name}: {texts}");
-        }
-
-        /// <summary>
-        /// Taps the first visible button or tappable view on the page that shows the text; returns
-        /// false when there is none.
-        /// </summary>
-        public static bool Tap(Page page, string text)
-        {
-            foreach (var element in Visible(page).Where(x => Text(x) == text))
-            {
-                for (var target = element; target != null && target != page; target = target.Parent)
-                {
-                    if (target is Button button)
-                    {
-                        ((IButtonController)button).SendClicked();
-                        return true;
-                    }
-
-                    var tap = (target as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
-                    if (tap != null)
-                    {
-                        tap.SendTapped((View)target);
-                        return true;
-                    }
-                }
-            }
-
-            return false;
+            Console.WriteLine($"{heading} {Name(page)}: {texts}");
         }
 
         private static IEnumerable<string> Texts(Element root) =>
@@ -139,9 +110,14 @@ namespace Jalbevik.Host
             }
 
             yield return element;
-            foreach (var child in element.LogicalChildren.SelectMany(Visible))
+            foreach (var child in Rows(element) ?? element.LogicalChildren)
             {
-                yield return child;
+                // Of a carousel's items only the one it shows is on screen.
+                var shown = !(element is CarouselView carousel) || ItemViewsOf(carousel).ElementAtOrDefault(carousel.Position).Value == child;
+                foreach (var descendant in shown ? Visible(child) : new[] { child })
+                {
+                    yield return descendant;
+                }
             }
         }
 
@@ -153,6 +129,8 @@ namespace Jalbevik.Host
                     return label.FormattedText?.ToString() ?? label.Text;
                 case Button button:
                     return button.Text;
+                case RadioButton radio:
+                    return radio.Content as string;
                 case Entry entry:
                     return string.IsNullOrEmpty(entry.Text) ? entry.Placeholder : entry.Text;
                 case Editor editor:
