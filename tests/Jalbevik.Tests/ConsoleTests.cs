@@ -55,6 +55,12 @@ namespace Jalbevik.Tests
                 {
                     return lines.Select(x => Regex.Match(x, @"#\d+").Value).ToArray();
                 }
+
+                // The start's notices (update notes) may cover the page: a user reads them and goes on.
+                if (_host.Output.Last(x => x.StartsWith("[Views]")).StartsWith("[Views] InfoPopupPage"))
+                {
+                    _host.Command(Text("SharedNext"));
+                }
             }
 
             Assert.Fail($"No view matches {pattern}:\n" + string.Join("\n", _host.Output.TakeLast(20)));
