@@ -13,6 +13,7 @@ using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using De.Zalritix.Jalbevik.Identity.Client.Clients;
 using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using Jalbevik.Host;
+using Rg.Plugins.Popup.Services;
 using Splat;
 using Xunit;
 
@@ -56,10 +57,11 @@ namespace Jalbevik.Tests
                     return lines.Select(x => Regex.Match(x, @"#\d+").Value).ToArray();
                 }
 
-                // The start's notices (update notes) may cover the page: a user reads them and goes on.
+                // The start's own navigation after a login may lay its notices (update notes) over
+                // tabs opened behind it: they are put aside, so that it goes no further.
                 if (_host.Output.Last(x => x.StartsWith("[Views]")).StartsWith("[Views] InfoPopupPage"))
                 {
-                    _host.Command(Text("SharedNext"));
+                    _host.OnMainThread(() => PopupNavigation.Instance.PopAllAsync());
                 }
             }
 
