@@ -110,10 +110,12 @@ namespace Jalbevik.Host
             }
 
             yield return element;
+            // Of a carousel's items only the one it shows is on screen.
+            var carousel = element as CarouselView;
+            var slide = carousel == null ? null : ItemViewsOf(carousel).ElementAtOrDefault(carousel.Position).Value;
             foreach (var child in Rows(element) ?? element.LogicalChildren)
             {
-                // Of a carousel's items only the one it shows is on screen.
-                var shown = !(element is CarouselView carousel) || ItemViewsOf(carousel).ElementAtOrDefault(carousel.Position).Value == child;
+                var shown = carousel == null || slide == child;
                 foreach (var descendant in shown ? Visible(child) : new[] { child })
                 {
                     yield return descendant;
