@@ -21,13 +21,22 @@ namespace Jalbevik.Server
         /// </summary>
         private static readonly string[] Sounds = Enumerable.Range(1, 10).Select(i => $"M{i:D2}.mp3").Concat(new[]
         {
-            "Meer hohe See.mp3", "Meeresbrandung.mp3", "Regen seicht.mp3", "Regen stark.mp3", "Regen und Donner.mp3",
-            "Stadt Autobahnrastplatz.mp3", "Stadt New York U-Bahn.mp3", "Stadt Theaterfoyer.mp3", "Stadt Tokyo.mp3",
-            "Wald lebendig.mp3", "Wald nachts.mp3", "Wald ruhig.mp3", "Wasser fliessend.mp3", "Wasser Plaetschern.mp3",
-            "Wasser Rinnsal.mp3", "Wasser Strom.mp3", "Wiese Sommertag.mp3", "Wind leicht.mp3", "Wind stark.mp3",
             "ZalriTixAppTherapieStart.mp3", "ZalriTixAppTherapieEnde.mp3", "jalbevik_klingelton.mp3", "Kanakos Lullaby PoP.mp3",
             "Das Gleichnis vom Busfahrer.mp3", "Das Mädchen und das Monster.mp3",
         }).ToArray();
+
+        /// <summary>
+        /// The looping sounds with their lengths in seconds: each lasts past its loop's fade-out
+        /// position (the app's AppDataService) and the second of crossfade that follows it.
+        /// </summary>
+        private static readonly Dictionary<string, int> LoopingSounds = new Dictionary<string, int>
+        {
+            ["Meer hohe See.mp3"] = 42, ["Meeresbrandung.mp3"] = 42, ["Regen seicht.mp3"] = 34, ["Regen stark.mp3"] = 30,
+            ["Regen und Donner.mp3"] = 49, ["Stadt Autobahnrastplatz.mp3"] = 57, ["Stadt New York U-Bahn.mp3"] = 26,
+            ["Stadt Theaterfoyer.mp3"] = 59, ["Stadt Tokyo.mp3"] = 196, ["Wald lebendig.mp3"] = 35, ["Wald nachts.mp3"] = 72,
+            ["Wald ruhig.mp3"] = 58, ["Wasser fliessend.mp3"] = 30, ["Wasser Plaetschern.mp3"] = 32, ["Wasser Rinnsal.mp3"] = 29,
+            ["Wasser Strom.mp3"] = 34, ["Wiese Sommertag.mp3"] = 36, ["Wind leicht.mp3"] = 32, ["Wind stark.mp3"] = 116,
+        };
 
         private static readonly string[] Videos =
         {
@@ -221,7 +230,8 @@ namespace Jalbevik.Server
         }
 
         /// <summary>
-        /// A zip of Resources/Sounds (short silent WAV data under the app's names), Resources/Videos
+        /// A zip of Resources/Sounds (silent WAV data under the app's names: a tenth of a second, the
+        /// looping sounds their lengths), Resources/Videos
         /// and Resources/Images (empty files), laid out as the app's resource directories.
         /// </summary>
         private static byte[] BuildAppDataArchive()
@@ -230,8 +240,10 @@ namespace Jalbevik.Server
             {
                 using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
                 {
-                    var silence = SilentWav();
-                    foreach (var (name, content) in Sounds.Select(x => ($"Resources/Sounds/{x}", silence)).Concat(Videos.Select(x => ($"Resources/Videos/{x}", new byte[0])))
+                    var silence = SilentWav(800);
+                    foreach (var (name, content) in Sounds.Select(x => ($"Resources/Sounds/{x}", silence))
+                                                              .Concat(LoopingSounds.Select(x => ($"Resources/Sounds/{x.Key}", SilentWav(x.Value * 8000))))
+                                                              .Concat(Videos.Select(x => ($"Resources/Videos/{x}", new byte[0])))
                                                               .Concat(Images.Select(x => ($"Resources/Images/{x}", new byte[0]))))
                     {
                         var entry = zip.CreateEntry(name);
@@ -247,11 +259,10 @@ namespace Jalbevik.Server
         }
 
         /// <summary>
-        /// A tenth of a second of silence: 8 kHz, 8-bit mono PCM.
+        /// Silence of the given number of samples: 8 kHz, 8-bit mono PCM.
         /// </summary>
-        private static byte[] SilentWav()
+        private static byte[] SilentWav(int samples)
         {
-            const int samples = 800;
             using (var stream = new MemoryStream())
             using (var writer = new BinaryWriter(stream, Encoding.ASCII))
             {

@@ -118,6 +118,17 @@ namespace Jalbevik.Tests
         private static void Execute(AppHost host, ICommand command, object parameter = null) => host.OnMainThread(() => command.Execute(parameter));
 
         /// <summary>
+        /// Taps, as on the console, the view that the screen's list of views shows as given.
+        /// </summary>
+        private static void TapView(AppHost host, string shows)
+        {
+            host.Command("views");
+            var view = host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).FirstOrDefault(x => x.EndsWith(" " + shows));
+            Assert.True(view != null, $"No view shows {shows}");
+            host.Command(view.Trim().Split(' ')[0]);
+        }
+
+        /// <summary>
         /// Answers the dialog on screen, waiting for it first.
         /// </summary>
         private static void Answer(AppHost host, string reply)
@@ -345,7 +356,7 @@ namespace Jalbevik.Tests
                 Assert.True(host.WaitUntil(() => list.Sounds.Count == 19, Wait));
 
                 // A favourite moves up among the favourites at the top, and is kept.
-                var sound = list.Sounds.Last(x => !x.Sound.IsFavorite);
+                var sound = list.Sounds.Where(x => !x.Sound.IsFavorite).OrderBy(x => x.Sound.LoopFadeOutPosition).First();
                 Execute(host, sound.ToggleFavoritesCommand, sound);
                 Assert.Contains(sound, list.Sounds.TakeWhile(x => x.Sound.IsFavorite));
                 Assert.True(Eventually(() => host.OnMainThread(() => Get<ISoundService>().GetAllSoundsOrderedAsync()).First(x => x.SoundNr == sound.Sound.SoundNr).IsFavorite));
@@ -356,13 +367,16 @@ namespace Jalbevik.Tests
                 Assert.True(host.WaitUntil(() => sound.Sound.IsDownloaded && !sound.IsDownloading, Wait));
                 Assert.True(Eventually(() => host.OnMainThread(() => Get<ISoundService>().GetAllSoundsOrderedAsync()).First(x => x.SoundNr == sound.Sound.SoundNr).IsDownloaded));
 
-                // It plays on past its end, looping, until the sleep timer stops it.
+                // The server's file plays past its loop's fade-out back into its loop, until the sleep
+                // timer stops it.
                 Execute(host, list.OnItemTappedCommand, sound);
                 var details = Shown<SoundDetailsViewModel>(host);
                 var player = (SoundPlayViewModel)details.SoundPlayViewModel;
                 Execute(host, player.PlayPressedCommand);
-                Assert.True(host.WaitUntil(() => Get<IAudioPlayerService>().IsPlaying(), Wait));
-                Thread.Sleep((int)player.Duration * 3);
+                var audio = Get<IAudioPlayerService>();
+                Assert.True(host.WaitUntil(() => audio.Elapsed() > sound.Sound.LoopFadeOutPosition, TimeSpan.FromSeconds(40)));
+                Assert.True(host.WaitUntil(() => audio.Elapsed() < sound.Sound.LoopFadeOutPosition, Wait));
+                Assert.True(audio.IsPlaying());
                 Assert.False(host.OnMainThread(() => player.ShouldShowStartIcon || player.Completed));
 
                 var time = NextMinute();
@@ -394,9 +408,10 @@ namespace Jalbevik.Tests
                 var watchlist = Shown<ShowArticlesOnWatchlistViewModel>(host);
                 Assert.True(host.WaitUntil(() => watchlist.WatchlistArticles.Any(x => x.Article.Title == article.Article.Title), Wait));
 
-                // Shared from the watchlist as its text.
+                // Its row shows its title and preview; shared from the row's options as its text.
                 var watched = watchlist.WatchlistArticles.First(x => x.Article.Title == article.Article.Title);
-                Execute(host, watched.OptionsCommand);
+                TapView(host, "Tap: DreiPunkte.png");
+                Assert.Contains($"#1 Item: {article.Article.Title} | {article.Article.PreviewText}", host.Output);
                 Answer(host, Text("ListAllArticles_Share"));
                 Assert.True(host.WaitUntil(() => host.Output.Any(x => x.StartsWith($"[Device] Share: text \"{article.Article.Title}\"")), Wait));
 
@@ -416,6 +431,17 @@ namespace Jalbevik.Tests
                 Execute(host, ask.SendCommand);
                 Execute(host, Popup<AlertPopupViewModel>(host).NoCommand);
                 Assert.True(host.WaitUntil(() => host.Output.Any(x => x.StartsWith("[Device] Email: ") && x.Contains("Wie lange dauert es?")), Wait));
+
+                // Back on the watchlist, taken off through its row's option, it leaves the list at
+                // once, and is kept off.
+                host.Back();
+                host.Back();
+                Assert.Same(watchlist, Shown<ShowArticlesOnWatchlistViewModel>(host));
+                Assert.True(host.WaitUntil(() => watchlist.WatchlistArticles.Any(x => x.Article.Title == article.Article.Title), Wait));
+                TapView(host, "Tap: DreiPunkte.png");
+                Answer(host, Text("RemoveFromWatchlist"));
+                Assert.True(host.WaitUntil(() => watchlist.WatchlistArticles.All(x => x.Article.Title != article.Article.Title), Wait));
+                Assert.True(Eventually(() => host.OnMainThread(() => Get<IKnowledgeService>().GetAllFavoriteArticlesOrdered()).All(x => x.Title != article.Article.Title)));
                 Assert.Empty(host.Crashes);
             }
         }
