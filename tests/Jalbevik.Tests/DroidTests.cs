@@ -54,7 +54,7 @@ namespace Jalbevik.Tests
         [Fact]
         public void TheAudioPlayerPlaysASoundToItsEnd()
         {
-            using (var host = AppHost.Start())
+            using (var host = TestUser.StartPastInitialization())
             {
                 var player = Locator.Current.GetService<IAudioPlayerService>();
 
@@ -71,7 +71,7 @@ namespace Jalbevik.Tests
         [Fact]
         public void TheAudioPlayerLoopsWithACrossfadeUntilItIsStopped()
         {
-            using (var host = AppHost.Start())
+            using (var host = TestUser.StartPastInitialization())
             {
                 var player = Locator.Current.GetService<IAudioPlayerService>();
 

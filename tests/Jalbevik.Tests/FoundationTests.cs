@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyAccount.Pages;
 using De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels;
@@ -9,7 +8,6 @@ using De.ZalriTix.Jalbevik.Core.MyWishes.Models;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
 using De.ZalriTix.Jalbevik.Core.Shared.Enums;
 using De.ZalriTix.Jalbevik.Core.Shared.ViewModels;
-using Jalbevik.Host;
 using Splat;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -28,17 +26,10 @@ namespace Jalbevik.Tests
             _ = TestServer.Url;
         }
 
-        private static AppHost StartPastInitialization()
-        {
-            var host = TestUser.StartLoggedOut();
-            Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
-            return host;
-        }
-
         [Fact]
         public void PushedViewModelGetsItsPageAndItsInitParameters()
         {
-            using (var host = StartPastInitialization())
+            using (var host = TestUser.StartPastInitialization())
             {
                 host.OnMainThread(() => Locator.Current.GetService<INavigationService>()
                     .PushAsync<TextInWebviewViewModel>(new DocumentViewerViewModel.NavigationParameters(DocumentType.Imprint)));
@@ -53,7 +44,7 @@ namespace Jalbevik.Tests
         [Fact]
         public void RecordSavedThroughTheCrudServiceReadsBackAndATextIsKeptOnce()
         {
-            using (var host = StartPastInitialization())
+            using (var host = TestUser.StartPastInitialization())
             {
                 var wishes = Locator.Current.GetService<IWishesService>();
                 var text = $"wish {Guid.NewGuid():N}";

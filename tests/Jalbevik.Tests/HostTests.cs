@@ -4,6 +4,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
+using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Login.Pages;
 using De.ZalriTix.Jalbevik.Core.Login.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Pages;
@@ -119,8 +120,20 @@ namespace Jalbevik.Tests
         }
 
         /// <summary>
-        /// Logs a new user in on the start's way to the login page: from the onboarding through
-        /// the registration page, or straight there once someone has logged in here before.
+        /// Starts the app logged out and lets its start reach its first page: a start stopped on
+        /// the way would push that page into the next test's app.
+        /// </summary>
+        internal static AppHost StartPastInitialization()
+        {
+            var host = StartLoggedOut();
+            Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+            return host;
+        }
+
+        /// <summary>
+        /// Logs a new user in on the start's way to the login page: from the onboarding, or from
+        /// the registration page once the onboarding was seen, or straight there once someone has
+        /// logged in here before.
         /// </summary>
         internal static async Task LogIn(AppHost host)
         {
@@ -137,6 +150,10 @@ namespace Jalbevik.Tests
             {
                 host.OnMainThread(() => ((OnboardingViewModel)host.CurrentPage.BindingContext).StartCommand.Execute(null));
                 Assert.True(host.WaitUntil(() => host.CurrentPage is RegistrationPage));
+            }
+
+            if (host.CurrentPage is RegistrationPage)
+            {
                 host.OnMainThread(() => ((RegistrationViewModel)host.CurrentPage.BindingContext).LoginCommand.Execute(null));
             }
 
@@ -148,6 +165,13 @@ namespace Jalbevik.Tests
                 login.Password = "Secret123!";
                 login.LoginCommand.Execute(null);
             });
+
+            // After another user, the login asks before that user's data on the phone is replaced.
+            Assert.True(host.WaitUntil(() => host.PendingDialog != null || !(host.CurrentPage is LoginPage)));
+            if (host.PendingDialog != null)
+            {
+                host.Answer(Locator.Current.GetService<ITextProvider>().GetText("LoginDeleteDataConfirm"));
+            }
 
             Assert.True(host.WaitUntil(() => !(host.CurrentPage is LoginPage)));
         }

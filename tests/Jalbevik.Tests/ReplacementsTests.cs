@@ -7,7 +7,6 @@ using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models;
 using De.ZalriTix.Jalbevik.Core.MyAccount.Helper;
 using De.ZalriTix.Jalbevik.Core.Onboarding.Models;
 using De.ZalriTix.Jalbevik.Core.Persistence.Services;
-using Jalbevik.Host;
 using PdfSharp.Pdf.Content;
 using PdfSharp.Pdf.Content.Objects;
 using PdfSharp.Pdf.IO;
@@ -75,7 +74,7 @@ namespace Jalbevik.Tests
             var file = Path.Combine(Path.GetTempPath(), $"interop-{Guid.NewGuid():N}.pdf");
             var anamnesis = new AnamnesisModel { TinnitusSince = new DateTime(2020, 5, 4) };
 
-            using (var host = AppHost.Start())
+            using (var host = TestUser.StartPastInitialization())
             {
                 host.OnMainThread(() => new InteropPdfDocument(anamnesis, new[] { new DateTime(2021, 1, 1) }).GeneratePdf(file));
             }
