@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
-using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Pages;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
@@ -31,8 +30,7 @@ namespace Jalbevik.Tests
         public ConsoleTests()
         {
             _ = TestServer.Url;
-            _host = TestUser.StartLoggedOut();
-            Assert.True(_host.WaitUntil(() => !(_host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+            _host = TestUser.StartPastInitialization();
         }
 
         public void Dispose()

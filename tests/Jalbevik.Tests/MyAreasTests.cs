@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
-using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.Modules.Progress.Views;
 using De.ZalriTix.Jalbevik.Core.MyAttitudes.Interfaces;
@@ -62,8 +61,7 @@ namespace Jalbevik.Tests
         {
             var email = $"user{Guid.NewGuid():N}@example.org";
             new IdentityClient().RegisterUser(new UserRegistrationRequest { Email = email, Password = "Secret123!" }).GetAwaiter().GetResult();
-            var host = TestUser.StartLoggedOut();
-            Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
+            var host = TestUser.StartPastInitialization();
             Assert.True(host.OnMainThread(() => Locator.Current.GetService<ILoginService>().Login(email, "Secret123!")));
             host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<TabbedMainViewModel>());
             Shown<MyJalbevikOverviewViewModel>(host);
