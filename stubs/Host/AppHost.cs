@@ -261,7 +261,7 @@ namespace Jalbevik.Host
         /// </summary>
         public void Run()
         {
-            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: views, #n, #n <text>, #n long, back, page, notification [n], sleep, resume, quit.");
+            Console.WriteLine("[Host] Type the answer to a dialog, a text on the page to tap it, or: views, #n, #n <text>, #n \"\", #n long, back, page, notification [n], sleep, resume, quit.");
             new Thread(ReadConsole) { IsBackground = true }.Start();
             _stopped.Wait();
         }
@@ -292,7 +292,7 @@ namespace Jalbevik.Host
         /// </summary>
         public void Command(string line)
         {
-            if (PendingDialog != null && !(line == "back" && PendingDialog.Kind == "ActionSheet"))
+            if (PendingDialog != null && line != "quit" && !(line == "back" && PendingDialog.Kind == "ActionSheet"))
             {
                 Answer(line);
                 return;
@@ -315,7 +315,7 @@ namespace Jalbevik.Host
                     Back();
                     break;
                 case "page":
-                    OnMainThread(() => Screen.Print(_screen.CurrentPage));
+                    OnMainThread(() => Screen.Print(_screen.TouchedPage, _screen.TouchedPage == _screen.CurrentPage ? "[Page]" : "[Popup]"));
                     break;
                 case "views":
                     OnMainThread(() => _screen.PrintViews());

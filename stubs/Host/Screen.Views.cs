@@ -11,6 +11,7 @@ using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using RadioMark = De.ZalriTix.Jalbevik.Core.Shared.Views.RadioButton;
 
 namespace Jalbevik.Host
 {
@@ -157,7 +158,7 @@ namespace Jalbevik.Host
                     yield return new Actionable(box, "CheckBox", OnOff(box.IsChecked), OnTap(() => box.SetValueFromRenderer(CheckBox.IsCheckedProperty, !box.IsChecked)), true);
                     break;
                 case RadioButton radio:
-                    yield return new Actionable(radio, "RadioButton", $"{Text(radio)}: {OnOff(radio.IsChecked)}", OnTap(() => radio.SetValueFromRenderer(RadioButton.IsCheckedProperty, true)), true);
+                    yield return new Actionable(radio, "RadioButton", $"{radio.Content}: {OnOff(radio.IsChecked)}", OnTap(() => radio.SetValueFromRenderer(RadioButton.IsCheckedProperty, true)), true);
                     break;
                 case Slider slider:
                     yield return new Actionable(slider, "Slider", $"{slider.Value} ({slider.Minimum}–{slider.Maximum})", Number(slider, Slider.ValueProperty));
@@ -378,13 +379,17 @@ namespace Jalbevik.Host
         #region what a view shows
 
         /// <summary>
-        /// The texts in the view, else the file of the image it shows.
+        /// The texts in the view, the files of the images it shows and its radio marks, in screen
+        /// order.
         /// </summary>
-        private static string Shows(Element element)
-        {
-            var texts = string.Join(" | ", Texts(element).Distinct());
-            return texts.Length > 0 ? texts : Visible(element).Select(Image).Select(File).FirstOrDefault(x => x != null);
-        }
+        private static string Shows(Element element) =>
+            string.Join(" | ", Visible(element).Select(x => OneLine(x) ?? File(Image(x)) ?? Mark(x)).Where(x => x != null));
+
+        /// <summary>
+        /// The app's radio mark: its dot shows while it is checked.
+        /// </summary>
+        private static string Mark(Element element) =>
+            element is RadioMark radio ? "radio " + OnOff(radio.Content.IsVisible) : null;
 
         private static ImageSource Image(Element element)
         {
@@ -451,7 +456,7 @@ namespace Jalbevik.Host
             Choose(text => () =>
             {
                 view.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
-                view.SetValueFromRenderer(property, text);
+                view.SetValueFromRenderer(property, text == "\"\"" ? string.Empty : text);
                 returnKey();
                 view.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
             });

@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Text.RegularExpressions;
+using HtmlAgilityPack;
 using Xamarin.Forms;
 
 namespace Jalbevik.Host
@@ -90,8 +92,10 @@ namespace Jalbevik.Host
         /// </summary>
         public static void Print(Page page, string heading = "[Page]")
         {
-            var texts = string.Join(" | ", Texts(page).Distinct());
-            if (texts.Length > 400)
+            var texts = string.Join(" | ", Texts(page));
+
+            // A web view's document is printed in full, to be read.
+            if (texts.Length > 400 && !Visible(page).OfType<WebView>().Any())
             {
                 texts = texts.Substring(0, 400) + "…";
             }
@@ -99,8 +103,13 @@ namespace Jalbevik.Host
             Console.WriteLine($"{heading} {Name(page)}: {texts}");
         }
 
-        private static IEnumerable<string> Texts(Element root) =>
-            Visible(root).Select(Text).Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => x.Trim().Replace('\n', ' '));
+        private static IEnumerable<string> Texts(Element root) => Visible(root).Select(OneLine).Where(x => x != null);
+
+        /// <summary>
+        /// The element's own text on one line; null when it shows none.
+        /// </summary>
+        private static string OneLine(Element element) =>
+            Text(element) is string text && !string.IsNullOrWhiteSpace(text) ? text.Trim().Replace('\n', ' ') : null;
 
         private static IEnumerable<Element> Visible(Element element)
         {
@@ -132,14 +141,36 @@ namespace Jalbevik.Host
                 case Button button:
                     return button.Text;
                 case RadioButton radio:
-                    return radio.Content as string;
+                    // A template shows the content in a view of its own.
+                    return radio.ControlTemplate == null ? radio.Content as string : null;
                 case Entry entry:
-                    return string.IsNullOrEmpty(entry.Text) ? entry.Placeholder : entry.Text;
+                    return string.IsNullOrEmpty(entry.Text) ? entry.Placeholder : entry.IsPassword ? new string('•', entry.Text.Length) : entry.Text;
                 case Editor editor:
                     return string.IsNullOrEmpty(editor.Text) ? editor.Placeholder : editor.Text;
+                case WebView web:
+                    return (web.Source as UrlWebViewSource)?.Url ?? HtmlText((web.Source as HtmlWebViewSource)?.Html);
                 default:
                     return null;
             }
+        }
+
+        /// <summary>
+        /// The text a web view shows of an HTML document: its body's text without tags, styles or
+        /// scripts.
+        /// </summary>
+        private static string HtmlText(string html)
+        {
+            if (html == null)
+            {
+                return null;
+            }
+
+            var document = new HtmlDocument();
+            document.LoadHtml(html);
+            var texts = document.DocumentNode.Descendants()
+                .Where(x => x.NodeType == HtmlNodeType.Text && x.Ancestors().All(y => y.Name != "head" && y.Name != "style" && y.Name != "script"))
+                .Select(x => Regex.Replace(HtmlEntity.DeEntitize(x.InnerText), @"\s+", " ").Trim());
+            return string.Join(" ", texts.Where(x => x.Length > 0));
         }
 
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -78,6 +78,12 @@ namespace Jalbevik.Tests
             _host.Command(Text(_host.CurrentPage is OnboardingPage ? "OnboardingCarouselSkipLabel" : "SharedRegister"));
             Assert.True(_host.WaitUntil(() => _host.CurrentPage is RegistrationPage, Wait));
 
+            // The terms' link shows their document's text.
+            _host.Command(Number($"Link: {Shows("MyAccountTermsOfConditionsTitel")}"));
+            Assert.True(_host.WaitUntil(() => _host.Output.Any(x => x.StartsWith("[Page] TextInWebviewPage") && x.EndsWith(": Allgemeine Geschäftsbedingungen Die Bedingungen, zu denen die App genutzt wird.")), Wait));
+            _host.Command("back");
+            Assert.True(_host.WaitUntil(() => _host.CurrentPage is RegistrationPage, Wait));
+
             var email = $"user{Guid.NewGuid():N}@example.org";
             _host.Command($"{Number($"Editor: \"{Shows("SharedEmailaddress")}\"")} {email}");
             _host.Command($"{Number("Entry: \"\"")} Secret123!");
@@ -110,10 +116,10 @@ namespace Jalbevik.Tests
             Assert.True(_host.OnMainThread(() => Locator.Current.GetService<ILoginService>().Login(email, "Secret123!")));
             _host.OnMainThread(() => Locator.Current.GetService<INavigationService>().PushAsync<TabbedMainViewModel>());
 
-            Number($@"^#\d+ Item: {Shows("MyJalbevikMyHelpers")}$");
-            _host.Command(Number($"Tap: {Shows("MyJalbevikMyTraining")}$"));
+            Number($@"^#\d+ Item: Hilfen.png \| {Shows("MyJalbevikMyHelpers")}$");
+            _host.Command(Number($"Tap: Uebungen.png \\| {Shows("MyJalbevikMyTraining")}$"));
             Assert.True(_host.WaitUntil(() => _host.CurrentPage is ModulesOverviewPage, Wait));
-            Number($@"^#\d+ Item: {Regex.Escape(string.Format(Text("MyProgressExerciseLevelSmall"), 1))}$");
+            Number($@"^#\d+ Item: {Regex.Escape(string.Format(Text("MyProgressExerciseLevelSmall"), 1))} \| Expand.png$");
         }
     }
 }

@@ -397,7 +397,16 @@ namespace Jalbevik.Tests
             using (var host = StartSignedIn())
             {
                 var articles = OpenTab<ListAllArticlesViewModel>(host, TabType.KnowledgeTab);
-                Assert.True(host.WaitUntil(() => articles.Articles.Count > 0, Wait));
+                Assert.True(host.WaitUntil(() => articles.Articles.Count > 1, Wait));
+
+                // Searched on the console, the list holds the match; the search emptied, all again.
+                var all = articles.Articles.Count;
+                host.Command("views");
+                var search = host.Output.Last(x => x.Contains(" SearchBar: ")).Trim().Split(' ')[0];
+                host.Command($"{search} {host.OnMainThread(() => articles.Articles[0].Article.Title)}");
+                Assert.True(host.WaitUntil(() => articles.Articles.Count < all, Wait));
+                host.Command($"{search} \"\"");
+                Assert.True(host.WaitUntil(() => articles.Articles.Count == all, Wait));
 
                 // Put on the watchlist, it is kept and listed there.
                 var article = articles.Articles.First(x => !x.Article.IsFavorite);
@@ -411,7 +420,7 @@ namespace Jalbevik.Tests
                 // Its row shows its title and preview; shared from the row's options as its text.
                 var watched = watchlist.WatchlistArticles.First(x => x.Article.Title == article.Article.Title);
                 TapView(host, "Tap: DreiPunkte.png");
-                Assert.Contains($"#1 Item: {article.Article.Title} | {article.Article.PreviewText}", host.Output);
+                Assert.Contains($"#1 Item: {article.Article.Title} | {article.Article.PreviewText} | DreiPunkte.png", host.Output);
                 Answer(host, Text("ListAllArticles_Share"));
                 Assert.True(host.WaitUntil(() => host.Output.Any(x => x.StartsWith($"[Device] Share: text \"{article.Article.Title}\"")), Wait));
 
