@@ -216,6 +216,11 @@ namespace Jalbevik.Tests
             Wait(() => Step != null);
             Assert.Equal(Text("Level1Etappe2Step1Headline"), Widget<NewBaseWidgetViewModel>(WidgetType.ContentTitle).Text1);
             Assert.Equal("1/25", Widget<NewBaseWidgetViewModel>(WidgetType.StepCounter).Text1);
+            // The back and continue buttons show their arrows.
+            _host.Command("views");
+            var views = _host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).ToList();
+            Assert.Contains(views, x => x.EndsWith(" Button: backward.png"));
+            Assert.Contains(views, x => x.EndsWith(" Button: forward.png"));
 
             // Step 9 takes ideas about a picture and refuses to go on without one.
             ContinueUntil("Level1Etappe2Step9Headline");
@@ -298,11 +303,17 @@ namespace Jalbevik.Tests
             ResumeAt(Level1Stage1, "Level1Etappe1Step6Headline");
             var widget = Widget<NewBaseWidgetViewModel>(WidgetType.TextItemNumericSlider);
 
-            _host.OnMainThread(() => _host.CurrentPage.Descendants().OfType<SliderView>().First(x => x.BindingContext == widget)
-                .Descendants().OfType<Slider>().Single().Value = 30);
+            var slider = _host.OnMainThread(() => _host.CurrentPage.Descendants().OfType<SliderView>().First(x => x.BindingContext == widget)
+                .Descendants().OfType<Slider>().Single());
+            _host.OnMainThread(() => slider.Value = 30);
 
             Assert.Equal(30, widget.NumberValue1);
             Assert.True(widget.IsInputComplete);
+
+            // A move that snaps back to the value held puts the thumb back on it.
+            _host.OnMainThread(() => slider.Value = 34);
+            Assert.Equal(30, widget.NumberValue1);
+            Assert.Equal(30, _host.OnMainThread(() => slider.Value));
         }
 
         [Fact]

@@ -253,7 +253,7 @@ namespace Jalbevik.Tests
 
                 // As a reader would: not within the 250 ms the pages take for a doubled event.
                 Thread.Sleep(300);
-                Execute(host, page.NextCommand);
+                TapView(host, "Button: forward.png");
             }
         }
 

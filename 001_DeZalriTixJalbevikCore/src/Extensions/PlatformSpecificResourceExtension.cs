@@ -26,7 +26,12 @@ namespace De.ZalriTix.Jalbevik.Core.Extensions
                 return string.Empty;
             }
 
-            Application.Current.Resources.TryGetValue(IconResourceKey, out var resource);
+            if (!Application.Current.Resources.TryGetValue(IconResourceKey, out var resource))
+            {
+                // A dictionary read while the app's resources are loaded (the shared styles) is not
+                // among them yet, so the key is looked up in that dictionary itself.
+                ((serviceProvider.GetService(typeof(IRootObjectProvider)) as IRootObjectProvider)?.RootObject as ResourceDictionary)?.TryGetValue(IconResourceKey, out resource);
+            }
 
             if (resource is not string originalPath)
             {

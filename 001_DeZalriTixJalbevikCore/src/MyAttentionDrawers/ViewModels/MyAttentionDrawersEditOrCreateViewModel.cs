@@ -26,7 +26,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAttentionDrawers.ViewModels
             // they have been applied.
             base.Init(navigationParam);
             // The title text comes from TextProvider keys rather than fixed strings.
-            Title = IsEditMode ? TextProvider.GetText("MyHelpMyAttentionDriversEdit") : TextProvider.GetText("MyHelpMyAttentionDriversEdit");
+            Title = IsEditMode ? TextProvider.GetText("MyHelpMyAttentionDriversEdit") : TextProvider.GetText("MyHelpMyAttentionDriversKreate");
         }
     }
 

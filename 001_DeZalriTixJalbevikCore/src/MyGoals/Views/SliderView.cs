@@ -167,6 +167,8 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.Views
             var value = (int)(Math.Round(e.NewValue / step) * step);
 
             Value = value;
+            // A move that snaps back to the value held changes no Value, so the thumb is put on it here.
+            OnValuePropertyChanged(this, value, value);
             var parameter = ValueChangedCommand is IReactiveCommand<Unit, Unit> ? null : value.ToString();
             if (ValueChangedCommand?.CanExecute(parameter) == true)
             {
