@@ -48,8 +48,7 @@ namespace Jalbevik.Tests
         {
             for (var end = DateTime.UtcNow + Wait; DateTime.UtcNow < end; Thread.Sleep(200))
             {
-                _host.Command("views");
-                var lines = _host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).Reverse().Where(x => Regex.IsMatch(x, pattern));
+                var lines = TestUser.ListViews(_host).Where(x => Regex.IsMatch(x, pattern));
                 if (lines.Any())
                 {
                     return lines.Select(x => Regex.Match(x, @"#\d+").Value).ToArray();

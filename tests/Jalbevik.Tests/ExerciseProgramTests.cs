@@ -217,8 +217,7 @@ namespace Jalbevik.Tests
             Assert.Equal(Text("Level1Etappe2Step1Headline"), Widget<NewBaseWidgetViewModel>(WidgetType.ContentTitle).Text1);
             Assert.Equal("1/25", Widget<NewBaseWidgetViewModel>(WidgetType.StepCounter).Text1);
             // The back and continue buttons show their arrows.
-            _host.Command("views");
-            var views = _host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).ToList();
+            var views = TestUser.ListViews(_host);
             Assert.Contains(views, x => x.EndsWith(" Button: backward.png"));
             Assert.Contains(views, x => x.EndsWith(" Button: forward.png"));
 

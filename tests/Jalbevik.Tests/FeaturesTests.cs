@@ -122,8 +122,7 @@ namespace Jalbevik.Tests
         /// </summary>
         private static void TapView(AppHost host, string shows)
         {
-            host.Command("views");
-            var view = host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).FirstOrDefault(x => x.EndsWith(" " + shows));
+            var view = TestUser.ListViews(host).LastOrDefault(x => x.EndsWith(" " + shows));
             Assert.True(view != null, $"No view shows {shows}");
             host.Command(view.Trim().Split(' ')[0]);
         }
@@ -401,8 +400,7 @@ namespace Jalbevik.Tests
 
                 // Searched on the console, the list holds the match; the search emptied, all again.
                 var all = articles.Articles.Count;
-                host.Command("views");
-                var search = host.Output.Last(x => x.Contains(" SearchBar: ")).Trim().Split(' ')[0];
+                var search = TestUser.ListViews(host).First(x => x.Contains(" SearchBar: ")).Trim().Split(' ')[0];
                 host.Command($"{search} {host.OnMainThread(() => articles.Articles[0].Article.Title)}");
                 Assert.True(host.WaitUntil(() => articles.Articles.Count < all, Wait));
                 host.Command($"{search} \"\"");

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using De.ZalriTix.Jalbevik.Core.Initialization.Pages;
@@ -128,6 +130,15 @@ namespace Jalbevik.Tests
             var host = StartLoggedOut();
             Assert.True(host.WaitUntil(() => !(host.CurrentPage is InitializationPage), TimeSpan.FromSeconds(90)));
             return host;
+        }
+
+        /// <summary>
+        /// Lists the views on the console, as a person does, and gives the listing's lines.
+        /// </summary>
+        internal static List<string> ListViews(AppHost host)
+        {
+            host.Command("views");
+            return host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")).Reverse().ToList();
         }
 
         /// <summary>

@@ -130,8 +130,7 @@ namespace Jalbevik.Tests
 
                 var step1 = Shown<CreateGoal01FormulateviewViewModel>(host);
                 // The wizard's continue button shows its arrow.
-                host.Command("views");
-                Assert.Contains(host.Output.Reverse().TakeWhile(x => !x.StartsWith("[Views]")), x => x.EndsWith(" Button: forward.png"));
+                Assert.Contains(TestUser.ListViews(host), x => x.EndsWith(" Button: forward.png"));
                 host.OnMainThread(() => step1.NewGoal.Title = "Walk " + tag);
                 Tap(host, step1.ContinueCommand);
                 var step2 = Shown<CreateGoal02FeelingviewViewModel>(host);
