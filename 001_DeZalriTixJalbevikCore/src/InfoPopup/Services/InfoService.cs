@@ -124,7 +124,7 @@ namespace De.ZalriTix.Jalbevik.Core.InfoPopup.Services
                         DocPath = "De.ZalriTix.Jalbevik.Core.Resources.TermsOfService.Einwilligung_Teil_2.html",
                         ShowAcceptCheckbox = true,
                         Title = _textProvider.GetText("NewConsentDeclaration2"),
-                        AcceptText = _textProvider.GetText("ConsentDeclaration1Text"),
+                        AcceptText = _textProvider.GetText("ConsentDeclaration2Text"),
                         UserInfo = userInfo,
                         IsLastPage = IsLastPage()
                     });
