@@ -52,14 +52,15 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.Helper
             // loaded state.
             await widgetDataService.LoadUserData();
 
-            // The id is read once; it is not read again after the refresh below, so a null id
-            // still leads to the error alert even if the refresh succeeds.
+            // The id is read again after the refresh below, so a null id leads to the error alert
+            // only if it is still missing after the refresh.
             var userId = profileService.UserProfile.Id;
 
             // Refresh data, if not already done by push notification
             if (userId == null)
             {
                 await userProfileService.RefreshUserInfo();
+                userId = profileService.UserProfile.Id;
             }
 
             if (userId != null)
