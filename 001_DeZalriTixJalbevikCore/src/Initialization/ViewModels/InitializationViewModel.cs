@@ -165,6 +165,7 @@ namespace De.ZalriTix.Jalbevik.Core.Initialization.ViewModels {
                 await new InitialNavigationHelper().NavigateAfterAppInitialization();
             } catch (Exception e) {
                 System.Diagnostics.Debug.WriteLine("Initialization error, message: {0}", e.Message);
+                InitializationProgress = TextProvider.GetText("InitializationProgressFailed");
             }
         }
 
