@@ -129,8 +129,22 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionSound.ViewModels
 	        await PrepareParametersAndNavigateTo<IntroductionSound3ViewModel>();
         }
 
+        public override void Start()
+        {
+	        base.Start();
+	        // The sound paused when the page was left plays on when it shows again.
+	        if (_selectedSound != null)
+	        {
+		        _audioPlayerService.Play();
+	        }
+        }
+
         public override void Stop()
         {
+	        if (_selectedSound != null)
+	        {
+		        _audioPlayerService.Pause();
+	        }
 	        base.Stop();
         }
     }
