@@ -69,17 +69,24 @@ namespace De.ZalriTix.Jalbevik.Core.Knowledge.ViewModels
 			// Cleared before the await, so the list is briefly empty while favourites load.
 			WatchlistArticles.Clear();
 
-			var loadedWatchlistArticles = await _knowledgeService.GetAllFavoriteArticlesOrdered();
-
-			foreach (var item in loadedWatchlistArticles)
+			try
 			{
-				var articleItemViewModel = new WatchlistArticleItemViewModel 
-				{
-					Article = item,
-					RemoveFromWatchlistCommand = RemoveFromWatchlistCommand
-				};
+				var loadedWatchlistArticles = await _knowledgeService.GetAllFavoriteArticlesOrdered();
 
-				WatchlistArticles.Add(articleItemViewModel);
+				foreach (var item in loadedWatchlistArticles)
+				{
+					var articleItemViewModel = new WatchlistArticleItemViewModel 
+					{
+						Article = item,
+						RemoveFromWatchlistCommand = RemoveFromWatchlistCommand
+					};
+
+					WatchlistArticles.Add(articleItemViewModel);
+				}
+			}
+			catch (Exception)
+			{
+				// Leave the watchlist empty when favourites cannot be loaded.
 			}
 
 
