@@ -202,9 +202,9 @@ namespace De.ZalriTix.Jalbevik.Core.Login.ViewModels
             _cacheService = cacheService;
             _crossAutofillManager = crossAutofillManager;
 
-            // Plain Xamarin.Forms Command, so a second tap while a login is still running is not
-            // blocked by the command and can start another login.
-            LoginCommand = new Command(async () => await OnLogin());
+            // ReactiveCommand cannot execute while a previous login is still running, so a second
+            // tap does not start another login.
+            LoginCommand = ReactiveCommand.CreateFromTask(OnLogin);
 
             // True only when both fields hold a non-whitespace character; a username of spaces
             // counts as empty here, matching the Trim applied before the login call.
