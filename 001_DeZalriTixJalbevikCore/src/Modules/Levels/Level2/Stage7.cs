@@ -331,7 +331,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 			
 			// The title key is set independently of the step name above it. Each ContentTitle key
 			// here is the text actually shown, whatever the step's own headline key says.
-			output.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("98d1647e-0578-4093-a0cf-afd4f926b687"), Guid.Parse("718d7270-3d2c-4d12-9a27-2e3b9b051698"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe7Step3Headline"));
+			output.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("98d1647e-0578-4093-a0cf-afd4f926b687"), Guid.Parse("718d7270-3d2c-4d12-9a27-2e3b9b051698"), 6, WidgetType.ContentTitle, WidgetDataType.None, "6 ContentTitle", "Level2Etappe7Step13Headline"));
 			
 			output.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("05eaea74-715f-483f-bd63-63608105a493"), Guid.Parse("718d7270-3d2c-4d12-9a27-2e3b9b051698"), 6, WidgetType.StepCounter, WidgetDataType.None, "6 StepCounter", "13/14"));
 			
