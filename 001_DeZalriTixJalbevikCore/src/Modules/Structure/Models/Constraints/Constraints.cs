@@ -31,7 +31,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints
     {
         public new T Default
         {
-            get => (T)base.Default;
+            get => base.Default == null ? default(T) : (T)base.Default;
             set => base.Default = value;
         }
     }
