@@ -378,7 +378,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
 
             var allStageProgresses = WidgetDataService.GetAllStageProgresses();
             var stageProgress = allStageProgresses?.Where(x=>x.Key == stageModel.Id);
-            if (stageProgress != null)
+            if (stageProgress != null && stageProgress.Any())
             {
                 // Resets the saved module progress to step 0 of this stage, so later progress
                 // points at the stage start.
@@ -480,6 +480,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
             if (jalbevikGoLastLevel?.IsCompleted == true)
             {
                 return true;
+            }
+
+            if (jalbevikGoLastLevel == null)
+            {
+                return false;
             }
 
             var allStagesFinished =
