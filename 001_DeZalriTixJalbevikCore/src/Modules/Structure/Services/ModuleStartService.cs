@@ -122,9 +122,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
                         newStageModel.IsCompleted = stageModel.IsCompleted;
                         newStageModel.LockDate = stageModel.LockDate;
                         newStageModel.IsEnabled = stageModel.IsEnabled;
-                        // A remembered step is kept only if a row with that id existed before, so
-                        // a step removed from the content does not leave a dangling CurrentStepId.
-                        if (dBLevels.Any(x => x.Id == stageModel.CurrentStepId))
+                        // A remembered step is kept only if a step with that id exists in the new
+                        // content, so a step removed from the content does not leave a dangling CurrentStepId.
+                        if (newSteps.Any(x => x.Id == stageModel.CurrentStepId))
                         {
                             newStageModel.CurrentStepId = stageModel.CurrentStepId;
                         }
@@ -308,13 +308,13 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
             StepModel currentStepModel = null;
             var stageProgresses = WidgetDataService.GetAllStageProgresses();
             // Progress saved by the widget service overrides the stage's own CurrentStepId. If no
-            // step has the remembered number, rememberedStep is null and this throws.
+            // step has the remembered number, the stage's own CurrentStepId is kept.
             if (stageProgresses.ContainsKey(stage.Id))
             {
                 var step = stage.Steps;
                 var currentStepNumber = stageProgresses[stage.Id].Item1;
                 var rememberedStep = step.FirstOrDefault(x => x.Number == currentStepNumber);
-                stage.CurrentStepId = rememberedStep.Id;
+                stage.CurrentStepId = rememberedStep?.Id ?? stage.CurrentStepId;
             }
 
             if (stage.CurrentStepId.Equals(Guid.Empty))
