@@ -1425,7 +1425,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
         /// Returns the image chosen for an iteration (0, 2 or 3) with any "File: " prefix removed.
         /// When the iteration-0 image is blank, it returns the default for every iteration. Other
         /// iteration numbers return the iteration-0 image, and a null iteration-2 or iteration-3
-        /// image throws on StartsWith.
+        /// image returns the default.
         /// </summary>
         public string GetChosenJalbevikImage(int iteration)
         {
@@ -1441,10 +1441,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
                     defaultValue = _userData.ChosenJalbevikImageSource;
                     break;
                 case 2:
-                    defaultValue = _userData.ChosenJalbevik2ImageSource;
+                    defaultValue = _userData.ChosenJalbevik2ImageSource ?? defaultValue;
                     break;
                 case 3:
-                    defaultValue = _userData.ChosenJalbevik3ImageSource;
+                    defaultValue = _userData.ChosenJalbevik3ImageSource ?? defaultValue;
                     break;
             }
 
