@@ -112,11 +112,23 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Views
         }
 
         /// <summary>
-        /// Views are matched to removed items by the reference held in each view's BindingContext.
+        /// Views are removed by position when the index is known, otherwise matched to removed
+        /// items by the value held in each view's BindingContext.
         /// </summary>
         private void RemoveItemsAtIndex(IEnumerable removedItems, int oldStartingIndex)
         {
-            var viewsToRemove = this.Children.Where(child => removedItems.Cast<object>().Any(removedItem => removedItem == child.BindingContext)).ToArray();
+            if (oldStartingIndex >= 0)
+            {
+                int count = removedItems.Cast<object>().Count();
+                for (int i = 0; i < count; i++)
+                {
+                    this.Children.RemoveAt(oldStartingIndex);
+                }
+
+                return;
+            }
+
+            var viewsToRemove = this.Children.Where(child => removedItems.Cast<object>().Any(removedItem => Equals(removedItem, child.BindingContext))).ToArray();
             foreach (var child in viewsToRemove)
             {
                 this.Children.Remove(child);
