@@ -194,10 +194,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     listWidget.WidgetModel.WidgetListType == WidgetListType.MyMotiveIfThenSentencesSetter ||
                     listWidget.WidgetModel.WidgetListType == WidgetListType.MySocialMotiveIfThenSentencesSetter)
                 {
-                    listWidget.IsInputComplete = !listWidget.WidgetListItems.Any(x => string.IsNullOrWhiteSpace(x.Value.ToString()));
+                    listWidget.IsInputComplete = !listWidget.WidgetListItems.Any(x => string.IsNullOrWhiteSpace(x.Value?.ToString()));
                     return;
                 }
-                else if (string.IsNullOrWhiteSpace(listWidget.WidgetListItems.FirstOrDefault().Value.ToString()))
+                else if (string.IsNullOrWhiteSpace(listWidget.WidgetListItems.FirstOrDefault().Value?.ToString()))
                 {
                     listWidget.IsInputComplete = false;
                     return;
