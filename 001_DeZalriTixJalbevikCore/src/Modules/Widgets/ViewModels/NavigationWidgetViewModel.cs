@@ -52,7 +52,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
 
             // Input is checked only when ShouldCheckIfCanContinue is set; if input is incomplete,
             // the user stays on the step.
-            if(ShouldCheckIfCanContinue && StepViewModel != null && !StepViewModel.CheckForCompletedInput())
+            if(StepViewModel == null || (ShouldCheckIfCanContinue && !StepViewModel.CheckForCompletedInput()))
             {
                 return;
             }
