@@ -83,7 +83,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
                 return;
             }
             // Stores the zero-based position, e.g. the third item gives 2.
-            var itemIndex = Items.IndexOf(itemViewModel);
+            var itemIndex = isChecked ? Items.IndexOf(itemViewModel) : -1;
             CurrentWidgetModel.Value = itemIndex;
         }
     }
