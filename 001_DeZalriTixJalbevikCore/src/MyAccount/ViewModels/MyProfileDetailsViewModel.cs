@@ -7,6 +7,7 @@ using Acr.UserDialogs;
 using De.Zalritix.Jalbevik.Identity.Client.Models;
 using De.Zalritix.Jalbevik.Identity.SwaggerClient;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
+using De.ZalriTix.Jalbevik.Core.Exceptions;
 using De.ZalriTix.Jalbevik.Core.Shared.Interfaces;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
@@ -103,19 +104,25 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
                         x.Lastname = Surname;
                     });
                 }
-                catch (SwaggerException<UserUpdateResponse>)
+                catch (SwaggerException<UserUpdateResponse> e)
                 {
+                    ExceptionHandler.HandleException(e);
+                    return;
                 }
-                catch (SwaggerException)
+                catch (SwaggerException e)
                 {
+                    ExceptionHandler.HandleException(e);
+                    return;
                 }
-                catch (System.Exception)
+                catch (System.Exception e)
                 {
+                    ExceptionHandler.HandleException(e);
+                    return;
                 }
             }
 
-            // Runs whether the save succeeded or threw. One press enters edit mode; the next saves
-            // and leaves it.
+            // Runs only when the save succeeded; a failed save stays in edit mode. One press enters
+            // edit mode; the next saves and leaves it.
             EditModeActive = !EditModeActive;
         }
 
