@@ -86,7 +86,8 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
                     ThenHelpText = ThenHelpText,
                     InnerResistanceIfThen = new InnerResistanceIfThenModel()
                     {
-                        ResistanceIfText = resistance.Key
+                        ResistanceIfText = resistance.Key,
+                        ResistanceThenText = resistance.Value
                     }
                 };
 
