@@ -46,7 +46,14 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
         private async Task InitData()
         {
             // Loading first places the blank entry cell after all existing attitudes in Items.
-            await LoadData();
+            try
+            {
+                await LoadData();
+            }
+            catch (System.Exception ex)
+            {
+                LogHost.Default.Error(ex, "Loading attitudes failed.");
+            }
             await CreateCell();
         }
 
