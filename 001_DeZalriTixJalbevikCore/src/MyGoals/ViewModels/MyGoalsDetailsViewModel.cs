@@ -174,8 +174,14 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.ViewModels
                 // Discarding reloads the goal by Id and rebuilds all rows and helper texts from
                 // it. Edits made to the in-memory Model since the last save, including linked
                 // strengths, attitudes and primers, are replaced.
+                var wasAchieved = this.Model.IsAchieved;
                 this.Model = await this._myGoalsService.LoadByIdWithChildrenAsync(this.Model.Id);
                 InitItems();
+                UpdateGoalAchievedImage();
+                if (this.Model.IsAchieved != wasAchieved)
+                {
+                    await Locator.Current.GetService<IGlobalProgressService>().GoalAchieved(this.Model.IsAchieved);
+                }
             }
             else
             {
