@@ -96,7 +96,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.ViewModels
 		{
 			// Cleared first so that calling Start again does not duplicate entries.
 			this.Items.Clear();
-			(await this.LoadData().ConfigureAwait(false)).ForEach(x => { this.Items.Add(this.CreateItemViewModelFromModel(x)); });
+			(await this.LoadData().ConfigureAwait(true)).ForEach(x => { this.Items.Add(this.CreateItemViewModelFromModel(x)); });
 		}
 
 		protected virtual MyHelpItemViewModel CreateItemViewModelFromModel(BaseMyHelpModel model)
