@@ -220,6 +220,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             {
                 var page = pageStack[pageStack.Count - 2];
                 navigation.RemovePage(page);
+                pageStack = navigation.NavigationStack;
             }
 
             //Last but not least pop to page
@@ -640,7 +641,7 @@ namespace De.ZalriTix.Jalbevik.Core.Navigation.Services
             var rootNavigation = RootNavigation ?? (mainPage as NavigableElement).Navigation;
             var isWrapWrapInNavigationPageRequested = pageNavigationAttribute?.WrapInNavigationPage ?? false;
 
-            var topModalStackNavigation = (rootNavigation.ModalStack.LastOrDefault() as NavigableElement)?.Navigation;
+            var topModalStackNavigation = (rootNavigation.ModalStack.LastOrDefault() as NavigationPage)?.Navigation;
 
             // A modal stack that already exists grows by a normal push; WrapInNavigationPage only
             // applies when a new modal stack is opened.
