@@ -110,11 +110,17 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
             }
 
             IsResendingEmail = true;
-            // If sending or closing throws, the flag stays true and later taps do nothing.
-            await _profileService.ResendConfirmationEmail();
-            // The screen closes before the flag is reset.
-            await OnClose();
-            IsResendingEmail = false;
+            // The flag is reset even if sending or closing throws, so later taps still work.
+            try
+            {
+                await _profileService.ResendConfirmationEmail();
+                // The screen closes before the flag is reset.
+                await OnClose();
+            }
+            finally
+            {
+                IsResendingEmail = false;
+            }
         }
     }
 }
