@@ -261,6 +261,9 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
                                 Message = TextProvider.GetText("LoginNoServerConnectionText"),
                                 OkText = TextProvider.GetText("SharedOkayText")
                             });
+                            IsLoading = false;
+                            IsBusy = false;
+                            BusyText = string.Empty;
                             return;
                         }
                         IsLoading = false;
