@@ -290,8 +290,16 @@ namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
             lock (Connection)
             {
                 Connection.BeginTransaction();
-                Connection.Insert(obj);
-                Connection.Commit();
+                try
+                {
+                    Connection.Insert(obj);
+                    Connection.Commit();
+                }
+                catch (Exception)
+                {
+                    Connection.Rollback();
+                    throw;
+                }
                 return obj.Id;
             }
         }
