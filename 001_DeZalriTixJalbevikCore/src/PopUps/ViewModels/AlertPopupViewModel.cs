@@ -39,11 +39,11 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
             No = no;
             // Hides the title row for both null and empty titles.
             TitleVisible = !string.IsNullOrEmpty(Title);
-            // SetResult throws if the source is already completed, so a second tap after any first
-            // choice fails instead of changing the result.
-            BackgroundClicked = new Command(() => { _completionSource.SetResult(AlertResult.OutsidePress); });
-            YesCommand = new Command(() => { _completionSource.SetResult(AlertResult.Yes); });
-            NoCommand = new Command(() => { _completionSource.SetResult(AlertResult.No); });
+            // TrySetResult does nothing if the source is already completed, so a second tap after any first
+            // choice is ignored instead of changing the result.
+            BackgroundClicked = new Command(() => { _completionSource.TrySetResult(AlertResult.OutsidePress); });
+            YesCommand = new Command(() => { _completionSource.TrySetResult(AlertResult.Yes); });
+            NoCommand = new Command(() => { _completionSource.TrySetResult(AlertResult.No); });
         }
     }
 }
