@@ -34,7 +34,7 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
             {
                 // Cancel yields three empty strings with the cancel flag true, so callers must
                 // check the flag rather than the strings.
-                _completionSource.SetResult(new ThreeEntryValueContainer(string.Empty, string.Empty, string.Empty, true));
+                _completionSource.TrySetResult(new ThreeEntryValueContainer(string.Empty, string.Empty, string.Empty, true));
             });
 
             Entry1PlaceholderText = entry1PlaceholderText;
@@ -89,9 +89,9 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
 
         private void OnOkPressed()
         {
-            // SetResult throws InvalidOperationException if the source is already complete, for
+            // TrySetResult does nothing if the source is already complete, for
             // example after a second OK or after Cancel.
-            _completionSource.SetResult(new ThreeEntryValueContainer(Entry1Text, Entry2Text, Entry3Text, false));
+            _completionSource.TrySetResult(new ThreeEntryValueContainer(Entry1Text, Entry2Text, Entry3Text, false));
         }
     }
 
