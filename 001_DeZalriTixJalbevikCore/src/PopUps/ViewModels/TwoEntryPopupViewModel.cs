@@ -30,7 +30,7 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
             {
                 // Cancel returns empty strings with the cancel flag set; the flag is the only
                 // reliable cancel signal.
-                _completionSource.SetResult(new TwoEntryValueContainer(string.Empty, string.Empty, true));
+                _completionSource.TrySetResult(new TwoEntryValueContainer(string.Empty, string.Empty, true));
             });
 
             Entry1PlaceholderText = entry1PlaceholderText;
@@ -74,9 +74,9 @@ namespace De.ZalriTix.Jalbevik.Core.PopUps.ViewModels
 
         private void OnOkPressed()
         {
-            // A second completion, from OK or Cancel, makes SetResult throw because the task can
+            // A later OK, after OK or Cancel, is ignored because the task can
             // complete only once.
-            _completionSource.SetResult(new TwoEntryValueContainer(Entry1Text, Entry2Text, false));
+            _completionSource.TrySetResult(new TwoEntryValueContainer(Entry1Text, Entry2Text, false));
         }
     }
 
