@@ -127,8 +127,8 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.Services.Base
 
         public async Task SetAllLocalNotifications()
         {
-            // ResetAlarms runs first so that SetWeekReminder then replaces all future reminders
-            // with a fresh set.
+            // ResetAlarms runs first, then SetWeekReminder replaces the future wellbeing
+            // reminders with a fresh set.
             await ResetAlarms();
             await SetWeekReminder();
         }
@@ -270,7 +270,7 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.Services.Base
 
             // Loaded before the new list is built, so the delete below only removes reminders that
             // were already stored.
-            var allNotifications = await _reminderCRUDService.LoadWhereAsync(x => x.NotificationDate.CompareTo(DateTime.Now) > 0);
+            var allNotifications = await _reminderCRUDService.LoadWhereAsync(x => x.NotificationDate.CompareTo(DateTime.Now) > 0 && (x.NotificationType == NotificationType.Wellbeing || x.NotificationType == NotificationType.Wellbeing2));
 
             // Wednesdays at 18:00 and Saturdays at 14:00, for SetReminderForWeks (4) weeks each,
             // giving eight reminders.
@@ -288,7 +288,7 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.Services.Base
                 sNext = sNext.AddDays(7);
             }
 
-            // Every future reminder of any type is deleted before the eight new ones are created,
+            // Every future wellbeing reminder is deleted before the eight new ones are created,
             // so calling this again leaves no duplicates.
             await DeleteAll(allNotifications);
             await Create(reminderToAdd);
