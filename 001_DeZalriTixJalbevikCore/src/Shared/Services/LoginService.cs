@@ -296,7 +296,9 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
 
             if (!isFreeSienceForRefresh)
             {
-                return null;
+                await Task.Run(() => _tokenRefreshSemaphore.WaitOne());
+                _tokenRefreshSemaphore.Release();
+                return UserSessionValid;
             }
 
             try
