@@ -22,8 +22,16 @@ namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
             // A null value leaves the slider's previous range and step in place.
             if (newvalue is ConstraintsInt constraints)
             {
-                control.Slider.Minimum = constraints.Min;
-                control.Slider.Maximum = constraints.Max;
+                if (constraints.Min >= control.Slider.Maximum)
+                {
+                    control.Slider.Maximum = constraints.Max;
+                    control.Slider.Minimum = constraints.Min;
+                }
+                else
+                {
+                    control.Slider.Minimum = constraints.Min;
+                    control.Slider.Maximum = constraints.Max;
+                }
                 control.Slider.Step = constraints.Step;
             }
         }

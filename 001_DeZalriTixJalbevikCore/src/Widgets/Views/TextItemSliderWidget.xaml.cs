@@ -26,8 +26,16 @@ namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
             if (bindable is TextItemSliderWidget textItemSliderWidget
                 && newvalue is ConstraintsInt constraint)
             {
-                textItemSliderWidget.Slider.Minimum = constraint.Min;
-                textItemSliderWidget.Slider.Maximum = constraint.Max;
+                if (constraint.Min >= textItemSliderWidget.Slider.Maximum)
+                {
+                    textItemSliderWidget.Slider.Maximum = constraint.Max;
+                    textItemSliderWidget.Slider.Minimum = constraint.Min;
+                }
+                else
+                {
+                    textItemSliderWidget.Slider.Minimum = constraint.Min;
+                    textItemSliderWidget.Slider.Maximum = constraint.Max;
+                }
                 textItemSliderWidget.Slider.Step = constraint.Step;
             }
         }
