@@ -32,7 +32,7 @@ namespace Android.Media
 
     /// <summary>
     /// Follows the states of a phone's media player: Idle, Initialized (a source set), Prepared,
-    /// Started, Paused, Stopped and PlaybackCompleted; a call that its state does not allow throws
+    /// Started, Paused, Stopped, PlaybackCompleted and End (released); a call that its state does not allow throws
     /// IllegalStateException. While started, its position runs with the clock, and at the end it
     /// raises Completion on the main thread.
     /// </summary>
@@ -46,7 +46,8 @@ namespace Android.Media
             Started,
             Paused,
             Stopped,
-            PlaybackCompleted
+            PlaybackCompleted,
+            End
         }
 
         private readonly object _lock = new object();
@@ -192,6 +193,18 @@ namespace Android.Media
                 Require("stop", State.Prepared, State.Started, State.Paused, State.Stopped, State.PlaybackCompleted);
                 Halt();
                 _state = State.Stopped;
+            }
+        }
+
+        /// <summary>
+        /// A released player allows no further call.
+        /// </summary>
+        public void Release()
+        {
+            lock (_lock)
+            {
+                Halt();
+                _state = State.End;
             }
         }
 

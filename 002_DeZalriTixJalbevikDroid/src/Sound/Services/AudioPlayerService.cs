@@ -225,6 +225,10 @@ namespace De.ZalriTix.Jalbevik.Droid.Sound.Services
             UnregisterListeners();
             _currentPlayer?.Stop();
             _nextPlayer?.Stop();
+            _currentPlayer?.Release();
+            _nextPlayer?.Release();
+            _currentPlayer = null;
+            _nextPlayer = null;
         }
 
         public int Duration()
