@@ -94,6 +94,10 @@ namespace De.ZalriTix.Jalbevik.Droid.Utils
 
         public bool OnItemLongClick(AdapterView parent, View view, int position, long id)
         {
+            if (!DragDropEnabled)
+            {
+                return false;
+            }
             // The item is looked up by row id, which assumes the id is the index into ItemsSource.
             var item = ((System.Collections.IList)_element.ItemsSource)[(int)id];
             var dragItem = new DragItem(NormalizeListPosition(position), view, item);
