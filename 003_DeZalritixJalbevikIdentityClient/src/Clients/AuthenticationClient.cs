@@ -69,18 +69,17 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Clients
         /// <summary>
         /// Signs out the session identified by the bearer token.
         /// </summary>
-        public Task<HttpResponseMessage> Logout(
+        public async Task<HttpResponseMessage> Logout(
             string token
         )
         {
-            // The request is disposed when the method returns, possibly before SendAsync has
-            // finished with it.
+            // The request is disposed once SendAsync has finished with it.
             using (var httpRequest = new HttpRequestMessage(HttpMethod.Get, AuthenticationConstants.LogoutApi))
             {
                 httpRequest.Headers.Authorization =
                     new AuthenticationHeaderValue("Bearer", token);
 
-                return _httpClient.SendAsync(httpRequest);
+                return await _httpClient.SendAsync(httpRequest);
             }
         }
 
@@ -90,7 +89,7 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Clients
         /// </summary>
         /// <param name="token">accessToken</param>
         /// <returns>service response with StatusCode 200 (valid token) or 401 (token is expired)</returns>
-        public Task<HttpResponseMessage> CheckToken(
+        public async Task<HttpResponseMessage> CheckToken(
             string token
         )
         {
@@ -101,7 +100,7 @@ namespace De.Zalritix.Jalbevik.Identity.Client.Clients
                 httpRequest.Headers.Authorization =
                     new AuthenticationHeaderValue("Bearer", token);
 
-                return _httpClient.SendAsync(httpRequest);
+                return await _httpClient.SendAsync(httpRequest);
             }
         }
 
