@@ -242,6 +242,10 @@ namespace Jalbevik.Tests
                         Execute(host, sounds.TogglePlaySongsCommand, sounds.SoundPlayItems[0]);
                         Assert.True(host.WaitUntil(() => Get<IAudioPlayerService>().IsPlaying(), Wait));
                         break;
+                    case IntroductionSound3ViewModel _:
+                        // The sound tried on the step before stops once that step is left.
+                        Assert.True(host.WaitUntil(() => !Get<IAudioPlayerService>().IsPlaying(), TimeSpan.FromSeconds(2)));
+                        break;
                     case IntroductionSleepDisorderViewModel sleep:
                         Execute(host, sleep.FallAsleepCommand);
                         continue;
@@ -615,6 +619,8 @@ namespace Jalbevik.Tests
                 var twoEntries = Popup<TwoEntryPopupViewModel>(host);
                 host.OnMainThread(() => { twoEntries.Entry1Text = "eins"; twoEntries.Entry2Text = "zwei"; });
                 Execute(host, twoEntries.OkCommand);
+                // A second tap before the popup has gone changes nothing.
+                Execute(host, twoEntries.CancelCommand);
                 Assert.Equal(("eins", "zwei", false), (two.Result.Entry1Text, two.Result.Entry2Text, two.Result.IsCanceled));
                 var three = host.OnMainThread<Task<ThreeEntryValueContainer>>(() => popUps.GetDataFromThreeEntryPopupAsync("a", "b", "c", "A", "B", "C", false, false, true));
                 var threeEntries = Popup<ThreeEntryPopupViewModel>(host);

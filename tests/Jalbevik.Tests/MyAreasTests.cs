@@ -149,6 +149,12 @@ namespace Jalbevik.Tests
                 Assert.True(host.WaitUntil(() => step6.InnerResistancesIfThen.Count == 1));
                 host.OnMainThread(() => step6.InnerResistancesIfThen[0].InnerResistanceIfThen.ResistanceThenText = "umbrella");
                 Tap(host, step6.ContinueCommand);
+                Shown<CreateGoal07UsefulBehaviorsViewModel>(host);
+                // Back on step 6, its then-text is still there.
+                host.Back();
+                Assert.Same(step6, Shown<CreateGoal06IfThenSentencesViewModel>(host));
+                Assert.Equal("umbrella", step6.InnerResistancesIfThen.Single().InnerResistanceIfThen.ResistanceThenText);
+                Tap(host, step6.ContinueCommand);
                 var step7 = Shown<CreateGoal07UsefulBehaviorsViewModel>(host);
                 host.OnMainThread(() => step7.UsefulBehaviorsList[0].UsefulBehavior.UsefulBehaviorText = "shoes ready");
                 Tap(host, step7.UsefulBehaviorsList[0].EditorCompletedCommand);
