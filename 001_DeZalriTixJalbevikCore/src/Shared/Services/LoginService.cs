@@ -292,9 +292,9 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
                 }
             }
 
-            var isFreeSienceForRefresh = _tokenRefreshSemaphore.WaitOne(0);
+            var isFreeForRefresh = _tokenRefreshSemaphore.WaitOne(0);
 
-            if (!isFreeSienceForRefresh)
+            if (!isFreeForRefresh)
             {
                 await Task.Run(() => _tokenRefreshSemaphore.WaitOne());
                 _tokenRefreshSemaphore.Release();
