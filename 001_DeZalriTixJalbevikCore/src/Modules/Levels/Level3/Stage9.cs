@@ -72,10 +72,10 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
         private List<BaseModelGuid> CreateLevelAndStageModel()
         {
             //Create Level Model
-            var level32 = _widgetFactory.CreateLevelModel(Guid.Parse("ceaa7c89-510b-4c61-ac4c-ff0ea035c5a2"));
+            var level = _widgetFactory.CreateLevelModel(Guid.Parse("ceaa7c89-510b-4c61-ac4c-ff0ea035c5a2"));
 
             //Create Stage Model
-            var stage39 = _widgetFactory.CreateStageModel(
+            var stage = _widgetFactory.CreateStageModel(
                 Guid.Parse("3fcb1f66-a59a-4017-91b7-03d32bb252e7"),
                 Guid.Parse("ceaa7c89-510b-4c61-ac4c-ff0ea035c5a2"),
                 "Level3Etappe9Title",
@@ -85,7 +85,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level3
                 0,
                 7,
                 17);
-            return new List<BaseModelGuid>() { level32, stage39 };
+            return new List<BaseModelGuid>() { level, stage };
         }
 
         /// <summary>
