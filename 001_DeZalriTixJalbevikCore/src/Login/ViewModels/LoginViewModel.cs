@@ -439,7 +439,7 @@ namespace De.ZalriTix.Jalbevik.Core.Login.ViewModels
                         await _cacheService.TrySynchronize();
 
                         // Check users unsynchronized data
-                        if (await _cacheService.GetUnsynrchonizedDataCount() > 0)
+                        if (await _cacheService.GetUnsynchronizedDataCount() > 0)
                         {
                             await _dialogs.AlertAsync(new AlertConfig
                             {

@@ -431,7 +431,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
             // Sync first, so the count below covers only entries that still could not be sent.
             await _cacheService.TrySynchronize();
 
-            var cachedEntries = await _cacheService.GetUnsynrchonizedDataCount();
+            var cachedEntries = await _cacheService.GetUnsynchronizedDataCount();
 
             // With nothing left unsynchronized, logout proceeds without a second question.
             if (cachedEntries > 0)

@@ -17,7 +17,7 @@ namespace De.ZalriTix.Jalbevik.Core.Synchronization.Interfaces
         /// <summary>
         /// Number of records still waiting for the server.
         /// </summary>
-        Task<int> GetUnsynrchonizedDataCount();
+        Task<int> GetUnsynchronizedDataCount();
 
         /// <summary>
         /// Sends the cached records; returns false when one of them failed.

@@ -49,7 +49,7 @@ namespace De.ZalriTix.Jalbevik.Core.Synchronization.Services
             }));
         }
 
-        public async Task<int> GetUnsynrchonizedDataCount()
+        public async Task<int> GetUnsynchronizedDataCount()
         {
             return await Task<int>.Run(
                 () => _persistenceService.Cache.LoadAll().Count());
