@@ -12,7 +12,7 @@ namespace De.ZalriTix.Jalbevik.Core.Exceptions
         /// <summary>
         /// An unrecognised source maps to 0xFF, giving the code "0xFF110".
         /// </summary>
-        public static void CheckInitializedtOrThrow(string source, bool isInitialized)
+        public static void CheckInitializedOrThrow(string source, bool isInitialized)
         {
             if (!isInitialized)
             {

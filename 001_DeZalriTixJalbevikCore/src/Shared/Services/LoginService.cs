@@ -113,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Services
                 throw new NoInternetException(nameof(LoginService));
             }
 
-            NotInitializedException.CheckInitializedtOrThrow(nameof(LoginService), IsInitialized);
+            NotInitializedException.CheckInitializedOrThrow(nameof(LoginService), IsInitialized);
         }
 
         #endregion
