@@ -72,11 +72,11 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.Helper
         private void ComposeTinnitusSince(IContainer container)
         {
             var titleText = _textProvider.GetText("InteropPdfTinnitusSince");
-            var titnnitusSinceText = TinnitusSince(_anamnesis.TinnitusSince);
+            var tinnitusSinceText = TinnitusSince(_anamnesis.TinnitusSince);
             container.Stack(stack =>
             {      
                 stack.Item().PaddingTop(10).PaddingBottom(5).Text(titleText, SubTitleTextStyle);
-                stack.Item().Text(titnnitusSinceText, DefaultTextStyle);                
+                stack.Item().Text(tinnitusSinceText, DefaultTextStyle);                
             });
         }
 
