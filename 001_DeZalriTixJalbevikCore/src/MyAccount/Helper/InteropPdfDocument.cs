@@ -49,7 +49,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.Helper
                 stack.Item().Element(ComposeTinnitusSince);
                 stack.Item().Element(ComposeTinnitusNoise);
                 stack.Item().Element(ComposeTinnitusDescription);
-                stack.Item().Element(ComposeTinnitusSymptomps);
+                stack.Item().Element(ComposeTinnitusSymptoms);
                 stack.Item().Element(ComposeTinnitusDiagnosis);
                 stack.Item().Element(ComposeTinnitusHistory);
             });
@@ -122,7 +122,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.Helper
             });
         }
 
-        private void ComposeTinnitusSymptomps(IContainer container)
+        private void ComposeTinnitusSymptoms(IContainer container)
         {
             var titleText = _textProvider.GetText("InteropPdfOtherComplaints");
 
