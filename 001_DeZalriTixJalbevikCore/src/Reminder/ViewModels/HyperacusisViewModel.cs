@@ -49,17 +49,17 @@ namespace De.ZalriTix.Jalbevik.Core.Reminder.ViewModels
         protected override async Task OnReady()
         {
 
-            RadioButtonItemViewModel HyperacusisText = HyperacusisRadioGroup.Items.LastOrDefault(x => x.IsChecked);
+            RadioButtonItemViewModel hyperacusisItem = HyperacusisRadioGroup.Items.LastOrDefault(x => x.IsChecked);
             // The rating is stored as a zero-based index 0 to 4, or -1 when no option is checked.
-            int Hyperacusisi = HyperacusisRadioGroup.Items.IndexOf(HyperacusisText);
-            RadioButtonItemViewModel TrendText = TrendRadioGroup.Items.LastOrDefault(x => x.IsChecked);
-            int Trendi = TrendRadioGroup.Items.IndexOf(TrendText);
+            int hyperacusisIndex = HyperacusisRadioGroup.Items.IndexOf(hyperacusisItem);
+            RadioButtonItemViewModel trendItem = TrendRadioGroup.Items.LastOrDefault(x => x.IsChecked);
+            int trendIndex = TrendRadioGroup.Items.IndexOf(trendItem);
 
             ReminderHyperacusisModel model = new ReminderHyperacusisModel
             {
                 Date = DateTime.Today,
-                Hyperacusis = Hyperacusisi,
-                Trend = Trendi == 0 ? true : false,
+                Hyperacusis = hyperacusisIndex,
+                Trend = trendIndex == 0 ? true : false,
                 DoNotRemind = this.DoNotRemind
             };
 
