@@ -88,11 +88,11 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             // Every step is parented to the stage ID "bb4300ab-…", and all widgets of the step use
             // this step ID as parentId; changing one ID means changing every reference to it in
             // the same method.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateStepModel(id: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step1Headline", rawText: "27_Übungsprogramm_Etappe2_1/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
+            baseModelGuids.Add(_widgetFactory.CreateStepModel(id: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step1Headline", rawText: "27_Übungsprogramm_Etappe2_1/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
             // ContentTitle and StepCounter share index 6; the numbers 6, 7 and 8 group widgets
             // into rows rather than ranking them uniquely, and the commentary text repeats that
             // index and type.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("8a83de7d-2082-487b-8334-4bc7373fb2cb"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("8a83de7d-2082-487b-8334-4bc7373fb2cb"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle", text1: "Level1Etappe2Step1Headline", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
@@ -101,14 +101,14 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
             // The counter content is plain text in the form "position/total" and is not computed,
             // so it must be updated by hand whenever steps are reordered or added.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("66775a8e-7bb5-4663-a386-1c7433adb527"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("66775a8e-7bb5-4663-a386-1c7433adb527"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter", text1: "1/25", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
 
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("3ef0863c-120e-4a7f-8266-12d491c50b62"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("3ef0863c-120e-4a7f-8266-12d491c50b62"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription", text1: "Level1Etappe2Step1Text", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
@@ -118,21 +118,21 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             // The three image widgets all sit at index 8; the trailing 1, 2 and 3 in the
             // commentary and the image file names are the only visible order among them, and the
             // list order matches them.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("696316c6-767b-47ec-9ef5-5cfc069f8cd4"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("696316c6-767b-47ec-9ef5-5cfc069f8cd4"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
                 name: "8 ContentImageWithLabel 1", text1: "Level1Etappe2Step1Text2", text2: null, text3: null, text4: null, imageOrIconSource1: "Etappe2_1_25_1.png", imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
 
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("eca9e022-383b-48ad-924f-c45766206ac2"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("eca9e022-383b-48ad-924f-c45766206ac2"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
                 name: "8 ContentImageWithLabel 2", text1: "Level1Etappe2Step1Text3", text2: null, text3: null, text4: null, imageOrIconSource1: "Etappe2_1_25_2.png", imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
 
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("f5a3b7c8-4b07-48a0-a819-51caa03b4863"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("f5a3b7c8-4b07-48a0-a819-51caa03b4863"), parentId: Guid.Parse("508e3769-a06e-4ec7-96e4-6956593534ba"), row: 8, widgetType: WidgetType.ContentImageWithLabel, widgetDataType: WidgetDataType.None,
                 name: "8 ContentImageWithLabel 3", text1: "Level1Etappe2Step1Text4", text2: null, text3: null, text4: null, imageOrIconSource1: "Etappe2_1_25_3.png", imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
@@ -148,21 +148,21 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             var baseModelGuids = new List<BaseModelGuid>();
             // The number text reads "1/25" although this is step 2 of 25, while its StepCounter
             // widget shows "2/25"; keep the two in mind separately when editing.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateStepModel(id: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step2Headline", rawText: "28_Übungsprogramm_Etappe2_1/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("5158c424-7cb8-4454-ab7f-4a88e518a30f"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateStepModel(id: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step2Headline", rawText: "28_Übungsprogramm_Etappe2_1/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5158c424-7cb8-4454-ab7f-4a88e518a30f"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle", text1: "Level1Etappe2Step2Headline", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("94e71f88-6880-452e-8fda-e6762225384a"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("94e71f88-6880-452e-8fda-e6762225384a"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter", text1: "2/25", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
 
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("57f880cf-11aa-4044-acde-c4470fe385ac"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("57f880cf-11aa-4044-acde-c4470fe385ac"), parentId: Guid.Parse("9b625ce9-ad2a-4b8a-8a99-6d8cef1d9732"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription", text1: "Level1Etappe2Step2Text", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
@@ -178,21 +178,21 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         {
             var baseModelGuids = new List<BaseModelGuid>();
             // Here the number text and the StepCounter agree on 3/25, unlike step 2.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateStepModel(id: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step3Headline", rawText: "29_Übungsprogramm_Etappe2_3/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("5285886d-e4b1-408a-ac57-45b87c3c065e"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateStepModel(id: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), parentId: Guid.Parse("bb4300ab-1b58-40aa-9b6e-b375196d8a37"), title: "Level1Etappe2Step3Headline", rawText: "29_Übungsprogramm_Etappe2_3/25", hasContinueCheck: false, canContinueIfValuesMissing: true, allowedFailedChecks: int.MaxValue, customNextStepId: default));
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("5285886d-e4b1-408a-ac57-45b87c3c065e"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 6, widgetType: WidgetType.ContentTitle, widgetDataType: WidgetDataType.None,
                 name: "6 ContentTitle", text1: "Level1Etappe2Step3Headline", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("1b817ff3-755c-49a4-b705-e631deb1a3d1"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("1b817ff3-755c-49a4-b705-e631deb1a3d1"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 6, widgetType: WidgetType.StepCounter, widgetDataType: WidgetDataType.None,
                 name: "6 StepCounter", text1: "3/25", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
                 popupMessage: null, actionType: ActionType.None, attitudesEnum: AttitudesEnum.None, characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None, switchPageNavigationOption1: default, switchPageNavigationOption2: default, widgetListType: WidgetListType.None, Iteration: 0));
 
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("4fbe3455-2436-4558-8769-0238672e380c"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("4fbe3455-2436-4558-8769-0238672e380c"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 7, widgetType: WidgetType.ContentDescription, widgetDataType: WidgetDataType.None,
                 name: "7 ContentDescription", text1: "Level1Etappe2Step3Text", text2: null, text3: null, text4: null, imageOrIconSource1: null, imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,
@@ -201,7 +201,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
 
             // A plain ContentImage has no label, so content is null and only iconSource is set;
             // its file name has no image number because the step shows a single image.
-            baseModelGuids.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(Guid.Parse("e34cdc00-7ede-4129-8296-f79c46e28175"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 8, widgetType: WidgetType.ContentImage, widgetDataType: WidgetDataType.None,
+            baseModelGuids.Add(_widgetFactory.CreateWidgetModel(Guid.Parse("e34cdc00-7ede-4129-8296-f79c46e28175"), parentId: Guid.Parse("23bcfd29-c9d6-4923-b650-fd7ff6a63677"), row: 8, widgetType: WidgetType.ContentImage, widgetDataType: WidgetDataType.None,
                 name: "8 ContentImage", text1: null, text2: null, text3: null, text4: null, imageOrIconSource1: "Etappe2_3_25.png", imageOrIconSource2: null, videoSource: null,
                 numberValue1: double.MinValue, numberValue2: double.MinValue, bool1: false,
                 bool2: false, popupTitle: null,

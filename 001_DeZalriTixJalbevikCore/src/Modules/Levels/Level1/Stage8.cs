@@ -105,7 +105,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             var models = new List<BaseModelGuid>(); 
             // Every step has the stage id as its parent. All steps except step 5 share showAlert
             // false, hideOnPracticeModus true and maxExercises int.MaxValue.
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("a8158c9a-60b1-4b53-9130-99aedb2ff9d3"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step1Headline",
@@ -475,7 +475,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep172_2_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("307a6ab4-de13-4757-871e-914375be95ba"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step2Headline",
@@ -620,7 +620,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep173_3_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("03945622-4ac6-4854-9aab-5be527926fd2"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step3Headline",
@@ -890,7 +890,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep174_4_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("371fe926-6501-49db-a44a-361c11a11ddd"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step4Headline",
@@ -1037,7 +1037,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
             var models = new List<BaseModelGuid>(); 
             // These three settings are the reverse of the defaults used in the other nine steps.
             // Keep them together when editing this step.
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("e3e37788-5cb9-46f3-9f93-27bfa4bd90c8"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step5Headline",
@@ -1402,7 +1402,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep176_6_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("70c063d9-7868-480b-87ef-3dd5659228ed"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step6Headline",
@@ -1547,7 +1547,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep177_7_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("9cb11816-5191-46bc-8ef8-23c922dd7a2e"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step7Headline",
@@ -1723,7 +1723,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep180_8_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("91175621-bb16-4ce2-8de7-8c85aca896de"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step8Headline",
@@ -1835,7 +1835,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep181_9_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("f26cf1a0-3369-46e4-b88c-bdd6c772e965"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step9Headline",
@@ -1979,7 +1979,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level1
         private List<BaseModelGuid> CreateStep182_10_10()
         {
             var models = new List<BaseModelGuid>(); 
-            models.Add((BaseModelGuid) _widgetFactory.CreateStepModel(
+            models.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("52f7986e-09e0-4765-b49e-cbe8f5175f9f"),
                 parentId: Guid.Parse("2de60611-dce0-4999-bb7f-81f098e69798"),
                 title: "Level1Etappe8Step10Headline",

@@ -75,9 +75,9 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 		{
 			return new List<BaseModelGuid>
 			{
-				(BaseModelGuid) _widgetFactory.CreateLevelModel(
+				_widgetFactory.CreateLevelModel(
 					Guid.Parse("d03d1b02-d0f1-4ad6-975c-1f84bd57d0f9")),
-				(BaseModelGuid) _widgetFactory.CreateStageModel(
+				_widgetFactory.CreateStageModel(
 					Guid.Parse("5f85feef-b84f-4217-9d65-4f3ee34edc38"),
 					Guid.Parse("d03d1b02-d0f1-4ad6-975c-1f84bd57d0f9"),
 					"Level2Etappe4Title",

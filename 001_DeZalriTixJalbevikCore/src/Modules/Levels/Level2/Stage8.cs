@@ -61,12 +61,12 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             return new List<BaseModelGuid>()
             {
-             (BaseModelGuid) _widgetFactory.CreateLevelModel
+             _widgetFactory.CreateLevelModel
                 (
                  levelID:new Guid("d03d1b02-d0f1-4ad6-975c-1f84bd57d0f9")
                 ),
              
-             (BaseModelGuid) _widgetFactory.CreateStageModel
+             _widgetFactory.CreateStageModel
                 (
                  stageID: new Guid("31834142-9795-4016-a2c0-4209ee9ac674"),
                  levelID: new Guid("d03d1b02-d0f1-4ad6-975c-1f84bd57d0f9"),

@@ -67,8 +67,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             return new List<BaseModelGuid>()
             {
-                (BaseModelGuid)_widgetFactory.CreateLevelModel(levelID: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9")),
-                (BaseModelGuid)_widgetFactory.CreateStageModel(
+                _widgetFactory.CreateLevelModel(levelID: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9")),
+                _widgetFactory.CreateStageModel(
                     stageID: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
                     levelID: Guid.Parse("D03D1B02-D0F1-4ad6-975C-1F84BD57D0F9"),
                     title: "Level2Etappe9Title",
@@ -89,7 +89,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             var baseModel = new List<BaseModelGuid>();
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
+            baseModel.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
                 title: "Level2Etappe9Step1Headline",
@@ -100,7 +100,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // Widget ids are fixed so the same records are produced on every run; a new id would
             // look like a new widget rather than an update of this one.
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("9ddfff47-8810-4ec9-bd25-e5ee584240b3"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 row: 6,
@@ -113,7 +113,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("e461fd6c-947f-406c-8adf-60060493cf6e"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 row: 6,
@@ -126,7 +126,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f72510c3-6362-473e-9816-bdcfdce07d50"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 row: 7,
@@ -141,7 +141,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // Image widgets carry no title key and instead name a picture file by imageFileName;
             // the file has to be present under exactly this name.
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("d238443a-5737-49e1-9934-2e0644e66c65"),
                 parentId: Guid.Parse("F657143A-F564-4f80-B6ED-08408E6FCB6D"),
                 row: 8,
@@ -166,7 +166,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             var baseModel = new List<BaseModelGuid>();
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
+            baseModel.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
                 title: "Level2Etappe9Step2Headline",
@@ -175,7 +175,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 canContinueIfValuesMissing: true,
                 allowedFailedChecks: 2147483647));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("55e613b6-825a-43e6-87e2-099745128788"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 row: 6,
@@ -188,7 +188,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("cc112834-bf12-4608-aa28-c567d876bc82"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 row: 6,
@@ -201,7 +201,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("a420086a-5cf5-4e8b-a9a6-1445cfd18243"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 row: 7,
@@ -216,7 +216,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // The Steps widget has no title key and no image; all its content comes from somewhere
             // other than this record.
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("ea4c9e8f-e228-42f0-a312-7ced070fc9cb"),
                 parentId: Guid.Parse("3DD3EBC6-1975-495F-A414-5FEF1F003D8D"),
                 row: 8,
@@ -241,7 +241,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
         {
             var baseModel = new List<BaseModelGuid>();
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateStepModel(
+            baseModel.Add(_widgetFactory.CreateStepModel(
                 id: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 parentId: Guid.Parse("A2A435A3-AA23-4546-A6D9-8EA7D07F535C"),
                 title: "Level2Etappe9Step3Headline",
@@ -250,7 +250,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 canContinueIfValuesMissing: true,
                 allowedFailedChecks: 2147483647));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("67770819-5149-470c-95cd-a432a2a61cd3"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 6,
@@ -263,7 +263,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("aad1b296-1e1c-4d18-812f-dc9f5d61a59f"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 6,
@@ -276,7 +276,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("f19723a7-66d8-4f55-956a-584d47f8fbc9"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 7,
@@ -291,7 +291,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
 
             // A second ContentTitle in the same step; it uses the Headline2 key so it does not
             // repeat the step headline at order 6.
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("7d1ced0a-460f-43a5-b29a-7af0b4044390"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 8,
@@ -304,7 +304,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("bd09f9c9-8e73-4afc-8f81-195b29e2735b"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 9,
@@ -318,7 +318,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level2
                 characteristicsEnum: CharacteristicsEnum.None,
                 usedHelpEnum: UsedHelpEnum.None));
 
-            baseModel.Add((BaseModelGuid)_widgetFactory.CreateWidgetModel(
+            baseModel.Add(_widgetFactory.CreateWidgetModel(
                 id: Guid.Parse("0ddb8c66-0070-41d7-8044-d13e7430feca"),
                 parentId: Guid.Parse("345A7919-EA13-4ccf-A5CF-367687E510A6"),
                 row: 10,
