@@ -1201,8 +1201,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
                     }
                 case WidgetListType.MyStrengthsViewer:
                 {
-                    // Bool1 is unboxed directly, so it has to be set for this list type.
-                    bool isStrength = (bool)Bool1;
+                    bool isStrength = Bool1;
                     var myStrengths = await _widgetDataService.GetMyStrengths(isStrength);
 
                     foreach (var strength in myStrengths)
@@ -2167,7 +2166,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base
 
         private WidgetListItemViewModel CreateRatingInlineItem(int itemId, string text, int rating)
         {
-            var viewModel = new RatingInlineItemViewModel() as RatingInlineItemViewModel;
+            var viewModel = new RatingInlineItemViewModel();
 
             viewModel.PrimerText = text;
             viewModel.RatingValue = rating;
