@@ -424,9 +424,7 @@ namespace De.ZalriTix.Jalbevik.Core
             // Builds a new CustomNavigationPage on every call. It never looks up an existing one.
             Func<Page, NavigationPage> getCurrentNavigationPage = (page) => new CustomNavigationPage(page);
 
-            INavigationService navService = new NavigationService(getCurrentNavigationPage);
-
-            return navService;
+            return new NavigationService(getCurrentNavigationPage);
         }
     }
 }

@@ -30,16 +30,12 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
 
         public async Task<StrengthModel> GetStrengthItem(int itemId)
         {
-            var strength = await _strengthsService.LoadByIdAsync(itemId);
-
-            return strength;
+            return await _strengthsService.LoadByIdAsync(itemId);
         }
 
         public async Task<MyPositionableTemporaryFeeling> GetFeelingItem(int itemId)
         {
-            var feeling = await _myPositionableTemporaryFeelingService.LoadByIdAsync(itemId);
-            
-            return feeling;
+            return await _myPositionableTemporaryFeelingService.LoadByIdAsync(itemId);
         }
 
         public async Task<IList<BaseMyHelpModel>> GetItems(BodySchemaType bodySchemaType)
@@ -113,22 +109,19 @@ namespace De.ZalriTix.Jalbevik.Core.MyHelp.Services
         {
             var allItems = await _strengthsService.LoadAllAsync();
             // Items positioned at None are not placed on the outline and are left out.
-            var filtered = allItems.Where(x => x.BodySchemaStrengthIconPosition != BodySchemaPosition.None).ToList();
-            return filtered;
+            return allItems.Where(x => x.BodySchemaStrengthIconPosition != BodySchemaPosition.None).ToList();
         }
 
         private async Task<IList<StrengthModel>> GetStrengthItems()
         {
             var allItems = await _strengthsService.LoadAllAsync();
-            var filtered = allItems.Where(x => x.BodySchemaStrengthPosition != BodySchemaPosition.None).ToList();
-            return filtered;
+            return allItems.Where(x => x.BodySchemaStrengthPosition != BodySchemaPosition.None).ToList();
         }
 
         private async Task<IList<MyPositionableTemporaryFeeling>> GetFeelingItems()
         {
             var allItems = await _myPositionableTemporaryFeelingService.LoadAllAsync();
-            var filtered = allItems.Where(x => x.BodySchemaTextPosition != BodySchemaPosition.None).ToList();
-            return filtered;
+            return allItems.Where(x => x.BodySchemaTextPosition != BodySchemaPosition.None).ToList();
         }
     }
 }

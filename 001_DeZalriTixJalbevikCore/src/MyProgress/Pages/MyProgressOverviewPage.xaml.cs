@@ -76,14 +76,12 @@ namespace De.ZalriTix.Jalbevik.Core.MyProgress.Pages
         {
             // Each view binds to its own item view model, and views are appended in the order
             // items arrive.
-            var wellbeingContentView = new WellbeingContentView {BindingContext = viewModel};
-            return wellbeingContentView;
+            return new WellbeingContentView {BindingContext = viewModel};
         }
 
         private FeelingContentView CreateFeelingContentViewForViewModel(MyFeelingsItemViewModel viewModel)
         {
-            var wellbeingContentView = new FeelingContentView { BindingContext = viewModel };
-            return wellbeingContentView;
+            return new FeelingContentView { BindingContext = viewModel };
         }
     }
 }

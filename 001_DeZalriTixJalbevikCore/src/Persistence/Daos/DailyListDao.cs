@@ -24,8 +24,7 @@ namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
             {
                 try
                 {
-                    var dailyList = Connection.GetAllWithChildren<DailyListModel>(null, recursive);
-                    return dailyList;
+                    return Connection.GetAllWithChildren<DailyListModel>(null, recursive);
                 }
                 catch (Exception e)
                 {

@@ -61,8 +61,7 @@ namespace De.ZalriTix.Jalbevik.Core.Synchronization.Services
                     // A null service in the list makes its own task fail with a
                     // NullReferenceException, which is caught as a failure, so one missing
                     // registration makes the whole sync report false.
-                    bool success = synchronizationTasks.All(x => x?.Result?.Success == true);
-                    return success;
+                    return synchronizationTasks.All(x => x?.Result?.Success == true);
                 });
 
                 return syncSuccess;
