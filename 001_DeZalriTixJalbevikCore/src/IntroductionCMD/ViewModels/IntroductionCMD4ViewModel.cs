@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Introduction.Enums;
 using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.Base;
 using De.ZalriTix.Jalbevik.Core.Sound.ViewModels;
@@ -26,7 +27,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionCMD.ViewModels
             // 120000 ms is two minutes, played once and reversed.
             SoundPlayViewModel = new RelaxationSoundViewModel
             {
-                Duration = 120000,
+                Duration = AppConstants.DefaultRelaxationDuration,
                 ShouldLoop  = false,
                 Reverse = true,
             };

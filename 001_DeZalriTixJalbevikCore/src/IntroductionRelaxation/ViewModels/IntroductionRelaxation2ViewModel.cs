@@ -3,6 +3,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionRelaxation.ViewModels
     using System.Collections.ObjectModel;
     using System.Threading.Tasks;
     using System.Windows.Input;
+    using De.ZalriTix.Jalbevik.Core.Base.Constants;
     using De.ZalriTix.Jalbevik.Core.Extensions;
     using De.ZalriTix.Jalbevik.Core.Introduction.Enums;
     using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.Base;
@@ -51,7 +52,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionRelaxation.ViewModels
             return new SmallSoundPlayWidgetItemViewModel
             {
                 Title = title,
-                Duration = 120000,
+                Duration = AppConstants.DefaultRelaxationDuration,
 
                 Description = description,
                 StartImagePath = Xamarin.Forms.Application.Current.Resources.TryGetValue<string>("IntroductionRelaxationSoundStartImagePath"),

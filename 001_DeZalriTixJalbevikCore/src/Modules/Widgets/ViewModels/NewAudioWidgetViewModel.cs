@@ -1,3 +1,4 @@
+using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.IntroductionRelaxation.ViewModels;
@@ -20,7 +21,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
         {
             PlayCommand = ReactiveCommand.Create(OnPlayPressedAsync);
             // Default of 120000, passed unchanged to the popup.
-            Duration = 120000L;
+            Duration = AppConstants.DefaultRelaxationDuration;
         }
 
         private async System.Threading.Tasks.Task OnPlayPressedAsync()

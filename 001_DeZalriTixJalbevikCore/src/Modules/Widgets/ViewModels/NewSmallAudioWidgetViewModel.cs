@@ -1,3 +1,4 @@
+using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.ItemViewModels;
 using De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels.Base;
@@ -40,7 +41,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Widgets.ViewModels
             SoundPlayItem = new SmallSoundPlayWidgetItemViewModel()
             {
                 Title = _localization.GetText(WidgetModel.Text1),
-                Duration = 120000,
+                Duration = AppConstants.DefaultRelaxationDuration,
                 StartImagePath = WidgetModel.ImageOrIconSource1.GetPlatformSpecificImagePath(),
                 StopImagePath = WidgetModel.ImageOrIconSource2.GetPlatformSpecificImagePath(),
                 FilePath = WidgetModel.AudioSource.GetPlatformSpecificSoundPath(),
