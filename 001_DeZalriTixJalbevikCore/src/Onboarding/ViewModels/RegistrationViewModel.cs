@@ -224,7 +224,7 @@ namespace De.ZalriTix.Jalbevik.Core.Onboarding.ViewModels
             IsPasswordValid = CheckPasswordBehavior.CheckIfPasswordCriteria(Password);
             IsRepeatPasswordValid = CheckPasswordBehavior.CheckIfPasswordCriteria(MyAccountRepeatNewPasswd);
 
-            // Trim added to make fault tolerant against copy paste errors #34579
+            // Trim added to make fault tolerant against copy paste errors
             Username = Username?.Trim();
             EmailExistsResponse responseType;
 
