@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using De.ZalriTix.Jalbevik.Core.Base.Constants;
 using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Introduction.Enums;
 using De.ZalriTix.Jalbevik.Core.Introduction.ViewModels.Base;
@@ -116,7 +117,7 @@ namespace De.ZalriTix.Jalbevik.Core.IntroductionSound.ViewModels
 	        return new SmallSoundPlayWidgetItemViewModel
 	        {
 		        Title = title, 
-		        Duration = 120000,
+		        Duration = AppConstants.DefaultRelaxationDuration,
 		        StartImagePath = Application.Current.Resources.TryGetValue<string>("IntroductionSoundSoundStartImagePath"),
 		        StopImagePath = Application.Current.Resources.TryGetValue<string>("IntroductionSoundSoundStopImagePath"),
 		        FilePath = soundPath,
