@@ -281,7 +281,7 @@ namespace De.ZalriTix.Jalbevik.Droid.Sound.Services
         {
             // Each 100 ms tick moves volume by a tenth, so the fade takes 1000 ms: at the third
             // tick the next player is at 0.3 and the current one at 0.7.
-            _crossFadeTimer = new Timer(100);
+            _crossFadeTimer = new Timer(FadeInterval);
             _fadeInFactor = 0;
             _fadeOutFactor = FadeDuration;
             
