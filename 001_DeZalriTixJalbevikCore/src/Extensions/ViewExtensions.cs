@@ -35,5 +35,23 @@ namespace De.ZalriTix.Jalbevik.Core.Extensions
                 }
             }
         }
+
+        /// <summary>
+        /// Xamarin.Forms refuses a minimum above the current maximum (and the reverse), so the
+        /// bound that moves away from the other is set first.
+        /// </summary>
+        public static void SetRange(this Slider slider, double minimum, double maximum)
+        {
+            if (maximum > slider.Maximum)
+            {
+                slider.Maximum = maximum;
+                slider.Minimum = minimum;
+            }
+            else
+            {
+                slider.Minimum = minimum;
+                slider.Maximum = maximum;
+            }
+        }
     }
 }

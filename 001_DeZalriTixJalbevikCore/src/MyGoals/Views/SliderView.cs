@@ -1,6 +1,7 @@
 using System;
 using System.Reactive;
 using System.Windows.Input;
+using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints;
 using De.ZalriTix.Jalbevik.Core.Shared.Views;
 using ReactiveUI;
@@ -127,19 +128,8 @@ namespace De.ZalriTix.Jalbevik.Core.MyGoals.Views
             var minimum = Convert.ToDouble(Constraints.Min);
             var maximum = Convert.ToDouble(Constraints.Max);
 
-            // Xamarin.Forms refuses a minimum above the current maximum, so the order depends on
-            // the direction of the change.
             _isUpdatingSlider = true;
-            if (maximum > _slider.Maximum)
-            {
-                _slider.Maximum = maximum;
-                _slider.Minimum = minimum;
-            }
-            else
-            {
-                _slider.Minimum = minimum;
-                _slider.Maximum = maximum;
-            }
+            _slider.SetRange(minimum, maximum);
             _slider.Step = Convert.ToDouble(Constraints.Step);
             _slider.Value = Math.Max(minimum, Value);
             _isUpdatingSlider = false;

@@ -1,3 +1,4 @@
+using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints;
 using De.ZalriTix.Jalbevik.Core.Shared.Views;
 using De.ZalriTix.Jalbevik.Core.Widgets.Views.Base;
@@ -22,16 +23,7 @@ namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
             // A null value leaves the slider's previous range and step in place.
             if (newvalue is ConstraintsInt constraints)
             {
-                if (constraints.Min >= control.Slider.Maximum)
-                {
-                    control.Slider.Maximum = constraints.Max;
-                    control.Slider.Minimum = constraints.Min;
-                }
-                else
-                {
-                    control.Slider.Minimum = constraints.Min;
-                    control.Slider.Maximum = constraints.Max;
-                }
+                control.Slider.SetRange(constraints.Min, constraints.Max);
                 control.Slider.Step = constraints.Step;
             }
         }

@@ -1,3 +1,4 @@
+using De.ZalriTix.Jalbevik.Core.Extensions;
 using De.ZalriTix.Jalbevik.Core.Modules.Structure.Models.Constraints;
 
 using Xamarin.Forms;
@@ -26,16 +27,7 @@ namespace De.ZalriTix.Jalbevik.Core.Widgets.Views
             if (bindable is TextItemSliderWidget textItemSliderWidget
                 && newvalue is ConstraintsInt constraint)
             {
-                if (constraint.Min >= textItemSliderWidget.Slider.Maximum)
-                {
-                    textItemSliderWidget.Slider.Maximum = constraint.Max;
-                    textItemSliderWidget.Slider.Minimum = constraint.Min;
-                }
-                else
-                {
-                    textItemSliderWidget.Slider.Minimum = constraint.Min;
-                    textItemSliderWidget.Slider.Maximum = constraint.Max;
-                }
+                textItemSliderWidget.Slider.SetRange(constraint.Min, constraint.Max);
                 textItemSliderWidget.Slider.Step = constraint.Step;
             }
         }
