@@ -99,20 +99,10 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
                         x.Firstname = Name;
                         // Maps by enum name, ignoring case. A Gender name with no
                         // UserUpdateRequestGender counterpart makes Enum.Parse throw, and the
-                        // catch blocks below take it.
+                        // catch block below takes it.
                         x.Gender = (UserUpdateRequestGender)Enum.Parse(typeof(UserUpdateRequestGender), Gender.ToString(), true);
                         x.Lastname = Surname;
                     });
-                }
-                catch (SwaggerException<UserUpdateResponse> e)
-                {
-                    ExceptionHandler.HandleException(e);
-                    return;
-                }
-                catch (SwaggerException e)
-                {
-                    ExceptionHandler.HandleException(e);
-                    return;
                 }
                 catch (System.Exception e)
                 {
