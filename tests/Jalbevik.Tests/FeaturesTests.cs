@@ -329,6 +329,8 @@ namespace Jalbevik.Tests
                 Execute(host, reminders.CreateReminderCommand);
                 Answer(host, time.ToString("HH:mm"));
                 Assert.True(host.WaitUntil(() => reminders.ItemViewModels.Count == stored + 1, Wait));
+                // The row shows before its save ends; as a user would, the day is marked after it.
+                Assert.True(Eventually(() => host.OnMainThread(() => Get<IReminderService>().GetRemindersAsync()).Count == stored + 1));
                 var day = reminders.ItemViewModels.Last().WeekdayItemViewModels[((int)time.DayOfWeek + 6) % 7];
                 Execute(host, day.ItemTappedCommand, day);
 
