@@ -291,6 +291,10 @@ namespace Jalbevik.Tests
             Assert.InRange(unlock.TotalDays, 6.9, 7.1);
             Assert.Equal("4", _host.OnMainThread(() => Get<IWidgetDataService>().GetFeedbackValue(WidgetDataType.FeedbackStarRating1)));
             Assert.True(SpinWait.SpinUntil(() => Get<IEmailService>().LoadAllAsync().Result.Any(x => x.Level == 0 && x.Stage == 1 && x.IsSendToServer), TimeSpan.FromSeconds(30)));
+
+            // Each feedback screen's two ratings ask two questions, level 4 stage 5's too.
+            ResumeAt(Guid.Parse("8aa59ec0-90eb-4f1c-876c-5f276888316e"), "Level4Etappe5Step18Headline");
+            Wait(() => Widget<NewBaseWidgetViewModel>(WidgetType.TextItemRating).Text1 == Text("SharedStepFeedbackText2"));
         }
 
         /// <summary>

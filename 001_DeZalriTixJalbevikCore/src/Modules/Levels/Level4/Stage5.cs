@@ -1522,7 +1522,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                     WidgetType.TextItemRating,
                     WidgetDataType.FeedbackStarRating1,
                     "8 TextItemRating 1 ",
-                    "SharedStepFeedbackText3",
+                    "SharedStepFeedbackText2",
                         null, null, null, null, null, null, null, null, Double.MinValue, Double.MinValue, false, false, null, null, ActionType.SetRating),
                 
                 _widgetFactory.CreateWidgetModel(
@@ -1556,8 +1556,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Levels.Level4
                     "SharedMyFeedback"),
             };
 
-            // Both rating widgets use the same text key, SharedStepFeedbackText3. They are told
-            // apart only by their data type and position.
+            // The two ratings ask SharedStepFeedbackText2 and SharedStepFeedbackText3, as on the
+            // other stages' feedback screens.
             return returnList;
         }
     }
