@@ -3,6 +3,9 @@ using System.IO;
 using De.ZalriTix.Jalbevik.Core.Localization;
 using De.ZalriTix.Jalbevik.Core.MyAccount.Pages;
 using De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels;
+using De.ZalriTix.Jalbevik.Core.MyProgress.Enums;
+using De.ZalriTix.Jalbevik.Core.MyProgress.Interfaces;
+using De.ZalriTix.Jalbevik.Core.MyProgress.Models;
 using De.ZalriTix.Jalbevik.Core.MyWishes.Interfaces;
 using De.ZalriTix.Jalbevik.Core.MyWishes.Models;
 using De.ZalriTix.Jalbevik.Core.Navigation.Interfaces;
@@ -55,6 +58,12 @@ namespace Jalbevik.Tests
                 var saved = Assert.Single(host.OnMainThread(() => wishes.LoadAllAsync()), x => x.Text == text);
                 Assert.Equal(text, host.OnMainThread(() => wishes.LoadByIdAsync(saved.Id)).Text);
                 Assert.True(File.Exists(Path.Combine(FileSystem.AppDataDirectory, "Jalbevik.db")));
+
+                // A stored mood record is kept by the next load.
+                var myProgress = Locator.Current.GetService<IMyProgressService>();
+                host.OnMainThread(() => myProgress.LoadAllAsync());
+                host.OnMainThread(() => myProgress.InsertAsync(new MyProgressModel { Date = new DateTime(2020, 1, 1), Wellbeing = Wellbeing.Neutral }));
+                Assert.Contains(host.OnMainThread(() => myProgress.LoadAllAsync()), x => x.Date == new DateTime(2020, 1, 1));
             }
         }
     }

@@ -62,8 +62,6 @@ namespace De.ZalriTix.Jalbevik.Core.MyProgress.Services
         /// </summary>
         private void CreateArtificialDataIfNecessary()
         {
-            PersistenceService.MyProgress.DeleteAll();
-            
             if (PersistenceService.MyProgress.GetCount() > 0) return;
             
             PersistenceService.MyProgress.InsertBulk(new[]
