@@ -299,6 +299,11 @@ namespace Jalbevik.Tests
                 Tap(host, picker.IconSelectedCommand, icon);
                 create = Shown<MyStrengthsEditOrCreateViewModel>(host);
                 Assert.Equal(icon, create.Model.IconSource);
+                // Saving in the picker keeps the icon.
+                Tap(host, create.ChangeIconCommand);
+                Tap(host, Shown<MyStrengthsIconPickerViewModel>(host).SaveCommand);
+                create = Shown<MyStrengthsEditOrCreateViewModel>(host);
+                Assert.Equal(icon, create.Model.IconSource);
                 Tap(host, create.SaveCommand);
 
                 var overview = Shown<MyStrengthsOverviewViewModel>(host);

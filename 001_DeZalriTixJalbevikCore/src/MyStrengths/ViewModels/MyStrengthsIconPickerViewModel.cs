@@ -49,7 +49,7 @@ namespace De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels
         }
         
         /// <summary>
-        /// Model must be set here before either command runs, since both write to Model.IconSource
+        /// Model must be set here before the icon command runs, since it writes to Model.IconSource
         /// without a null check.
         /// </summary>
         public override void Init(BaseViewModelNavigationParameters<StrengthModel> navigationParam)
@@ -69,11 +69,10 @@ namespace De.ZalriTix.Jalbevik.Core.MyStrengths.ViewModels
         }
         
         /// <summary>
-        /// Save clears the icon instead of keeping a choice, so the entry ends up with no icon set.
+        /// Save keeps the icon the entry has.
         /// </summary>
         private async Task OnSave()
         {
-            Model.IconSource = null;
             await NavigationService.PopAsync<MyStrengthsIconPickerViewModel>(this);
         }
     }
