@@ -118,12 +118,9 @@ namespace De.ZalriTix.Jalbevik.Core.Shared.Views
                 {
                     RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto }); ;
                 }
-            });
 
-            // Posted after the clearing block, so the grid is emptied and its definitions rebuilt
-            // before these views are placed.
-            MainThread.BeginInvokeOnMainThread(() =>
-            {
+                // In the same block as the clearing, so a later rebuild cannot clear between
+                // them and each rebuild places its views once.
                 foreach (var item in viewItems)
                 {
                     item.View.BindingContext = item.BindingContext;
