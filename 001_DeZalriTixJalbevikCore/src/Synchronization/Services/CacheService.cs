@@ -57,18 +57,17 @@ namespace De.ZalriTix.Jalbevik.Core.Synchronization.Services
 
         /// <summary>
         /// The semaphore allows only one flush at a time, so overlapping calls cannot send the same
-        /// cached row twice. If the semaphore wait or LoadAll throws, the semaphore is never
-        /// released.
+        /// cached row twice. A failing LoadAll counts as a failed flush and releases it too.
         /// </summary>
         public async Task<bool> TrySynchronize()
         {
             await _syncSemaphore.WaitAsync();
             bool syncSuccess = true;
 
-            var itemsToSync = _persistenceService.Cache.LoadAll().ToList();
-
             try
             {
+                var itemsToSync = _persistenceService.Cache.LoadAll().ToList();
+
                 foreach (var item in itemsToSync)
                 {
                     // Rows cached before a profile was known get the current user's id when they
