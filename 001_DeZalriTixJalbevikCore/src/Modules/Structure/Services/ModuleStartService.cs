@@ -103,8 +103,7 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
                 var levelModelsFromLevel = GetLevelsFromFiles();
 
                 // Delete and reinsert are not done in one transaction. If an insert fails after
-                // this point, the catch below swallows the error and the tables may be left partly
-                // empty.
+                // this point, the tables may be left partly empty and the error reaches the caller.
                 DeleteAllLevelData();
 
                 var newLevels = levelModelsFromLevel.OfType<LevelModel>().ToList();
@@ -140,7 +139,8 @@ namespace De.ZalriTix.Jalbevik.Core.Modules.Structure.Services
             }
             catch(Exception)
             {
-                //something goes wrong just keep the formerly initialized levels; nothing happens at the moment
+                // The caller keeps the former app version, so the levels are built again on the next start.
+                throw;
             }
 
         }
