@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Acr.UserDialogs;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels;
 using De.ZalriTix.Jalbevik.Core.Base.ViewModels.ViewModelNavigationParameters;
+using De.ZalriTix.Jalbevik.Core.Exceptions;
 using De.ZalriTix.Jalbevik.Core.FollowUpEmail.Interfaces;
 using De.ZalriTix.Jalbevik.Core.InAppBilling.Services;
 using De.ZalriTix.Jalbevik.Core.Login.Interfaces;
@@ -443,28 +444,20 @@ namespace De.ZalriTix.Jalbevik.Core.MyAccount.ViewModels
                                     OkText = TextProvider.GetText("SharedOkText")
                                 };
 
-                                // The finally block shows the new address and the confirmation
-                                // alert even when the update call throws.
+                                // The new address and the confirmation alert are shown only when
+                                // the update call succeeds; a failure shows the app's error alert.
                                 try
                                 {
                                     await _profileService.UpdateUser(x => x.Email = newEmail);
                                 }
-                                catch (SwaggerException<UserUpdateResponse>)
+                                catch (Exception e)
                                 {
-                                    // ignored
+                                    ExceptionHandler.HandleException(e);
+                                    return;
                                 }
-                                catch (SwaggerException)
-                                {
-                                    // ignored
-                                } catch (Exception)
-                                {
-                                    // ignored
-                                }
-                                finally
-                                {
-                                    LoginEmailEntryText = newEmail;
-                                    _dialogs.Alert(mailSentAlert);
-                                }
+
+                                LoginEmailEntryText = newEmail;
+                                _dialogs.Alert(mailSentAlert);
 
                                 return;
                             }
