@@ -346,8 +346,8 @@ namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
         }
 
         /// <summary>
-        /// All exceptions are swallowed, so callers get no signal if the save failed. The stopwatch
-        /// values are only read locally.
+        /// Errors are rethrown, so callers learn that the save failed. The stopwatch values are
+        /// only read locally.
         /// </summary>
         public void InsertOrReplaceAllWithChildren(IEnumerable<TModel> objs, bool recursive = false)
         {
@@ -370,7 +370,7 @@ namespace De.ZalriTix.Jalbevik.Core.Persistence.Daos
             }
             catch (Exception e)
             {
-                
+                throw;
             }
         }
 
