@@ -61,7 +61,6 @@ namespace Jalbevik.Tests
 
                 // A stored mood record is kept by the next load.
                 var myProgress = Locator.Current.GetService<IMyProgressService>();
-                host.OnMainThread(() => myProgress.LoadAllAsync());
                 host.OnMainThread(() => myProgress.InsertAsync(new MyProgressModel { Date = new DateTime(2020, 1, 1), Wellbeing = Wellbeing.Neutral }));
                 Assert.Contains(host.OnMainThread(() => myProgress.LoadAllAsync()), x => x.Date == new DateTime(2020, 1, 1));
             }
