@@ -120,11 +120,13 @@ namespace De.ZalriTix.Jalbevik.Core.MyProgress.ViewModels
 
 
         /// <summary>
-        /// MinValue marks "no date chosen yet" and is skipped rather than loading every record.
+        /// MinValue marks "no date chosen yet" and is skipped rather than loading every record. The
+        /// page's date picker, which cannot show MinValue, hands back its own earliest date while the
+        /// page is still being built; that is skipped too, as the page's lists do not exist yet.
         /// </summary>
         private async void OnShowSinceChanged(DateTime dateTime)
         {
-            if (dateTime == DateTime.MinValue)
+            if (dateTime == DateTime.MinValue || dateTime == (DateTime)DatePicker.MinimumDateProperty.DefaultValue)
             {
                 return;
             }
